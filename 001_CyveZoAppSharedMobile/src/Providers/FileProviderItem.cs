@@ -1,0 +1,20 @@
+using CyveZo.Core.IO;
+
+namespace CyveZo.App.Shared.Mobile.Providers;
+
+public class FileProviderItem
+{
+    /// <summary>
+    /// All three values come from the constructor. Name and Image stay replaceable through their
+    /// public setters.
+    /// </summary>
+    public FileProviderItem(string name, FileProvider value, string image)
+    {
+        Name = name;
+        Value = value;
+        Image = image;
+    }
+    public string? Name { get; set; }
+    public FileProvider Value { get; set; }
+    public string? Image { get; set; }
+}

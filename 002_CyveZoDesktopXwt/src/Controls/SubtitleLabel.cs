@@ -1,0 +1,14 @@
+using Xwt;
+
+namespace CyveZo.DesktopXwt.Controls
+{
+    /// <summary>
+    /// Label type with no behaviour of its own.
+    /// </summary>
+    public class SubtitleLabel : Label
+    {
+        public SubtitleLabel()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Synovia.CyveZo.Common;
+using Synovia.CyveZo.Core.UI;
+
+using Xwt;
+
+namespace CyveZo.DesktopXwt.Implementation
+{
+    /// <summary>
+    /// Pairs a question message with a don't-show-again choice, which starts as None.
+    /// </summary>
+    public class PopupParameters
+    {
+        public PopupParameters()
+        {
+            DoNotShowAgainOption = DoNotShowAgainOptions.None;
+        }
+
+        public Xwt.QuestionMessage QuestionMessage { get; set; }
+
+        public DoNotShowAgainOptions DoNotShowAgainOption { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace CyveZo.DesktopXwt.ViewModels
+{
+    /// <summary>
+    /// Subjects a user can choose from when sending feedback.
+    /// </summary>
+    public enum FeedbackSubject
+    {
+        Idea,
+        Question,
+        Problem,
+        Praise
+    }
+}
