@@ -189,8 +189,8 @@ namespace Xwt
 
         private void Update()
         {
-            string escaped = GLib.Markup.EscapeText(_text);
-            GtkLabel.Markup = _uri == null ? escaped : "<a href=\"" + GLib.Markup.EscapeText(_uri.ToString()) + "\">" + escaped + "</a>";
+            string escaped = System.Security.SecurityElement.Escape(_text);
+            GtkLabel.Markup = _uri == null ? escaped : "<a href=\"" + System.Security.SecurityElement.Escape(_uri.ToString()) + "\">" + escaped + "</a>";
         }
     }
 

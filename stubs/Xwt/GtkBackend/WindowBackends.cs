@@ -43,7 +43,7 @@ namespace Xwt.GtkBackend
             base.InitializeBackend(frontend);
             MainBox = new Gtk.Box(Gtk.Orientation.Vertical, 0);
             ContentArea = new Gtk.Box(Gtk.Orientation.Vertical, 0);
-            MainBox.PackEnd(ContentArea, true, true, 0);
+            MainBox.PackStart(ContentArea, true, true, 0);
             MainBox.ShowAll();
             Window.Add(MainBox);
         }
@@ -60,6 +60,7 @@ namespace Xwt.GtkBackend
                 _menuBar = ((MenuBackend)menu.BackendHost.Backend).GetShell(true);
                 _menuBar.Show();
                 MainBox.PackStart(_menuBar, false, false, 0);
+                MainBox.ReorderChild(_menuBar, 0);
             }
         }
     }
