@@ -193,6 +193,7 @@ namespace Xwt.GtkBackend
                 TextView = new Gtk.TextView { WrapMode = Gtk.WrapMode.Word, Editable = Entry.IsEditable };
                 TextView.Buffer.Text = Entry.Text;
                 TextView.Buffer.Changed += (o, e) => Changed?.Invoke(this, EventArgs.Empty);
+                ConnectKeyEvents(TextView);
                 _scrolled = new Gtk.ScrolledWindow { ShadowType = Entry.HasFrame ? Gtk.ShadowType.In : Gtk.ShadowType.None };
                 _scrolled.Add(TextView);
                 _box.Remove(Entry);

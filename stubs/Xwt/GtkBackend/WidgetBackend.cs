@@ -61,8 +61,7 @@ namespace Xwt.GtkBackend
             EventBox.LeaveNotifyEvent += (o, e) => Frontend.RaiseMouseExited();
             EventBox.SizeAllocated += (o, e) => Frontend.RaiseBoundsChanged();
             EventBox.Realized += (o, e) => ApplyCursor();
-            Widget.KeyPressEvent += OnKeyPress;
-            Widget.KeyReleaseEvent += OnKeyRelease;
+            ConnectKeyEvents(FocusWidget);
             FocusWidget.FocusInEvent += (o, e) => Frontend.RaiseGotFocus();
             FocusWidget.FocusOutEvent += (o, e) => Frontend.RaiseLostFocus();
         }
@@ -70,6 +69,16 @@ namespace Xwt.GtkBackend
         protected virtual Gtk.Widget CreateWidget()
         {
             return null;
+        }
+
+        /// <summary>
+        /// Key events go to the focused GTK widget, which may handle them before they reach a
+        /// parent; they are reported from the widget that takes the focus, before it acts.
+        /// </summary>
+        protected void ConnectKeyEvents(Gtk.Widget widget)
+        {
+            widget.KeyPressEvent += OnKeyPress;
+            widget.KeyReleaseEvent += OnKeyRelease;
         }
 
         [GLib.ConnectBefore]
