@@ -44,18 +44,13 @@ namespace Xwt
 
         public void PackStart(Widget widget, bool expand)
         {
-            PackStart(widget, expand, true);
-        }
-
-        public void PackStart(Widget widget, bool expand, bool fill)
-        {
-            Pack(widget, expand, fill, PackOrigin.Start);
+            Pack(widget, expand, PackOrigin.Start);
         }
 
         public void PackStart(Widget widget, bool expand, WidgetPlacement vpos, WidgetPlacement hpos, double marginLeft = -1, double marginTop = -1, double marginRight = -1, double marginBottom = -1, double margin = -1)
         {
             Place(widget, vpos, hpos, marginLeft, marginTop, marginRight, marginBottom, margin);
-            Pack(widget, expand, true, PackOrigin.Start);
+            Pack(widget, expand, PackOrigin.Start);
         }
 
         public void PackEnd(Widget widget)
@@ -65,18 +60,13 @@ namespace Xwt
 
         public void PackEnd(Widget widget, bool expand)
         {
-            PackEnd(widget, expand, true);
-        }
-
-        public void PackEnd(Widget widget, bool expand, bool fill)
-        {
-            Pack(widget, expand, fill, PackOrigin.End);
+            Pack(widget, expand, PackOrigin.End);
         }
 
         public void PackEnd(Widget widget, bool expand, WidgetPlacement vpos, WidgetPlacement hpos, double marginLeft = -1, double marginTop = -1, double marginRight = -1, double marginBottom = -1, double margin = -1)
         {
             Place(widget, vpos, hpos, marginLeft, marginTop, marginRight, marginBottom, margin);
-            Pack(widget, expand, true, PackOrigin.End);
+            Pack(widget, expand, PackOrigin.End);
         }
 
         internal static void Place(Widget widget, WidgetPlacement vpos, WidgetPlacement hpos, double marginLeft, double marginTop, double marginRight, double marginBottom, double margin)
@@ -91,7 +81,7 @@ namespace Xwt
             widget.Margin = new WidgetSpacing(marginLeft >= 0 ? marginLeft : spacing.Left, marginTop >= 0 ? marginTop : spacing.Top, marginRight >= 0 ? marginRight : spacing.Right, marginBottom >= 0 ? marginBottom : spacing.Bottom);
         }
 
-        private void Pack(Widget widget, bool expand, bool fill, PackOrigin origin)
+        private void Pack(Widget widget, bool expand, PackOrigin origin)
         {
             if (widget == null)
             {
@@ -101,11 +91,11 @@ namespace Xwt
             _children.Add(widget);
             if (origin == PackOrigin.Start)
             {
-                GtkBox.PackStart(widget.Root, expand, fill, 0);
+                GtkBox.PackStart(widget.Root, expand, true, 0);
             }
             else
             {
-                GtkBox.PackEnd(widget.Root, expand, fill, 0);
+                GtkBox.PackEnd(widget.Root, expand, true, 0);
             }
         }
 
@@ -156,18 +146,6 @@ namespace Xwt
         public IEnumerable<Widget> Children => _children;
 
         internal override IEnumerable<Widget> SurfaceChildren => _children;
-
-        public double DefaultRowSpacing
-        {
-            get { return Grid.RowSpacing; }
-            set { Grid.RowSpacing = (uint)value; }
-        }
-
-        public double DefaultColumnSpacing
-        {
-            get { return Grid.ColumnSpacing; }
-            set { Grid.ColumnSpacing = (uint)value; }
-        }
 
         public void Add(Widget widget, int left, int top, int rowspan = 1, int colspan = 1, bool hexpand = false, bool vexpand = false, WidgetPlacement hpos = WidgetPlacement.Fill, WidgetPlacement vpos = WidgetPlacement.Fill, double marginLeft = -1, double marginTop = -1, double marginRight = -1, double marginBottom = -1, double margin = -1)
         {
@@ -223,11 +201,6 @@ namespace Xwt
         {
         }
 
-        public ScrollView(Widget content)
-        {
-            Content = content;
-        }
-
         private Gtk.ScrolledWindow Scrolled => (Gtk.ScrolledWindow)GtkBackend.Widget;
 
         internal override IEnumerable<Widget> SurfaceChildren => _content == null ? Enumerable.Empty<Widget>() : new[] { _content };
@@ -276,12 +249,6 @@ namespace Xwt
         {
             get { return _vertical; }
             set { _vertical = value; Scrolled.SetPolicy(ToGtk(_horizontal), ToGtk(_vertical)); }
-        }
-
-        public bool BorderVisible
-        {
-            get { return Scrolled.ShadowType != Gtk.ShadowType.None; }
-            set { Scrolled.ShadowType = value ? Gtk.ShadowType.In : Gtk.ShadowType.None; }
         }
 
         private static Gtk.PolicyType ToGtk(ScrollPolicy policy)
@@ -377,11 +344,6 @@ namespace Xwt
     [BackendType(typeof(ICanvasBackend))]
     public class Canvas : Widget
     {
-        public void QueueDraw()
-        {
-            GtkBackend.Widget.QueueDraw();
-        }
-
         protected virtual void OnDraw(Context ctx, Rectangle dirtyRect)
         {
         }

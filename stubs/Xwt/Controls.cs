@@ -17,15 +17,11 @@ namespace Xwt
     public enum ButtonType
     {
         Normal,
-        DropDown,
-        Disclosure,
-        Help,
     }
 
     public enum ButtonStyle
     {
         Normal,
-        Flat,
         Borderless,
     }
 
@@ -63,12 +59,6 @@ namespace Xwt
         {
             get { return GtkLabel.Text; }
             set { GtkLabel.Text = value ?? string.Empty; }
-        }
-
-        public string Markup
-        {
-            get { return GtkLabel.Text; }
-            set { GtkLabel.Markup = value ?? string.Empty; }
         }
 
         public Color TextColor
@@ -109,14 +99,8 @@ namespace Xwt
             {
                 _wrap = value;
                 GtkLabel.LineWrap = value != WrapMode.None;
-                GtkLabel.LineWrapMode = value == WrapMode.Character ? Pango.WrapMode.Char : value == WrapMode.WordAndCharacter ? Pango.WrapMode.WordChar : Pango.WrapMode.Word;
+                GtkLabel.LineWrapMode = Pango.WrapMode.Word;
             }
-        }
-
-        public bool Selectable
-        {
-            get { return GtkLabel.Selectable; }
-            set { GtkLabel.Selectable = value; }
         }
     }
 
@@ -229,12 +213,6 @@ namespace Xwt
             }
         }
 
-        public bool UseMnemonic
-        {
-            get { return GtkButton.UseUnderline; }
-            set { GtkButton.UseUnderline = value; }
-        }
-
         public Image Image
         {
             get
@@ -250,7 +228,7 @@ namespace Xwt
                     GtkButton.Image = null;
                     return;
                 }
-                var image = new Gtk.Image(value.ToScaledPixbuf());
+                var image = new Gtk.Image(value.Pixbuf);
                 image.Show();
                 GtkButton.Image = image;
                 GtkHost.SetProperty(GtkButton, "always-show-image", true);
@@ -271,9 +249,6 @@ namespace Xwt
             }
         }
 
-        /// <summary>
-        /// Every type draws as a normal GTK button.
-        /// </summary>
         public ButtonType Type { get; set; }
 
         public ButtonStyle Style
@@ -332,12 +307,6 @@ namespace Xwt
         {
             get { return GtkCheck.Label; }
             set { GtkCheck.Label = value; }
-        }
-
-        public bool Active
-        {
-            get { return GtkCheck.Active; }
-            set { GtkCheck.Active = value; }
         }
 
         public CheckBoxState State
@@ -567,12 +536,6 @@ namespace Xwt
             set { EntryBackend.ReadOnly = value; }
         }
 
-        public bool ShowFrame
-        {
-            get { return EntryBackend.ShowFrame; }
-            set { EntryBackend.ShowFrame = value; }
-        }
-
         public bool MultiLine
         {
             get { return EntryBackend.MultiLine; }
@@ -676,7 +639,7 @@ namespace Xwt
             set
             {
                 _image = value;
-                ((Gtk.Image)GtkBackend.Widget).Pixbuf = value?.ToScaledPixbuf();
+                ((Gtk.Image)GtkBackend.Widget).Pixbuf = value?.Pixbuf;
             }
         }
     }

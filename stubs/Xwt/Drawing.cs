@@ -48,11 +48,6 @@ namespace Xwt.Drawing
             return (Color)property.GetValue(null);
         }
 
-        public Color WithAlpha(double alpha)
-        {
-            return new Color(Red, Green, Blue, alpha);
-        }
-
         internal Gdk.RGBA ToGdk()
         {
             return new Gdk.RGBA { Red = Red, Green = Green, Blue = Blue, Alpha = Alpha };
@@ -88,26 +83,13 @@ namespace Xwt.Drawing
         public static Color Pink => Color.FromBytes(255, 192, 203);
 
         public static Color Moccasin => Color.FromBytes(255, 228, 181);
-
-        public static Color Gray => Color.FromBytes(128, 128, 128);
     }
 
     public enum FontWeight
     {
-        Thin = 100,
-        Light = 300,
         Normal = 400,
         Medium = 500,
-        Semibold = 600,
         Bold = 700,
-        Heavy = 900,
-    }
-
-    public enum FontStyle
-    {
-        Normal,
-        Oblique,
-        Italic,
     }
 
     /// <summary>
@@ -115,15 +97,14 @@ namespace Xwt.Drawing
     /// </summary>
     public sealed class Font
     {
-        private Font(string family, double size, FontWeight weight, FontStyle style)
+        private Font(string family, double size, FontWeight weight)
         {
             Family = family;
             Size = size;
             Weight = weight;
-            Style = style;
         }
 
-        public static Font SystemFont { get; } = new Font("Sans", 10, FontWeight.Normal, FontStyle.Normal);
+        public static Font SystemFont { get; } = new Font("Sans", 10, FontWeight.Normal);
 
         public string Family { get; }
 
@@ -131,68 +112,36 @@ namespace Xwt.Drawing
 
         public FontWeight Weight { get; }
 
-        public FontStyle Style { get; }
+        public Font WithSize(double size) => new Font(Family, size, Weight);
 
-        public Font WithSize(double size) => new Font(Family, size, Weight, Style);
-
-        public Font WithWeight(FontWeight weight) => new Font(Family, Size, weight, Style);
-
-        public Font WithStyle(FontStyle style) => new Font(Family, Size, Weight, style);
-
-        public Font WithFamily(string family) => new Font(family, Size, Weight, Style);
+        public Font WithWeight(FontWeight weight) => new Font(Family, Size, weight);
 
         internal Pango.FontDescription ToPango()
         {
             var description = Pango.FontDescription.FromString(Family + " " + Size.ToString(CultureInfo.InvariantCulture));
             description.Weight = (Pango.Weight)(int)Weight;
-            description.Style = (Pango.Style)(int)Style;
             return description;
         }
     }
 
     /// <summary>
-    /// A bitmap held as a GDK pixbuf, drawn at Size.
+    /// A bitmap held as a GDK pixbuf (PNG, ICO and the other formats gdk-pixbuf reads).
     /// </summary>
     public class Image
     {
-        internal Image(Gdk.Pixbuf pixbuf, Size size)
+        private Image(Gdk.Pixbuf pixbuf)
         {
             Pixbuf = pixbuf;
-            Size = size;
         }
 
         internal Gdk.Pixbuf Pixbuf { get; }
 
-        public Size Size { get; }
-
-        public double Width => Size.Width;
-
-        public double Height => Size.Height;
+        public Size Size => new Size(Pixbuf.Width, Pixbuf.Height);
 
         public static Image FromStream(Stream stream)
         {
             Xwt.GtkBackend.GtkHost.EnsureStarted();
-            var pixbuf = new Gdk.Pixbuf(stream);
-            return new Image(pixbuf, new Size(pixbuf.Width, pixbuf.Height));
-        }
-
-        public static Image FromFile(string file)
-        {
-            using (FileStream stream = File.OpenRead(file))
-            {
-                return FromStream(stream);
-            }
-        }
-
-        public Image WithSize(double width, double height) => new Image(Pixbuf, new Size(width, height));
-
-        public Image WithSize(Size size) => WithSize(size.Width, size.Height);
-
-        internal Gdk.Pixbuf ToScaledPixbuf()
-        {
-            int width = Math.Max(1, (int)Size.Width);
-            int height = Math.Max(1, (int)Size.Height);
-            return width == Pixbuf.Width && height == Pixbuf.Height ? Pixbuf : Pixbuf.ScaleSimple(width, height, Gdk.InterpType.Bilinear);
+            return new Image(new Gdk.Pixbuf(stream));
         }
     }
 
@@ -220,20 +169,11 @@ namespace Xwt.Drawing
 
         public void Arc(double xc, double yc, double radius, double angle1, double angle2) => _cairo.Arc(xc, yc, radius, angle1 * Math.PI / 180, angle2 * Math.PI / 180);
 
-        public void MoveTo(double x, double y) => _cairo.MoveTo(x, y);
-
-        public void LineTo(double x, double y) => _cairo.LineTo(x, y);
-
-        public void Rectangle(double x, double y, double width, double height) => _cairo.Rectangle(x, y, width, height);
-
         public void ClosePath() => _cairo.ClosePath();
-
-        public void Stroke() => _cairo.Stroke();
 
         public void StrokePreserve() => _cairo.StrokePreserve();
 
         public void Fill() => _cairo.Fill();
 
-        public void FillPreserve() => _cairo.FillPreserve();
     }
 }

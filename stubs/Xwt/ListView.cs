@@ -74,18 +74,6 @@ namespace Xwt
             return _rows.Count - 1;
         }
 
-        public int InsertRowBefore(int row)
-        {
-            _rows.Insert(row, new object[_fields.Length]);
-            RowInserted?.Invoke(this, new ListRowEventArgs(row));
-            return row;
-        }
-
-        public int InsertRowAfter(int row)
-        {
-            return InsertRowBefore(row + 1);
-        }
-
         public void RemoveRow(int row)
         {
             _rows.RemoveAt(row);
@@ -214,8 +202,6 @@ namespace Xwt
         public bool SortIndicatorVisible { get; set; }
 
         public ColumnSortDirection SortDirection { get; set; }
-
-        public IDataField SortDataField { get; set; }
     }
 
     public class ListViewColumnCollection : Collection<ListViewColumn>
@@ -306,22 +292,10 @@ namespace Xwt
             set { Tree.Selection.Mode = ToGtk(value); }
         }
 
-        public bool HeadersVisible
-        {
-            get { return Tree.HeadersVisible; }
-            set { Tree.HeadersVisible = value; }
-        }
-
         public GridLines GridLinesVisible
         {
             get { return (GridLines)(int)Tree.EnableGridLines; }
             set { Tree.EnableGridLines = (Gtk.TreeViewGridLines)(int)value; }
-        }
-
-        public bool BorderVisible
-        {
-            get { return ListViewBackend.Scrolled.ShadowType != Gtk.ShadowType.None; }
-            set { ListViewBackend.Scrolled.ShadowType = value ? Gtk.ShadowType.In : Gtk.ShadowType.None; }
         }
 
         public int[] SelectedRows => Tree.Selection.GetSelectedRows().Select(p => p.Indices[0]).ToArray();
@@ -336,11 +310,6 @@ namespace Xwt
         public void UnselectRow(int row)
         {
             Tree.Selection.UnselectPath(new Gtk.TreePath(new[] { row }));
-        }
-
-        public void SelectAll()
-        {
-            Tree.Selection.SelectAll();
         }
 
         public void UnselectAll()

@@ -99,8 +99,6 @@ namespace Xwt
             }
         }
 
-        public bool UseMnemonic { get; set; } = true;
-
         public Image Image
         {
             get
@@ -113,7 +111,7 @@ namespace Xwt
                 _image = value;
                 if (GtkItem is Gtk.ImageMenuItem imageItem)
                 {
-                    imageItem.Image = value == null ? null : new Gtk.Image(value.ToScaledPixbuf());
+                    imageItem.Image = value == null ? null : new Gtk.Image(value.Pixbuf);
                     imageItem.AlwaysShowImage = value != null;
                 }
             }

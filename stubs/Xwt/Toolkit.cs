@@ -84,10 +84,6 @@ namespace Xwt
         {
             Gtk.Application.Invoke((sender, e) => action());
         }
-
-        public static void Dispose()
-        {
-        }
     }
 
     public class MainLoop

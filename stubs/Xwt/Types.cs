@@ -46,8 +46,6 @@ namespace Xwt
         public double Width { get; set; }
 
         public double Height { get; set; }
-
-        public Size Size => new Size(Width, Height);
     }
 
     public struct WidgetSpacing
@@ -115,8 +113,6 @@ namespace Xwt
     {
         None,
         Word,
-        Character,
-        WordAndCharacter,
     }
 
     public enum Alignment
@@ -137,8 +133,6 @@ namespace Xwt
     {
         Arrow,
         Wait,
-        Hand,
-        IBeam,
     }
 
     public enum ColumnSortDirection
@@ -154,17 +148,6 @@ namespace Xwt
         Copy = 1,
         Move = 2,
         Link = 4,
-        All = Copy | Move | Link,
-    }
-
-    [Flags]
-    public enum ModifierKeys
-    {
-        None = 0,
-        Shift = 1,
-        Control = 2,
-        Alt = 4,
-        Command = 8,
     }
 
     /// <summary>
@@ -172,17 +155,7 @@ namespace Xwt
     /// </summary>
     public enum Key
     {
-        Tab = 0xff09,
         Return = 0xff0d,
-        Escape = 0xff1b,
-        Space = 0x20,
-        Delete = 0xffff,
-        BackSpace = 0xff08,
-        Up = 0xff52,
-        Down = 0xff54,
-        Left = 0xff51,
-        Right = 0xff53,
-        NumPadEnter = 0xff8d,
     }
 
     public class ButtonEventArgs : EventArgs
@@ -195,31 +168,17 @@ namespace Xwt
 
         public Point Position => new Point(X, Y);
 
-        public int MultiplePress { get; set; }
-
-        public bool Handled { get; set; }
-    }
-
-    public class MouseMovedEventArgs : EventArgs
-    {
-        public double X { get; set; }
-
-        public double Y { get; set; }
-
         public bool Handled { get; set; }
     }
 
     public class KeyEventArgs : EventArgs
     {
-        public KeyEventArgs(Key key, ModifierKeys modifiers)
+        public KeyEventArgs(Key key)
         {
             Key = key;
-            Modifiers = modifiers;
         }
 
         public Key Key { get; }
-
-        public ModifierKeys Modifiers { get; }
 
         public bool Handled { get; set; }
     }

@@ -165,16 +165,6 @@ namespace Xwt
 
         public Size Size => new Size(Root.Allocation.Width, Root.Allocation.Height);
 
-        public Rectangle ScreenBounds
-        {
-            get
-            {
-                int x = 0, y = 0;
-                Root.Window?.GetOrigin(out x, out y);
-                return new Rectangle(x + Root.Allocation.X, y + Root.Allocation.Y, Root.Allocation.Width, Root.Allocation.Height);
-            }
-        }
-
         public double WidthRequest
         {
             get { return _widthRequest; }
@@ -323,21 +313,7 @@ namespace Xwt
 
         public event EventHandler<ButtonEventArgs> ButtonPressed;
 
-        public event EventHandler<ButtonEventArgs> ButtonReleased;
-
-        public event EventHandler<MouseMovedEventArgs> MouseMoved;
-
-        public event EventHandler MouseEntered;
-
-        public event EventHandler MouseExited;
-
         public event EventHandler<KeyEventArgs> KeyPressed;
-
-        public event EventHandler<KeyEventArgs> KeyReleased;
-
-        public event EventHandler GotFocus;
-
-        public event EventHandler LostFocus;
 
         public event EventHandler BoundsChanged;
 
@@ -359,21 +335,7 @@ namespace Xwt
 
         protected virtual void OnButtonPressed(ButtonEventArgs args) => ButtonPressed?.Invoke(this, args);
 
-        protected virtual void OnButtonReleased(ButtonEventArgs args) => ButtonReleased?.Invoke(this, args);
-
-        protected virtual void OnMouseMoved(MouseMovedEventArgs args) => MouseMoved?.Invoke(this, args);
-
-        protected virtual void OnMouseEntered(EventArgs args) => MouseEntered?.Invoke(this, args);
-
-        protected virtual void OnMouseExited(EventArgs args) => MouseExited?.Invoke(this, args);
-
         protected virtual void OnKeyPressed(KeyEventArgs args) => KeyPressed?.Invoke(this, args);
-
-        protected virtual void OnKeyReleased(KeyEventArgs args) => KeyReleased?.Invoke(this, args);
-
-        protected virtual void OnGotFocus(EventArgs args) => GotFocus?.Invoke(this, args);
-
-        protected virtual void OnLostFocus(EventArgs args) => LostFocus?.Invoke(this, args);
 
         protected virtual void OnBoundsChanged() => BoundsChanged?.Invoke(this, EventArgs.Empty);
 
@@ -383,21 +345,7 @@ namespace Xwt
 
         internal void RaiseButtonPressed(ButtonEventArgs args) => OnButtonPressed(args);
 
-        internal void RaiseButtonReleased(ButtonEventArgs args) => OnButtonReleased(args);
-
-        internal void RaiseMouseMoved(MouseMovedEventArgs args) => OnMouseMoved(args);
-
-        internal void RaiseMouseEntered() => OnMouseEntered(EventArgs.Empty);
-
-        internal void RaiseMouseExited() => OnMouseExited(EventArgs.Empty);
-
         internal void RaiseKeyPressed(KeyEventArgs args) => OnKeyPressed(args);
-
-        internal void RaiseKeyReleased(KeyEventArgs args) => OnKeyReleased(args);
-
-        internal void RaiseGotFocus() => OnGotFocus(EventArgs.Empty);
-
-        internal void RaiseLostFocus() => OnLostFocus(EventArgs.Empty);
 
         internal void RaiseBoundsChanged() => OnBoundsChanged();
 

@@ -245,17 +245,7 @@ namespace Xwt
 
         public string Label { get; set; }
 
-        public Image Icon { get; set; }
-
-        public static readonly Command Ok = new Command("Ok", "OK");
-
         public static readonly Command Cancel = new Command("Cancel", "Cancel");
-
-        public static readonly Command Yes = new Command("Yes", "Yes");
-
-        public static readonly Command No = new Command("No", "No");
-
-        public static readonly Command Close = new Command("Close", "Close");
     }
 
     public class DialogCommandActivatedEventArgs : EventArgs
@@ -303,7 +293,7 @@ namespace Xwt
 
         public Image Image
         {
-            get { return _image ?? Command?.Icon; }
+            get { return _image; }
             set { _image = value; Dialog?.UpdateButton(this); }
         }
 
@@ -336,19 +326,6 @@ namespace Xwt
             var button = new DialogButton(command);
             Add(button);
             return button;
-        }
-
-        public void Add(params Command[] commands)
-        {
-            foreach (Command command in commands)
-            {
-                Add(command);
-            }
-        }
-
-        public DialogButton GetCommandButton(Command command)
-        {
-            return this.FirstOrDefault(b => b.Command == command);
         }
 
         protected override void InsertItem(int index, DialogButton item)

@@ -170,12 +170,6 @@ namespace Xwt.GtkBackend
             set { Entry.IsEditable = !value; if (TextView != null) { TextView.Editable = !value; } }
         }
 
-        public bool ShowFrame
-        {
-            get { return Entry.HasFrame; }
-            set { Entry.HasFrame = value; if (_scrolled != null) { _scrolled.ShadowType = value ? Gtk.ShadowType.In : Gtk.ShadowType.None; } }
-        }
-
         public bool MultiLine
         {
             get
@@ -194,7 +188,7 @@ namespace Xwt.GtkBackend
                 TextView.Buffer.Text = Entry.Text;
                 TextView.Buffer.Changed += (o, e) => Changed?.Invoke(this, EventArgs.Empty);
                 ConnectKeyEvents(TextView);
-                _scrolled = new Gtk.ScrolledWindow { ShadowType = Entry.HasFrame ? Gtk.ShadowType.In : Gtk.ShadowType.None };
+                _scrolled = new Gtk.ScrolledWindow { ShadowType = Gtk.ShadowType.In };
                 _scrolled.Add(TextView);
                 _box.Remove(Entry);
                 _box.PackStart(_scrolled, true, true, 0);

@@ -92,7 +92,7 @@ namespace Xwt.GtkBackend
                 gtkColumn.SetCellDataFunc(renderer, (Gtk.TreeCellDataFunc)((column, cell, model, iter) =>
                 {
                     Image image = imageView.ImageField != null ? (Image)_source?.GetValue((int)model.GetValue(iter, 0), imageView.ImageField.Index) : imageView.Image;
-                    ((Gtk.CellRendererPixbuf)cell).Pixbuf = image?.ToScaledPixbuf();
+                    ((Gtk.CellRendererPixbuf)cell).Pixbuf = image?.Pixbuf;
                 }));
             }
             else if (view is TextCellView textView)

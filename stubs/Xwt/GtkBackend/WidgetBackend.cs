@@ -47,23 +47,11 @@ namespace Xwt.GtkBackend
             }
             Widget = widget ?? EventBox;
             EventBox.Show();
-            EventBox.AddEvents((int)(Gdk.EventMask.ButtonPressMask | Gdk.EventMask.ButtonReleaseMask | Gdk.EventMask.PointerMotionMask | Gdk.EventMask.EnterNotifyMask | Gdk.EventMask.LeaveNotifyMask));
+            EventBox.AddEvents((int)Gdk.EventMask.ButtonPressMask);
             EventWidget.ButtonPressEvent += OnButtonPress;
-            EventWidget.ButtonReleaseEvent += OnButtonRelease;
-            EventBox.MotionNotifyEvent += (o, e) =>
-            {
-                Point point = ToWidget(e.Event.XRoot, e.Event.YRoot);
-                var args = new MouseMovedEventArgs { X = point.X, Y = point.Y };
-                Frontend.RaiseMouseMoved(args);
-                e.RetVal = args.Handled;
-            };
-            EventBox.EnterNotifyEvent += (o, e) => Frontend.RaiseMouseEntered();
-            EventBox.LeaveNotifyEvent += (o, e) => Frontend.RaiseMouseExited();
             EventBox.SizeAllocated += (o, e) => Frontend.RaiseBoundsChanged();
             EventBox.Realized += (o, e) => ApplyCursor();
             ConnectKeyEvents(FocusWidget);
-            FocusWidget.FocusInEvent += (o, e) => Frontend.RaiseGotFocus();
-            FocusWidget.FocusOutEvent += (o, e) => Frontend.RaiseLostFocus();
         }
 
         protected virtual Gtk.Widget CreateWidget()
@@ -78,19 +66,12 @@ namespace Xwt.GtkBackend
         protected void ConnectKeyEvents(Gtk.Widget widget)
         {
             widget.KeyPressEvent += OnKeyPress;
-            widget.KeyReleaseEvent += OnKeyRelease;
         }
 
         [GLib.ConnectBefore]
         private void OnButtonPress(object o, Gtk.ButtonPressEventArgs e)
         {
-            e.RetVal = RaiseButton(e.Event, true);
-        }
-
-        [GLib.ConnectBefore]
-        private void OnButtonRelease(object o, Gtk.ButtonReleaseEventArgs e)
-        {
-            e.RetVal = RaiseButton(e.Event, false);
+            e.RetVal = RaiseButton(e.Event);
         }
 
         /// <summary>
@@ -115,20 +96,12 @@ namespace Xwt.GtkBackend
         [GLib.ConnectBefore]
         private void OnKeyPress(object o, Gtk.KeyPressEventArgs e)
         {
-            var args = new KeyEventArgs((Key)(int)e.Event.KeyValue, ToModifiers(e.Event.State));
+            var args = new KeyEventArgs((Key)(int)e.Event.KeyValue);
             Frontend.RaiseKeyPressed(args);
             e.RetVal = args.Handled;
         }
 
-        [GLib.ConnectBefore]
-        private void OnKeyRelease(object o, Gtk.KeyReleaseEventArgs e)
-        {
-            var args = new KeyEventArgs((Key)(int)e.Event.KeyValue, ToModifiers(e.Event.State));
-            Frontend.RaiseKeyReleased(args);
-            e.RetVal = args.Handled;
-        }
-
-        private bool RaiseButton(Gdk.EventButton gdkEvent, bool pressed)
+        private bool RaiseButton(Gdk.EventButton gdkEvent)
         {
             Point point = ToWidget(gdkEvent.XRoot, gdkEvent.YRoot);
             var args = new ButtonEventArgs
@@ -136,35 +109,9 @@ namespace Xwt.GtkBackend
                 Button = (PointerButton)gdkEvent.Button,
                 X = point.X,
                 Y = point.Y,
-                MultiplePress = gdkEvent.Type == Gdk.EventType.TwoButtonPress ? 2 : 1,
             };
-            if (pressed)
-            {
-                Frontend.RaiseButtonPressed(args);
-            }
-            else
-            {
-                Frontend.RaiseButtonReleased(args);
-            }
+            Frontend.RaiseButtonPressed(args);
             return args.Handled;
-        }
-
-        private static ModifierKeys ToModifiers(Gdk.ModifierType state)
-        {
-            ModifierKeys keys = ModifierKeys.None;
-            if ((state & Gdk.ModifierType.ShiftMask) != 0)
-            {
-                keys |= ModifierKeys.Shift;
-            }
-            if ((state & Gdk.ModifierType.ControlMask) != 0)
-            {
-                keys |= ModifierKeys.Control;
-            }
-            if ((state & Gdk.ModifierType.Mod1Mask) != 0)
-            {
-                keys |= ModifierKeys.Alt;
-            }
-            return keys;
         }
 
         public virtual void SetBackgroundColor(Color color)
@@ -179,12 +126,6 @@ namespace Xwt.GtkBackend
             {
                 case CursorType.Wait:
                     _cursor = Gdk.CursorType.Watch;
-                    break;
-                case CursorType.Hand:
-                    _cursor = Gdk.CursorType.Hand2;
-                    break;
-                case CursorType.IBeam:
-                    _cursor = Gdk.CursorType.Xterm;
                     break;
                 default:
                     _cursor = Gdk.CursorType.LeftPtr;
