@@ -17,16 +17,21 @@ namespace Xwt
     {
     }
 
+    internal interface IIndexedDataField
+    {
+        void SetIndex(int index);
+    }
+
     /// <summary>
     /// A column of a ListStore; its Index is given by the store it is passed to.
     /// </summary>
-    public class DataField<T> : IDataField<T>
+    public class DataField<T> : IDataField<T>, IIndexedDataField
     {
-        public int Index { get; internal set; } = -1;
+        public int Index { get; private set; } = -1;
 
         public Type FieldType => typeof(T);
 
-        internal void SetIndex(int index)
+        void IIndexedDataField.SetIndex(int index)
         {
             Index = index;
         }
@@ -55,7 +60,7 @@ namespace Xwt
             _fields = fields;
             for (int i = 0; i < fields.Length; i++)
             {
-                fields[i].GetType().GetMethod("SetIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(fields[i], new object[] { i });
+                ((IIndexedDataField)fields[i]).SetIndex(i);
             }
         }
 

@@ -301,6 +301,14 @@ namespace Xwt
             }
         }
 
+        /// <summary>
+        /// Asks GTK to lay the widget out again.
+        /// </summary>
+        public void QueueForReallocate()
+        {
+            Root.QueueResize();
+        }
+
         public void Show()
         {
             Visible = true;
