@@ -135,12 +135,6 @@ namespace Xwt
             };
         }
 
-        public LinkLabel(string text)
-            : this()
-        {
-            Text = text;
-        }
-
         public override string Text
         {
             get
@@ -189,12 +183,6 @@ namespace Xwt
         public Button()
         {
             GtkButton.Clicked += (o, e) => OnClicked(EventArgs.Empty);
-        }
-
-        public Button(string label)
-            : this()
-        {
-            Label = label;
         }
 
         internal Gtk.Button GtkButton => (Gtk.Button)GtkBackend.Widget;
@@ -293,12 +281,6 @@ namespace Xwt
                 Toggled?.Invoke(this, EventArgs.Empty);
                 Clicked?.Invoke(this, EventArgs.Empty);
             };
-        }
-
-        public CheckBox(string label)
-            : this()
-        {
-            Label = label;
         }
 
         private Gtk.CheckButton GtkCheck => (Gtk.CheckButton)GtkBackend.Widget;
@@ -619,15 +601,6 @@ namespace Xwt
     public class ImageView : Widget
     {
         private Image _image;
-
-        public ImageView()
-        {
-        }
-
-        public ImageView(Image image)
-        {
-            Image = image;
-        }
 
         public Image Image
         {

@@ -24,10 +24,9 @@ namespace Xwt
         private readonly Gtk.FileChooserAction _action;
         private string[] _fileNames = new string[0];
 
-        protected FileDialog(Gtk.FileChooserAction action, string title)
+        protected FileDialog(Gtk.FileChooserAction action)
         {
             _action = action;
-            Title = title;
         }
 
         public string Title { get; set; }
@@ -92,12 +91,7 @@ namespace Xwt
     public class OpenFileDialog : FileDialog
     {
         public OpenFileDialog()
-            : this(null)
-        {
-        }
-
-        public OpenFileDialog(string title)
-            : base(Gtk.FileChooserAction.Open, title)
+            : base(Gtk.FileChooserAction.Open)
         {
         }
     }
@@ -105,12 +99,7 @@ namespace Xwt
     public class SaveFileDialog : FileDialog
     {
         public SaveFileDialog()
-            : this(null)
-        {
-        }
-
-        public SaveFileDialog(string title)
-            : base(Gtk.FileChooserAction.Save, title)
+            : base(Gtk.FileChooserAction.Save)
         {
         }
     }
@@ -118,12 +107,7 @@ namespace Xwt
     public class SelectFolderDialog : FileDialog
     {
         public SelectFolderDialog()
-            : this(null)
-        {
-        }
-
-        public SelectFolderDialog(string title)
-            : base(Gtk.FileChooserAction.SelectFolder, title)
+            : base(Gtk.FileChooserAction.SelectFolder)
         {
         }
 

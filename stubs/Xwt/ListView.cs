@@ -131,15 +131,6 @@ namespace Xwt
 
     public class TextCellView : CellView
     {
-        public TextCellView()
-        {
-        }
-
-        public TextCellView(IDataField field)
-        {
-            TextField = field;
-        }
-
         public IDataField TextField { get; set; }
 
         public string Text { get; set; }
@@ -147,15 +138,6 @@ namespace Xwt
 
     public class ImageCellView : CellView
     {
-        public ImageCellView()
-        {
-        }
-
-        public ImageCellView(IDataField<Image> field)
-        {
-            ImageField = field;
-        }
-
         public IDataField<Image> ImageField { get; set; }
 
         public Image Image { get; set; }
@@ -183,21 +165,6 @@ namespace Xwt
 
     public class ListViewColumn
     {
-        public ListViewColumn()
-        {
-        }
-
-        public ListViewColumn(string title)
-        {
-            Title = title;
-        }
-
-        public ListViewColumn(string title, CellView cellView)
-        {
-            Title = title;
-            Views.Add(cellView);
-        }
-
         public string Title { get; set; }
 
         public CellViewCollection Views { get; } = new CellViewCollection();

@@ -71,15 +71,6 @@ namespace Xwt
         private Image _image;
         private Menu _subMenu;
 
-        public MenuItem()
-        {
-        }
-
-        public MenuItem(string label)
-        {
-            Label = label;
-        }
-
         internal Gtk.MenuItem GtkItem => ((MenuItemBackend)BackendHost.Backend).Item;
 
         public string Label
@@ -191,12 +182,6 @@ namespace Xwt
                     }
                 }
             };
-        }
-
-        public RadioButtonMenuItem(string label)
-            : this()
-        {
-            Label = label;
         }
 
         public RadioButtonMenuItemGroup Group

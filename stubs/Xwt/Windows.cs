@@ -80,7 +80,6 @@ namespace Xwt
         public void Hide()
         {
             GtkWindow.Hide();
-            OnHidden();
         }
 
         public void Present()
@@ -102,14 +101,7 @@ namespace Xwt
             return true;
         }
 
-        internal bool CloseFromUser()
-        {
-            return Close();
-        }
-
         public event EventHandler Shown;
-
-        public event EventHandler Hidden;
 
         public event EventHandler<CloseRequestedEventArgs> CloseRequested;
 
@@ -118,11 +110,6 @@ namespace Xwt
         protected virtual void OnShown()
         {
             Shown?.Invoke(this, EventArgs.Empty);
-        }
-
-        protected virtual void OnHidden()
-        {
-            Hidden?.Invoke(this, EventArgs.Empty);
         }
 
         protected virtual bool OnCloseRequested()
@@ -273,12 +260,6 @@ namespace Xwt
         public DialogButton(Command command)
         {
             Command = command;
-        }
-
-        public DialogButton(string label, Command command)
-            : this(command)
-        {
-            _label = label;
         }
 
         internal Dialog Dialog { get; set; }

@@ -17,7 +17,6 @@ namespace Xwt.GtkBackend
             ["libgobject-2.0-0.dll"] = "libgobject-2.0.so.0",
             ["libglib-2.0-0.dll"] = "libglib-2.0.so.0",
             ["libgio-2.0-0.dll"] = "libgio-2.0.so.0",
-            ["libgthread-2.0-0.dll"] = "libgthread-2.0.so.0",
             ["libcairo-2.dll"] = "libcairo.so.2",
             ["libpango-1.0-0.dll"] = "libpango-1.0.so.0",
             ["libpangocairo-1.0-0.dll"] = "libpangocairo-1.0.so.0",

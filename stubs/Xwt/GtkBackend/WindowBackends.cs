@@ -16,7 +16,7 @@ namespace Xwt.GtkBackend
             Window.DeleteEvent += (o, e) =>
             {
                 // The window stays unless the frontend agrees to close.
-                Frontend.CloseFromUser();
+                Frontend.Close();
                 e.RetVal = true;
             };
         }
