@@ -1,0 +1,9 @@
+using System;
+
+namespace CyveZo.Abstractions
+{
+    public interface IBrowser
+    {
+        void OpenUri(Uri uri);
+    }
+}

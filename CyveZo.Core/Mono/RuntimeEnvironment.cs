@@ -1,0 +1,57 @@
+using System;
+using System.Diagnostics;
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.IO;
+using CyveZo.Core.Portable;
+using CyveZo.Mono.Portable;
+
+namespace CyveZo.Mono
+{
+    /// <summary>
+    /// The runtime environment of .NET on a desktop or device with a local file system.
+    /// </summary>
+    public class RuntimeEnvironment : IRuntimeEnvironment
+    {
+        public RuntimeEnvironment(string extension)
+        {
+            CyveZoExtension = extension;
+            IsFirstInstance = true;
+        }
+
+        /// <summary>
+        /// Registers the factories of the platform: files and folders of the local file system,
+        /// the clock, and the algorithms of System.Security.Cryptography. A head registers its own
+        /// afterwards where it differs.
+        /// </summary>
+        public static void RegisterTypeFactories()
+        {
+            TypeMap.Register.Singleton<IRuntimeEnvironment>(() => new RuntimeEnvironment(".axx"));
+            TypeMap.Register.Singleton<IPortableFactory>(() => new PortableFactory());
+            TypeMap.Register.New<string, IDataStore>((string path) => new DataStore(path));
+            TypeMap.Register.New<string, IDataContainer>((string path) => new DataContainer(path));
+            TypeMap.Register.New<INow>(() => new Now());
+
+            TypeMap.Register.New<Abstractions.Algorithm.CyveZoHMACSHA1>(() => PortableFactory.CyveZoHMACSHA1());
+            TypeMap.Register.New<Abstractions.Algorithm.HMACSHA512>(() => new Cryptography.HMACSHA512Wrapper(new System.Security.Cryptography.HMACSHA512()));
+            TypeMap.Register.New<Abstractions.Algorithm.Aes>(() => new Cryptography.AesWrapper(System.Security.Cryptography.Aes.Create()));
+            TypeMap.Register.New<Abstractions.Algorithm.Sha1>(() => PortableFactory.SHA1Managed());
+            TypeMap.Register.New<Abstractions.Algorithm.Sha256>(() => PortableFactory.SHA256Managed());
+            TypeMap.Register.New<Abstractions.Algorithm.CryptoStreamBase>(() => PortableFactory.CryptoStream());
+            TypeMap.Register.New<Abstractions.Algorithm.RandomNumberGenerator>(() => PortableFactory.RandomNumberGenerator());
+        }
+
+        public string CyveZoExtension { get; }
+
+        public bool IsFirstInstance { get; set; }
+
+        /// <summary>
+        /// Starts this program again, as a new process, with the arguments given.
+        /// </summary>
+        public void RunApp(string arguments)
+        {
+            string path = Environment.ProcessPath ?? throw new InvalidOperationException("The path of this program is not known.");
+            Process.Start(new ProcessStartInfo(path, arguments) { UseShellExecute = false });
+        }
+    }
+}
