@@ -23,6 +23,12 @@ namespace CyveZo.Core
     {
         public const string Extension = ".axx";
 
+        /// <summary>
+        /// Names this format's algorithm (AES-256 with an HMAC-SHA512) among those a file may be
+        /// encrypted with.
+        /// </summary>
+        public static readonly Guid CryptoId = new Guid("6c0e1f3a-58b2-4d0e-9a53-2d1b7f4c9e10");
+
         public const int Iterations = 100000;
 
         private const int KeyLength = 32;
@@ -81,21 +87,7 @@ namespace CyveZo.Core
                     header.Recipients.Add(new RecipientKeyBlock(email.Address, key.Tag, key.Transform(fileKey)));
                 }
 
-                using (IncrementalHash hmac = IncrementalHash.CreateHMAC(HashAlgorithmName.SHA512, SubKey(fileKey, "hmac")))
-                {
-                    HashingWriteStream hashed = new HashingWriteStream(encryptedOut, hmac);
-                    header.Write(hashed);
-                    using (Aes aes = ContentAes(fileKey))
-                    using (CryptoStream crypto = new CryptoStream(hashed, aes.CreateEncryptor(aes.Key, header.IV), CryptoStreamMode.Write, leaveOpen: true))
-                    {
-                        byte[] name = Encoding.UTF8.GetBytes(Path.GetFileName(originalFileName));
-                        crypto.Write(BitConverter.GetBytes(name.Length));
-                        crypto.Write(name);
-                        clearIn.CopyTo(crypto);
-                        crypto.FlushFinalBlock();
-                    }
-                    encryptedOut.Write(hmac.GetHashAndReset());
-                }
+                Write(header, fileKey, originalFileName, clearIn, encryptedOut);
             }
             finally
             {
@@ -110,6 +102,50 @@ namespace CyveZo.Core
             {
                 Encrypt(clearIn, encryptedOut, originalFileName, identity, recipients);
                 return encryptedOut.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Encrypts new content for the same passphrase and recipients as an earlier encrypted
+        /// file, with its file key, which the identity must open; as when a decrypted file that
+        /// was changed is encrypted again.
+        /// </summary>
+        public void ReEncrypt(Stream previousEncryptedIn, Stream clearIn, Stream encryptedOut, string originalFileName, LogOnIdentity identity)
+        {
+            Stream source = previousEncryptedIn.CanSeek ? previousEncryptedIn : CopyToMemory(previousEncryptedIn);
+            long start = source.Position;
+            byte[] fileKey = OpenFileKey(source, identity, out CyveZoHeader header);
+            try
+            {
+                if (!HmacMatches(source, start, fileKey))
+                {
+                    throw new FileOperationException("The encrypted file has been changed or damaged.", string.Empty, ErrorStatus.DataError);
+                }
+                header.IV = RandomNumberGenerator.GetBytes(16);
+                Write(header, fileKey, originalFileName, clearIn, encryptedOut);
+            }
+            finally
+            {
+                CryptographicOperations.ZeroMemory(fileKey);
+            }
+        }
+
+        private static void Write(CyveZoHeader header, byte[] fileKey, string originalFileName, Stream clearIn, Stream encryptedOut)
+        {
+            using (IncrementalHash hmac = IncrementalHash.CreateHMAC(HashAlgorithmName.SHA512, SubKey(fileKey, "hmac")))
+            {
+                HashingWriteStream hashed = new HashingWriteStream(encryptedOut, hmac);
+                header.Write(hashed);
+                using (Aes aes = ContentAes(fileKey))
+                using (CryptoStream crypto = new CryptoStream(hashed, aes.CreateEncryptor(aes.Key, header.IV), CryptoStreamMode.Write, leaveOpen: true))
+                {
+                    byte[] name = Encoding.UTF8.GetBytes(Path.GetFileName(originalFileName));
+                    crypto.Write(BitConverter.GetBytes(name.Length));
+                    crypto.Write(name);
+                    clearIn.CopyTo(crypto);
+                    crypto.FlushFinalBlock();
+                }
+                encryptedOut.Write(hmac.GetHashAndReset());
             }
         }
 
@@ -175,6 +211,21 @@ namespace CyveZo.Core
             catch (FileOperationException)
             {
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Reads the clear header, telling who the file is encrypted for.
+        /// </summary>
+        public CyveZoHeader ReadHeader(Stream encryptedIn)
+        {
+            try
+            {
+                return CyveZoHeader.Read(encryptedIn);
+            }
+            catch (InvalidDataException ex)
+            {
+                throw new FileOperationException(ex.Message, string.Empty, ErrorStatus.DataError, ex);
             }
         }
 

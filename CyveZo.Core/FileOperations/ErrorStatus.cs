@@ -17,6 +17,7 @@ namespace CyveZo.Core.UI
         DataError,
         FileDoesNotExist,
         FileAlreadyEncrypted,
+        FileAlreadyExists,
         FileLocked,
         Exception,
     }

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using CyveZo.Abstractions;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.IO;
+using CyveZo.Core.Reader;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+
+namespace CyveZo.Core.BackgroundWork.Jobs
+{
+    /// <summary>
+    /// The work done on one file: encrypt it in place of the original, decrypt it in place of the
+    /// encrypted file, open it (decrypt a copy to the work folder and launch it), or wipe it. Each
+    /// tells its outcome as a <see cref="FileOperationContext"/> rather than by throwing.
+    /// </summary>
+    public class FileOperation
+    {
+        private readonly FileSystemState _fileSystemState;
+
+        private readonly CyveZoFile _cyveZoFile;
+
+        public FileOperation(FileSystemState fileSystemState, CyveZoFile cyveZoFile)
+        {
+            _fileSystemState = fileSystemState;
+            _cyveZoFile = cyveZoFile;
+        }
+
+        /// <summary>
+        /// Encrypts the file to its encrypted name beside it, then wipes the original.
+        /// </summary>
+        public FileOperationContext EncryptFile(IDataStore clearFile, LogOnIdentity identity, IEnumerable<UserPublicKey>? recipients = null)
+        {
+            if (!clearFile.IsAvailable)
+            {
+                return Failed(clearFile, ErrorStatus.FileDoesNotExist);
+            }
+            if (clearFile.FullName.EndsWith(CyveZoFile.Extension, StringComparison.OrdinalIgnoreCase))
+            {
+                return Failed(clearFile, ErrorStatus.FileAlreadyEncrypted);
+            }
+            IDataStore encryptedFile = TypeResolve.New<IDataStore>(CyveZoFile.MakeCyveZoFileName(clearFile.FullName));
+            if (encryptedFile.IsAvailable)
+            {
+                return Failed(encryptedFile, ErrorStatus.FileAlreadyExists);
+            }
+            if (clearFile.IsLocked())
+            {
+                return Failed(clearFile, ErrorStatus.FileLocked);
+            }
+
+            try
+            {
+                using (Stream clearIn = clearFile.OpenRead())
+                using (Stream encryptedOut = encryptedFile.OpenWrite())
+                {
+                    _cyveZoFile.Encrypt(clearIn, encryptedOut, clearFile.Name, identity, recipients);
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
+            {
+                DeleteIfThere(encryptedFile);
+                return new FileOperationContext(clearFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+            }
+            Wipe(clearFile);
+            return new FileOperationContext(encryptedFile.FullName, string.Empty, ErrorStatus.Success);
+        }
+
+        /// <summary>
+        /// Decrypts the file to its original name beside it, then deletes the encrypted file.
+        /// </summary>
+        public FileOperationContext DecryptFile(IDataStore encryptedFile, LogOnIdentity identity)
+        {
+            if (!encryptedFile.IsAvailable)
+            {
+                return Failed(encryptedFile, ErrorStatus.FileDoesNotExist);
+            }
+            IDataStore temporary = encryptedFile.Container.FileItemInfo(encryptedFile.Name + "." + Guid.NewGuid().ToString("N") + ".tmp");
+            try
+            {
+                string originalName;
+                using (Stream encryptedIn = encryptedFile.OpenRead())
+                using (Stream clearOut = temporary.OpenWrite())
+                {
+                    originalName = _cyveZoFile.Decrypt(encryptedIn, clearOut, identity);
+                }
+                IDataStore clearFile = encryptedFile.Container.FileItemInfo(Path.GetFileName(originalName));
+                if (clearFile.IsAvailable)
+                {
+                    Wipe(temporary);
+                    return Failed(clearFile, ErrorStatus.FileAlreadyExists);
+                }
+                temporary.MoveTo(clearFile.FullName);
+                encryptedFile.Delete();
+                ActiveFile? activeFile = _fileSystemState.FindActiveFileFromEncryptedPath(encryptedFile.FullName);
+                if (activeFile != null && !activeFile.IsDecrypted)
+                {
+                    _fileSystemState.Remove(activeFile);
+                }
+                return new FileOperationContext(clearFile.FullName, string.Empty, ErrorStatus.Success);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
+            {
+                if (temporary.IsAvailable)
+                {
+                    Wipe(temporary);
+                }
+                return new FileOperationContext(encryptedFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+            }
+        }
+
+        /// <summary>
+        /// Decrypts a copy into a folder of its own under the work folder, keeps it among the
+        /// active files and launches it. The copy is encrypted back when changed and wiped when
+        /// the session or the application is done with it.
+        /// </summary>
+        public FileOperationContext OpenFile(IDataStore encryptedFile, LogOnIdentity identity)
+        {
+            if (!encryptedFile.IsAvailable)
+            {
+                return Failed(encryptedFile, ErrorStatus.FileDoesNotExist);
+            }
+            IDataContainer folder = Resolve.WorkFolder.FileInfo.FolderItemInfo("Decrypted").FolderItemInfo(Guid.NewGuid().ToString("N"));
+            folder.CreateFolder();
+            IDataStore temporary = folder.FileItemInfo("decrypting.tmp");
+            try
+            {
+                string originalName;
+                CyveZoHeader header;
+                using (Stream encryptedIn = encryptedFile.OpenRead())
+                {
+                    header = _cyveZoFile.ReadHeader(encryptedIn);
+                    encryptedIn.Position = 0;
+                    using (Stream clearOut = temporary.OpenWrite())
+                    {
+                        originalName = _cyveZoFile.Decrypt(encryptedIn, clearOut, identity);
+                    }
+                }
+                IDataStore decryptedFile = folder.FileItemInfo(Path.GetFileName(originalName));
+                temporary.MoveTo(decryptedFile.FullName);
+
+                bool isShared = header.Recipients.Any(r => !string.Equals(r.Email, identity.UserEmail.Address, StringComparison.OrdinalIgnoreCase));
+                ActiveFileProperties properties = new ActiveFileProperties(TypeResolve.New<INow>().Utc, decryptedFile.LastWriteTimeUtc, CyveZoFile.CryptoId);
+                _fileSystemState.Add(new ActiveFile(encryptedFile, decryptedFile, ActiveFileStatus.AssumedOpenAndDecrypted, properties, isShared, identity));
+
+                ILauncher launcher = TypeResolve.New<ILauncher>();
+                launcher.Launch(decryptedFile.FullName);
+                TypeResolve.New<ProcessMonitor>().Watch(launcher);
+                return new FileOperationContext(decryptedFile.FullName, string.Empty, ErrorStatus.Success);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
+            {
+                if (temporary.IsAvailable)
+                {
+                    Wipe(temporary);
+                }
+                return new FileOperationContext(encryptedFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+            }
+        }
+
+        /// <summary>
+        /// Overwrites the whole file with random bytes, then deletes it.
+        /// </summary>
+        public static void Wipe(IDataStore file)
+        {
+            if (!file.IsAvailable)
+            {
+                return;
+            }
+            if (file.IsWriteProtected)
+            {
+                file.IsWriteProtected = false;
+            }
+            using (Stream stream = file.OpenUpdate())
+            {
+                byte[] random = new byte[65536];
+                long left = stream.Length;
+                stream.Position = 0;
+                while (left > 0)
+                {
+                    int count = (int)Math.Min(random.Length, left);
+                    RandomNumberGenerator.Fill(random.AsSpan(0, count));
+                    stream.Write(random, 0, count);
+                    left -= count;
+                }
+                stream.Flush();
+            }
+            file.Delete();
+        }
+
+        public FileOperationContext WipeFile(IDataStore file)
+        {
+            if (!file.IsAvailable)
+            {
+                return Failed(file, ErrorStatus.FileDoesNotExist);
+            }
+            if (file.IsLocked())
+            {
+                return Failed(file, ErrorStatus.FileLocked);
+            }
+            Wipe(file);
+            return new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Success);
+        }
+
+        private static FileOperationContext Failed(IDataStore file, ErrorStatus status)
+        {
+            return new FileOperationContext(file.FullName, status.ToString(), status);
+        }
+
+        private static void DeleteIfThere(IDataStore file)
+        {
+            if (file.IsAvailable)
+            {
+                file.Delete();
+            }
+        }
+    }
+}
