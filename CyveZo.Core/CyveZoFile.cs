@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.IO;
 using CyveZo.Core.Reader;
 using CyveZo.Core.Service;
 using CyveZo.Core.UI;
@@ -49,6 +50,11 @@ namespace CyveZo.Core
                 name += "-" + extension.Substring(1);
             }
             return Path.Combine(folder, name + Extension);
+        }
+
+        public static string MakeCyveZoFileName(IDataStore fileInfo)
+        {
+            return MakeCyveZoFileName(fileInfo.FullName);
         }
 
         /// <summary>

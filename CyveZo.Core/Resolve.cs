@@ -2,8 +2,11 @@ using System.Collections.Generic;
 using System.Reflection;
 using CyveZo.Abstractions;
 using CyveZo.Common;
+using CyveZo.Core.BackgroundWork.Jobs;
+using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;
+using CyveZo.Core.Session;
 using CyveZo.Core.UI;
 
 namespace CyveZo.Core
@@ -26,7 +29,23 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton<ILogging>(() => new Logging());
             TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
-            TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(new Newtonsoft.Json.JsonConverter[0]));
+            TypeMap.Register.Singleton<IAsymmetricFactory>(() => new BouncyCastleAsymmetricFactory());
+            TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(TypeResolve.New<IAsymmetricFactory>().GetSerializers()));
+
+            TypeMap.Register.Singleton(() => new SessionNotify());
+            TypeMap.Register.Singleton(() => new KnownIdentities(SessionNotify));
+            TypeMap.Register.Singleton(() => FileSystemState.Create(WorkFolder.FileInfo.FileItemInfo("FileSystemState.txt")));
+            TypeMap.Register.Singleton(() => new ParallelFileOperation());
+            TypeMap.Register.Singleton(() => new ProcessMonitor());
+            TypeMap.Register.Singleton(() => new ActiveFileWatcher(WorkFolder.FileInfo.FolderItemInfo("Decrypted").FullName));
+            TypeMap.Register.Singleton(() => new FileFilter());
+            TypeMap.Register.Singleton(() => new CanOpenEncryptedFile());
+            TypeMap.Register.Singleton<IStatusChecker>(() => new StatusChecker());
+            TypeMap.Register.New(() => new CyveZoFile());
+            TypeMap.Register.New(() => new ActiveFileAction());
+            TypeMap.Register.New(() => new FileOperation(FileSystemState, new CyveZoFile()));
+            TypeMap.Register.New(() => KnownPublicKeys.Load(WorkFolder.FileInfo.FileItemInfo("UserPublicKeys.txt"), Serializer));
+            TypeMap.Register.New(() => new SessionNotificationHandler(FileSystemState, KnownIdentities, new ActiveFileAction(), new CyveZoFile(), TypeResolve.New<IStatusChecker>()));
         }
 
         public static T New<T>()
@@ -57,6 +76,26 @@ namespace CyveZo.Core
         public static IStringSerializer Serializer
         {
             get { return TypeResolve.New<IStringSerializer>(); }
+        }
+
+        public static KnownIdentities KnownIdentities
+        {
+            get { return TypeResolve.New<KnownIdentities>(); }
+        }
+
+        public static SessionNotify SessionNotify
+        {
+            get { return TypeResolve.New<SessionNotify>(); }
+        }
+
+        public static FileSystemState FileSystemState
+        {
+            get { return TypeResolve.New<FileSystemState>(); }
+        }
+
+        public static ParallelFileOperation ParallelFileOperation
+        {
+            get { return TypeResolve.New<ParallelFileOperation>(); }
         }
     }
 }
