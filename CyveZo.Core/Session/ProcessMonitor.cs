@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using CyveZo.Core.Runtime;
 
 namespace CyveZo.Core.Session
@@ -19,15 +20,28 @@ namespace CyveZo.Core.Session
             {
                 _launchers.Add(launcher);
             }
-            launcher.Exited += async (sender, e) =>
+            launcher.Exited += async (sender, e) => await OnExitedAsync(launcher);
+            if (launcher.HasExited)
             {
-                lock (_lock)
+                _ = OnExitedAsync(launcher);
+            }
+        }
+
+        /// <summary>
+        /// Runs once for each launcher, whether it exited before or after it was watched.
+        /// </summary>
+        private async Task OnExitedAsync(ILauncher launcher)
+        {
+            lock (_lock)
+            {
+                if (!_launchers.Remove(launcher))
                 {
-                    _launchers.Remove(launcher);
+                    return;
                 }
-                launcher.Dispose();
-                await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.ProcessExit, new[] { launcher.Path }));
-            };
+            }
+            string path = launcher.Path;
+            launcher.Dispose();
+            await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.ProcessExit, new[] { path }));
         }
     }
 }

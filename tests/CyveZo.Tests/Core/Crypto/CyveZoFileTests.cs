@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Text;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
@@ -62,6 +63,19 @@ namespace CyveZo.Tests.Core.Crypto
 
             Assert.Equal(_clear, decrypted);
             Assert.Throws<FileOperationException>(() => file.Decrypt(encrypted, new LogOnIdentity(new[] { stranger }, Passphrase.Empty), out _));
+        }
+
+        [Fact]
+        public void ChangedContentEncryptedBackStillOpensForRecipient()
+        {
+            UserKeyPair recipient = new UserKeyPair(EmailAddress.Parse("bob@example.com"), DateTime.UtcNow, new BouncyCastleAsymmetricFactory().CreateKeyPair(1024));
+            CyveZoFile file = new CyveZoFile();
+            byte[] encrypted = file.Encrypt(_clear, "notes.txt", new LogOnIdentity(new Passphrase("alice's")), new[] { new UserPublicKey(recipient.UserEmail, recipient.KeyPair.PublicKey) });
+            using MemoryStream changed = new MemoryStream();
+
+            file.ReEncrypt(new MemoryStream(encrypted), new MemoryStream(new byte[] { 1, 2, 3 }), changed, "notes.txt", new LogOnIdentity(new Passphrase("alice's")));
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, file.Decrypt(changed.ToArray(), new LogOnIdentity(new[] { recipient }, Passphrase.Empty), out _));
         }
     }
 }
