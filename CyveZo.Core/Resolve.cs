@@ -11,7 +11,7 @@ namespace CyveZo.Core
     /// <summary>
     /// Registers the engine's own factories, and reaches the instances most used.
     /// </summary>
-    public static class Resolve
+    public static partial class Resolve
     {
         /// <summary>
         /// Registers the engine's factories over the work folder at the given path. The platform's
@@ -26,6 +26,9 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton<ILogging>(() => new Logging());
             TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton(() => new WorkFolderWatcher(WorkFolder));
+            TypeMap.Register.Singleton(() => new FileLocker());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(new Newtonsoft.Json.JsonConverter[0]));
         }
 

@@ -30,6 +30,7 @@ namespace CyveZo.Mono
             TypeMap.Register.Singleton<IPortableFactory>(() => new PortableFactory());
             TypeMap.Register.New<string, IDataStore>((string path) => new DataStore(path));
             TypeMap.Register.New<string, IDataContainer>((string path) => new DataContainer(path));
+            TypeMap.Register.New<string, IFileWatcher>((string path) => new FileWatcher(path));
             TypeMap.Register.New<INow>(() => new Now());
 
             TypeMap.Register.New<Abstractions.Algorithm.CyveZoHMACSHA1>(() => PortableFactory.CyveZoHMACSHA1());
