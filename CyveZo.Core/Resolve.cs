@@ -3,6 +3,7 @@ using System.Reflection;
 using CyveZo.Abstractions;
 using CyveZo.Common;
 using CyveZo.Core.IO;
+using CyveZo.Core.Ipc;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
 
@@ -29,6 +30,8 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton(() => new WorkFolderWatcher(WorkFolder));
             TypeMap.Register.Singleton(() => new FileLocker());
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+            TypeMap.Register.Singleton<ICommandService>(() => new CommandService());
+            TypeMap.Register.Singleton(() => new CommandHandler());
             TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(new Newtonsoft.Json.JsonConverter[0]));
         }
 
@@ -55,6 +58,11 @@ namespace CyveZo.Core
         public static IUIThread UIThread
         {
             get { return TypeResolve.New<IUIThread>(); }
+        }
+
+        public static ICommandService CommandService
+        {
+            get { return TypeResolve.New<ICommandService>(); }
         }
 
         public static IStringSerializer Serializer

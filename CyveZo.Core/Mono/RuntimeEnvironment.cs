@@ -4,6 +4,7 @@ using CyveZo.Abstractions;
 using CyveZo.Core;
 using CyveZo.Core.IO;
 using CyveZo.Core.Portable;
+using CyveZo.Core.UI;
 using CyveZo.Mono.Portable;
 
 namespace CyveZo.Mono
@@ -32,6 +33,7 @@ namespace CyveZo.Mono
             TypeMap.Register.New<string, IDataContainer>((string path) => new DataContainer(path));
             TypeMap.Register.New<string, IFileWatcher>((string path) => new FileWatcher(path));
             TypeMap.Register.New<INow>(() => new Now());
+            TypeMap.Register.Singleton<IEmailParser>(() => new EmailParser());
 
             TypeMap.Register.New<Abstractions.Algorithm.CyveZoHMACSHA1>(() => PortableFactory.CyveZoHMACSHA1());
             TypeMap.Register.New<Abstractions.Algorithm.HMACSHA512>(() => new Cryptography.HMACSHA512Wrapper(new System.Security.Cryptography.HMACSHA512()));

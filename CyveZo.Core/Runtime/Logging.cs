@@ -34,8 +34,8 @@ namespace CyveZo.Core.Runtime
             {
                 return;
             }
-            string line = level.ToString() + " " + message;
-            System.Diagnostics.Trace.WriteLine(line);
+            string line = level.ToString() + " " + message + Environment.NewLine;
+            System.Diagnostics.Trace.Write(line);
             Logged?.Invoke(this, new LoggingEventArgs(line));
         }
     }
