@@ -18,6 +18,10 @@ namespace CyveZo.Core.UI
         FileDoesNotExist,
         FileAlreadyEncrypted,
         FileAlreadyExists,
+        /// <summary>
+        /// The file is one the file filter keeps from being encrypted.
+        /// </summary>
+        Unencryptable,
         FileLocked,
         Exception,
     }

@@ -32,7 +32,8 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         }
 
         /// <summary>
-        /// Encrypts the file to its encrypted name beside it, then wipes the original.
+        /// Encrypts the file to its encrypted name beside it, then wipes the original. Files the
+        /// file filter keeps out are refused.
         /// </summary>
         public FileOperationContext EncryptFile(IDataStore clearFile, LogOnIdentity identity, IEnumerable<UserPublicKey>? recipients = null)
         {
@@ -40,9 +41,9 @@ namespace CyveZo.Core.BackgroundWork.Jobs
             {
                 return Failed(clearFile, ErrorStatus.FileDoesNotExist);
             }
-            if (clearFile.FullName.EndsWith(CyveZoFile.Extension, StringComparison.OrdinalIgnoreCase))
+            if (!TypeResolve.New<FileFilter>().IsEncryptable(clearFile))
             {
-                return Failed(clearFile, ErrorStatus.FileAlreadyEncrypted);
+                return Failed(clearFile, clearFile.IsEncryptable ? ErrorStatus.Unencryptable : ErrorStatus.FileAlreadyEncrypted);
             }
             IDataStore encryptedFile = TypeResolve.New<IDataStore>(CyveZoFile.MakeCyveZoFileName(clearFile.FullName));
             if (encryptedFile.IsAvailable)
@@ -116,8 +117,8 @@ namespace CyveZo.Core.BackgroundWork.Jobs
 
         /// <summary>
         /// Decrypts a copy into a folder of its own under the work folder, keeps it among the
-        /// active files and launches it. The copy is encrypted back when changed and wiped when
-        /// the session or the application is done with it.
+        /// active files, watches it and launches it. The copy is encrypted back when changed and
+        /// wiped when the session or the application is done with it.
         /// </summary>
         public FileOperationContext OpenFile(IDataStore encryptedFile, LogOnIdentity identity)
         {
@@ -148,6 +149,7 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 ActiveFileProperties properties = new ActiveFileProperties(TypeResolve.New<INow>().Utc, decryptedFile.LastWriteTimeUtc, CyveZoFile.CryptoId);
                 _fileSystemState.Add(new ActiveFile(encryptedFile, decryptedFile, ActiveFileStatus.AssumedOpenAndDecrypted, properties, isShared, identity));
 
+                TypeResolve.New<ActiveFileWatcher>();
                 ILauncher launcher = TypeResolve.New<ILauncher>();
                 launcher.Launch(decryptedFile.FullName);
                 TypeResolve.New<ProcessMonitor>().Watch(launcher);
