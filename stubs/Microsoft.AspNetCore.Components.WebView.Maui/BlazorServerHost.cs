@@ -1,0 +1,114 @@
+// Stands in for the native web view of BlazorWebView: an ASP.NET Core Blazor Server (interactive server components) on 127.0.0.1.
+using System.Reflection;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
+
+namespace Microsoft.AspNetCore.Components.WebView.Maui;
+
+/// <summary>The MAUI app's service collection, kept by AddMauiBlazorWebView.</summary>
+internal sealed record MauiServiceCollection(IServiceCollection Services);
+
+/// <summary>Marks that AddBlazorWebViewDeveloperTools was called.</summary>
+internal sealed class BlazorWebViewDeveloperTools;
+
+/// <summary>One MAUI service scope for each circuit, so scoped MAUI services live as long as it.</summary>
+internal sealed class MauiScope(IServiceProvider mauiServices) : IDisposable
+{
+    private readonly IServiceScope _scope = mauiServices.CreateScope();
+
+    public IServiceProvider Services => _scope.ServiceProvider;
+
+    public void Dispose() => _scope.Dispose();
+}
+
+/// <summary>
+/// The server lives as long as the app: Ctrl+C and SIGTERM end the process as they would without it.
+/// </summary>
+internal sealed class AppLifetime : IHostLifetime
+{
+    public Task WaitForStartAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+
+    public Task StopAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+}
+
+/// <summary>
+/// Serves one BlazorWebView's host page and root components.
+/// </summary>
+internal sealed class BlazorServerHost(BlazorWebView view, IServiceProvider mauiServices)
+{
+    private WebApplication? _app;
+
+    public void Start()
+    {
+        string urls = mauiServices.GetService<IConfiguration>()?["BlazorWebView:Urls"]
+            ?? Environment.GetEnvironmentVariable("BLAZORWEBVIEW_URLS")
+            ?? BlazorWebView.DefaultUrls;
+        HostPageDocument page = HostPageDocument.Load(FindHostPage(view.HostPage ?? "wwwroot/index.html"), view.RootComponents);
+
+        WebApplicationBuilder builder = WebApplication.CreateBuilder(new WebApplicationOptions
+        {
+            ApplicationName = Assembly.GetEntryAssembly()?.GetName().Name,
+            ContentRootPath = AppContext.BaseDirectory,
+            WebRootPath = page.Folder,
+        });
+        builder.WebHost.UseUrls(urls);
+        builder.WebHost.UseStaticWebAssets();
+        builder.Logging.SetMinimumLevel(LogLevel.Warning);
+        bool detailedErrors = mauiServices.GetService<BlazorWebViewDeveloperTools>() != null;
+        builder.Services.AddRazorComponents().AddInteractiveServerComponents(options => options.DetailedErrors = detailedErrors);
+        builder.Services.AddSingleton(page);
+        builder.Services.AddSingleton<IHostLifetime, AppLifetime>();
+        ForwardMauiServices(builder.Services);
+
+        _app = builder.Build();
+        _app.UseStaticFiles();
+        _app.UseAntiforgery();
+        _app.MapGet("/_framework/blazor.web.js", () => Results.Stream(
+            typeof(BlazorServerHost).Assembly.GetManifestResourceStream("blazor.web.js")!, "text/javascript"));
+        _app.MapRazorComponents<BlazorWebViewHostDocument>().AddInteractiveServerRenderMode();
+        _app.StartAsync().GetAwaiter().GetResult();
+        Console.WriteLine($"BlazorWebView: serving {page.Path} at {urls}");
+    }
+
+    /// <summary>
+    /// The host page is looked for beside the app, then under the working folder.
+    /// </summary>
+    private static string FindHostPage(string hostPage)
+    {
+        string[] candidates = [Path.Combine(AppContext.BaseDirectory, hostPage), Path.GetFullPath(hostPage)];
+        return candidates.FirstOrDefault(File.Exists)
+            ?? throw new FileNotFoundException($"BlazorWebView host page not found: {string.Join(", ", candidates)}");
+    }
+
+    /// <summary>
+    /// Every service of the MAUI app that ASP.NET Core does not itself provide resolves from the MAUI
+    /// app's provider: singletons and transients from its root, scoped ones from a MAUI scope kept for
+    /// each circuit.
+    /// </summary>
+    private void ForwardMauiServices(IServiceCollection web)
+    {
+        IServiceCollection? maui = mauiServices.GetService<MauiServiceCollection>()?.Services;
+        if (maui == null)
+        {
+            return;
+        }
+        HashSet<Type> known = web.Select(d => d.ServiceType).ToHashSet();
+        IEnumerable<ServiceDescriptor> forwarded = maui
+            .Where(d => !d.IsKeyedService && !d.ServiceType.ContainsGenericParameters && !known.Contains(d.ServiceType))
+            .GroupBy(d => d.ServiceType)
+            .Select(g => g.Last());
+        foreach (ServiceDescriptor descriptor in forwarded.ToList())
+        {
+            Type type = descriptor.ServiceType;
+            web.Add(descriptor.Lifetime == ServiceLifetime.Scoped
+                ? new ServiceDescriptor(type, sp => sp.GetRequiredService<MauiScope>().Services.GetRequiredService(type), ServiceLifetime.Scoped)
+                : new ServiceDescriptor(type, _ => mauiServices.GetRequiredService(type), descriptor.Lifetime));
+        }
+        web.AddScoped(_ => new MauiScope(mauiServices));
+    }
+}
