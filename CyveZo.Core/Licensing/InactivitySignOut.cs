@@ -1,0 +1,23 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace CyveZo.Core.Runtime
+{
+    /// <summary>
+    /// Signs the user out when the given time has passed. A zero time, or no sign-out to run,
+    /// never signs out.
+    /// </summary>
+    public class InactivitySignOut
+    {
+        private readonly Timer? _timer;
+
+        public InactivitySignOut(TimeSpan signOutAfter, Func<Task>? signOut)
+        {
+            if (signOutAfter > TimeSpan.Zero && signOut != null)
+            {
+                _timer = new Timer(async _ => await signOut(), null, signOutAfter, Timeout.InfiniteTimeSpan);
+            }
+        }
+    }
+}
