@@ -12,21 +12,21 @@ namespace CyveZo.Common
     {
         private readonly object _lock = new object();
 
-        private readonly Dictionary<string, (CacheKey Key, object Item)> _items = new Dictionary<string, (CacheKey, object)>();
+        private readonly Dictionary<CacheKey, object?> _items = new Dictionary<CacheKey, object?>();
 
         public async Task<T> GetItemAsync<T>(CacheKey key, Func<Task<T>> itemFunction)
         {
             lock (_lock)
             {
-                if (_items.TryGetValue(key.Path, out (CacheKey Key, object Item) entry) && entry.Item is T item)
+                if (_items.TryGetValue(key, out object? item) && item is T kept)
                 {
-                    return item;
+                    return kept;
                 }
             }
             T result = await itemFunction().ConfigureAwait(false);
             lock (_lock)
             {
-                _items[key.Path] = (key, result!);
+                _items[key] = result;
             }
             return result;
         }
@@ -35,9 +35,9 @@ namespace CyveZo.Common
         {
             lock (_lock)
             {
-                foreach (string path in _items.Values.Where(e => key.Covers(e.Key)).Select(e => e.Key.Path).ToList())
+                foreach (CacheKey kept in _items.Keys.Where(k => k.IsUnder(key)).ToList())
                 {
-                    _items.Remove(path);
+                    _items.Remove(kept);
                 }
             }
         }
