@@ -6,7 +6,7 @@ namespace CyveZo.Core.Session
 {
     /// <summary>
     /// Watches the applications launched to show decrypted files. When one exits, the session is
-    /// told, so that its file can be encrypted back if changed and its decrypted copy wiped.
+    /// told, so that its file can be encrypted back if it was changed.
     /// </summary>
     public class ProcessMonitor
     {

@@ -31,9 +31,10 @@ namespace CyveZo.Core.Session
         }
 
         /// <summary>
-        /// Changed copies are encrypted back when a file or the state changes, at start and when
-        /// asked to. When an application exits, and when the identities are forgotten or the
-        /// session ends, the copies not held open are also wiped.
+        /// Changed copies are encrypted back when a file or the state changes, when an application
+        /// exits, at start and when asked to. When the identities are forgotten or the session
+        /// ends, the copies not held open are also wiped. An exit alone wipes nothing, since a
+        /// launcher may exit while the application it handed the file to still has it open.
         /// </summary>
         public async Task HandleNotificationAsync(SessionNotification notification)
         {
@@ -42,11 +43,11 @@ namespace CyveZo.Core.Session
             {
                 case SessionNotificationType.StartActivityProcessing:
                 case SessionNotificationType.ActiveFileChange:
+                case SessionNotificationType.ProcessExit:
                 case SessionNotificationType.EncryptPendingFiles:
                     purge = false;
                     break;
 
-                case SessionNotificationType.ProcessExit:
                 case SessionNotificationType.IdentityLogoff:
                 case SessionNotificationType.SessionEnd:
                     purge = true;
