@@ -1,0 +1,198 @@
+// Stands in for Apple's UIKit: the application, its delegate, view controllers, document pickers, drag and drop and
+// menus. Nothing is shown: a presented view controller is dismissed at once, as if the user closed it.
+using Foundation;
+
+namespace UIKit
+{
+    public class UIResponder : NSObject
+    {
+        public virtual void BuildMenu(IUIMenuBuilder builder)
+        {
+        }
+    }
+
+    public delegate void UIOperationHandler(bool success);
+
+    public class UIApplication : UIResponder
+    {
+        public static readonly NSString LaunchOptionsUrlKey = new("UIApplicationLaunchOptionsURLKey");
+
+        private UIApplication()
+        {
+        }
+
+        public static UIApplication SharedApplication { get; } = new();
+
+        public UIApplicationShortcutItem[] ShortcutItems { get; set; } = [];
+    }
+
+    public class UIApplicationDelegate : UIResponder
+    {
+        public virtual bool FinishedLaunching(UIApplication application, NSDictionary? launchOptions) => true;
+
+        public virtual bool OpenUrl(UIApplication app, NSUrl url, NSDictionary options) => false;
+
+        public virtual void PerformActionForShortcutItem(UIApplication application, UIApplicationShortcutItem shortcutItem, UIOperationHandler completionHandler)
+        {
+        }
+    }
+
+    public class UIApplicationShortcutIcon : NSObject
+    {
+        public static UIApplicationShortcutIcon FromSystemImageName(string systemImageName) => new();
+    }
+
+    public class UIApplicationShortcutItem(string type, string localizedTitle, string? localizedSubtitle, UIApplicationShortcutIcon? icon, NSDictionary? userInfo) : NSObject
+    {
+        public string Type { get; } = type;
+
+        public string LocalizedTitle { get; } = localizedTitle;
+    }
+
+    public enum UIMenuIdentifier
+    {
+        File,
+        Format,
+    }
+
+    public static class UIMenuIdentifierExtensions
+    {
+        public static NSString GetConstant(this UIMenuIdentifier self) => new("com.apple.menu." + self.ToString().ToLowerInvariant());
+    }
+
+    public interface IUIMenuBuilder
+    {
+        void RemoveMenu(NSString removedIdentifier);
+    }
+
+    public enum UIModalPresentationStyle
+    {
+        FullScreen = 0,
+    }
+
+    public class UIPresentationController : NSObject
+    {
+        public UIAdaptivePresentationControllerDelegate? Delegate { get; set; }
+    }
+
+    public class UIAdaptivePresentationControllerDelegate : NSObject
+    {
+        public virtual void DidDismiss(UIPresentationController presentationController)
+        {
+        }
+    }
+
+    public class UIViewController : UIResponder
+    {
+        /// <summary>The root view controller of the app's one window, once it is open.</summary>
+        internal static UIViewController? Root { get; set; }
+
+        public UIModalPresentationStyle ModalPresentationStyle { get; set; }
+
+        public UIPresentationController? PresentationController { get; } = new();
+
+        /// <summary>No screen: the presented controller is dismissed at once.</summary>
+        public void PresentViewController(UIViewController viewControllerToPresent, bool animated, Action? completionHandler)
+        {
+            completionHandler?.Invoke();
+            UIPresentationController? presentation = viewControllerToPresent.PresentationController;
+            presentation?.Delegate?.DidDismiss(presentation);
+        }
+    }
+
+    public enum UIDocumentPickerMode
+    {
+        Import = 0,
+        Open = 1,
+    }
+
+    public class UIDocumentPickerViewController(string[] allowedUtis, UIDocumentPickerMode mode) : UIViewController
+    {
+        public bool AllowsMultipleSelection { get; set; }
+
+        public UIDocumentPickerDelegate? Delegate { get; set; }
+    }
+
+    public class UIDocumentPickerDelegate : NSObject
+    {
+        public virtual void DidPickDocument(UIDocumentPickerViewController controller, NSUrl[] urls)
+        {
+        }
+
+        public virtual void WasCancelled(UIDocumentPickerViewController controller)
+        {
+        }
+    }
+
+    public class UIActivity : NSObject
+    {
+    }
+
+    public class UIActivityViewController(NSObject[] activityItems, UIActivity[]? applicationActivities) : UIViewController
+    {
+    }
+
+    public interface IUIInteraction
+    {
+    }
+
+    public class UIView : UIResponder
+    {
+        private readonly List<IUIInteraction> _interactions = [];
+
+        public bool UserInteractionEnabled { get; set; }
+
+        public void AddInteraction(IUIInteraction interaction) => _interactions.Add(interaction);
+    }
+
+    public class UIDragItem(NSItemProvider itemProvider) : NSObject
+    {
+        public NSItemProvider ItemProvider { get; } = itemProvider;
+    }
+
+    public interface IUIDropSession
+    {
+        UIDragItem[] Items { get; }
+    }
+
+    public enum UIDropOperation
+    {
+        Cancel = 0,
+        Forbidden = 1,
+        Copy = 2,
+        Move = 3,
+    }
+
+    public class UIDropProposal(UIDropOperation operation) : NSObject
+    {
+        public UIDropOperation Operation { get; } = operation;
+    }
+
+    public class UIDropInteractionDelegate : NSObject
+    {
+        public virtual bool CanHandleSession(UIDropInteraction interaction, IUIDropSession session) => false;
+
+        public virtual void SessionDidEnter(UIDropInteraction interaction, IUIDropSession session)
+        {
+        }
+
+        public virtual void SessionDidExit(UIDropInteraction interaction, IUIDropSession session)
+        {
+        }
+
+        public virtual void SessionDidEnd(UIDropInteraction interaction, IUIDropSession session)
+        {
+        }
+
+        public virtual UIDropProposal SessionDidUpdate(UIDropInteraction interaction, IUIDropSession session) => new(UIDropOperation.Cancel);
+
+        public virtual void PerformDrop(UIDropInteraction interaction, IUIDropSession session)
+        {
+        }
+    }
+
+    public class UIDropInteraction(UIDropInteractionDelegate dropDelegate) : NSObject, IUIInteraction
+    {
+        public UIDropInteractionDelegate Delegate { get; } = dropDelegate;
+    }
+}
