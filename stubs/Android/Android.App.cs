@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
+using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.StandIns;
 
 namespace Android.App
@@ -38,33 +39,33 @@ namespace Android.App
 
         public Android.Views.Window Window { get; } = new();
 
-        protected virtual void OnCreate(Bundle? savedInstanceState)
+        protected internal virtual void OnCreate(Bundle? savedInstanceState)
         {
             Current = this;
         }
 
-        protected virtual void OnStart()
+        protected internal virtual void OnStart()
         {
         }
 
-        protected virtual void OnResume()
+        protected internal virtual void OnResume()
         {
             Current = this;
         }
 
-        protected virtual void OnPause()
+        protected internal virtual void OnPause()
         {
         }
 
-        protected virtual void OnStop()
+        protected internal virtual void OnStop()
         {
         }
 
-        protected virtual void OnNewIntent(Intent? intent)
+        protected internal virtual void OnNewIntent(Intent? intent)
         {
         }
 
-        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent? data)
+        protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent? data)
         {
         }
 
@@ -84,6 +85,33 @@ namespace Android.App
         {
             StartActivity(intent);
             StandInDispatcherProvider.Dispatcher.Dispatch(() => OnActivityResult(requestCode, Result.Canceled, null));
+        }
+    }
+
+    /// <summary>
+    /// Drives the lifecycle of the application and its activities, as the device does; each call runs on
+    /// the stand-in UI thread.
+    /// </summary>
+    public class Instrumentation : Java.Lang.Object
+    {
+        public void CallApplicationOnCreate(Application app) => OnUiThread(app.OnCreate);
+
+        public void CallActivityOnCreate(Activity activity, Bundle? icicle) => OnUiThread(() => activity.OnCreate(icicle));
+
+        public void CallActivityOnStart(Activity activity) => OnUiThread(activity.OnStart);
+
+        public void CallActivityOnResume(Activity activity) => OnUiThread(activity.OnResume);
+
+        public void CallActivityOnPause(Activity activity) => OnUiThread(activity.OnPause);
+
+        public void CallActivityOnStop(Activity activity) => OnUiThread(activity.OnStop);
+
+        public void CallActivityOnNewIntent(Activity activity, Intent? intent) => OnUiThread(() => activity.OnNewIntent(intent));
+
+        private static void OnUiThread(Action action)
+        {
+            StandInDispatcherProvider.Install();
+            StandInDispatcherProvider.Dispatcher.DispatchAsync(action).GetAwaiter().GetResult();
         }
     }
 

@@ -38,7 +38,7 @@ namespace Microsoft.Maui
     {
         private IWindow? _window;
 
-        protected override void OnCreate(Bundle? savedInstanceState)
+        protected internal override void OnCreate(Bundle? savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             IPlatformApplication app = IPlatformApplication.Current
@@ -47,20 +47,20 @@ namespace Microsoft.Maui
             _window.Created();
         }
 
-        protected override void OnResume()
+        protected internal override void OnResume()
         {
             base.OnResume();
             _window?.Resumed();
             _window?.Activated();
         }
 
-        protected override void OnPause()
+        protected internal override void OnPause()
         {
             base.OnPause();
             _window?.Deactivated();
         }
 
-        protected override void OnStop()
+        protected internal override void OnStop()
         {
             base.OnStop();
             _window?.Stopped();
