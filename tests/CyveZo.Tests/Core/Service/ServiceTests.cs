@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -43,7 +41,7 @@ namespace CyveZo.Tests.Core.Service
             _server = server;
             CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories();
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
-            TypeMap.Register.Singleton<ICache>(() => new DictionaryCache());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeResolve.New<CyveZoOnlineState>().IsOnline = true;
             _workFolder = TypeResolve.New<IDataContainer>(_folder);
@@ -158,33 +156,6 @@ namespace CyveZo.Tests.Core.Service
             await policy.RefreshAsync(identity);
 
             Assert.False(policy.Capabilities.Has(LicenseCapability.Premium));
-        }
-
-        /// <summary>
-        /// The cache the heads supply, as plain as it goes.
-        /// </summary>
-        private class DictionaryCache : ICache
-        {
-            private readonly ConcurrentDictionary<CacheKey, object?> _items = new ConcurrentDictionary<CacheKey, object?>();
-
-            public async Task<T> GetItemAsync<T>(CacheKey key, Func<Task<T>> itemFunction)
-            {
-                if (_items.TryGetValue(key, out object? item))
-                {
-                    return (T)item!;
-                }
-                T value = await itemFunction();
-                _items[key] = value;
-                return value;
-            }
-
-            public void RemoveItem(CacheKey key)
-            {
-                foreach (CacheKey kept in _items.Keys.Where(k => k.IsUnder(key)))
-                {
-                    _items.TryRemove(kept, out _);
-                }
-            }
         }
     }
 }
