@@ -16,7 +16,7 @@ namespace CyveZo.Core.Runtime
         {
             if (signOutAfter > TimeSpan.Zero && signOut != null)
             {
-                _timer = new Timer(async _ => await signOut(), null, signOutAfter, Timeout.InfiniteTimeSpan);
+                _timer = new Timer(_ => _ = signOut(), null, signOutAfter, Timeout.InfiniteTimeSpan);
             }
         }
     }
