@@ -35,6 +35,7 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.Singleton<ICommandService>(() => new CommandService());
             TypeMap.Register.Singleton(() => new CommandHandler());
+            TypeMap.Register.Singleton(() => new CultureNameMapper(TypeResolve.New<Api.GlobalApiClient>().GetCultureInfoListAsync));
             TypeMap.Register.Singleton<IAsymmetricFactory>(() => new BouncyCastleAsymmetricFactory());
             TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(TypeResolve.New<IAsymmetricFactory>().GetSerializers()));
 
