@@ -1,0 +1,37 @@
+namespace CyveZo.Core.UI
+{
+    /// <summary>
+    /// What a selection of files or folders is for.
+    /// </summary>
+    public enum FileSelectionType
+    {
+        Undefined,
+        AllPossible,
+        Encrypt,
+        Decrypt,
+        DecryptFiles,
+        DecryptFolder,
+        Wipe,
+        WipeConfirm,
+        ConfirmWipe,
+        OpenEncrypted,
+        OpenLaunch,
+        Notepad,
+        SaveAs,
+        SaveEncryptedAs,
+        SaveDecryptedAs,
+        AnonymousRename,
+        Folder,
+        FolderSelection,
+        ChooseFolder,
+        IndividualFilesAttach,
+        KeyFileEncrypt,
+        CryptIdKeyFile,
+        ImportPublicKeys,
+        ImportPrivateKeys,
+        BackupAs,
+        BackupImportV2Key1,
+        BackupImportV2Txt,
+        BackupMigrateSourceV2,
+    }
+}
