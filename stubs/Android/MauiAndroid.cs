@@ -1,5 +1,5 @@
 // Stands in for MAUI's Android hosts (MauiApplication, MauiAppCompatActivity) and its Android-only members
-// (Platform.CurrentActivity/AppContext, WebAuthenticator.OnResume): the MAUI app runs on the stand-in UI thread.
+// (Platform.CurrentActivity/AppContext, WebAuthenticator.OnResume): the MAUI app runs on the stand-in UI thread and device.
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -26,6 +26,7 @@ namespace Microsoft.Maui
         public override void OnCreate()
         {
             StandInDispatcherProvider.Install();
+            StandInDevice.Install(Devices.DevicePlatform.Android);
             IPlatformApplication.Current = this;
             Services = CreateMauiApp().Services;
             Application = Services.GetRequiredService<IApplication>();

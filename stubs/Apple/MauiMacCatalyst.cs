@@ -20,6 +20,7 @@ namespace Microsoft.Maui
         public override bool FinishedLaunching(UIApplication application, NSDictionary? launchOptions)
         {
             StandInDispatcherProvider.Install();
+            StandInDevice.Install(Devices.DevicePlatform.MacCatalyst);
             IPlatformApplication.Current = this;
             Services = CreateMauiApp().Services;
             Application = Services.GetRequiredService<IApplication>();

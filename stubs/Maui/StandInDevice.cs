@@ -1,0 +1,94 @@
+// Stands in for the device facts MAUI Essentials reads from a native host (device info, app info, app package files,
+// the system browser), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
+using System.Reflection;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Storage;
+
+namespace Microsoft.Maui.StandIns;
+
+/// <summary>
+/// Hands Essentials the stand-in device of a platform; Essentials takes its implementations only
+/// through internal setters, reached here by name.
+/// </summary>
+public static class StandInDevice
+{
+    public static void Install(DevicePlatform platform)
+    {
+        SetCurrent(typeof(DeviceInfo), "SetCurrent", new StandInDeviceInfo(platform));
+        SetCurrent(typeof(AppInfo), "SetCurrent", new StandInAppInfo());
+        SetCurrent(typeof(FileSystem), "SetCurrent", new StandInFileSystem());
+        SetCurrent(typeof(Browser), "SetDefault", new StandInBrowser());
+    }
+
+    private static void SetCurrent(Type facade, string setter, object implementation) =>
+        facade.GetMethod(setter, BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, [implementation]);
+
+    private static Assembly App => Assembly.GetEntryAssembly() ?? typeof(StandInDevice).Assembly;
+
+    private sealed class StandInDeviceInfo(DevicePlatform platform) : IDeviceInfo
+    {
+        public string Model => "stand-in";
+
+        public string Manufacturer => "stand-in";
+
+        public string Name => Environment.MachineName;
+
+        public string VersionString => Version.ToString();
+
+        public Version Version => Environment.OSVersion.Version;
+
+        public DevicePlatform Platform => platform;
+
+        public DeviceIdiom Idiom => platform == DevicePlatform.MacCatalyst ? DeviceIdiom.Desktop : DeviceIdiom.Phone;
+
+        public DeviceType DeviceType => DeviceType.Virtual;
+    }
+
+    private sealed class StandInAppInfo : IAppInfo
+    {
+        public string PackageName => App.GetName().Name ?? "app";
+
+        public string Name => PackageName;
+
+        public string VersionString => Version.ToString();
+
+        public Version Version => App.GetName().Version ?? new Version(1, 0);
+
+        public string BuildString => Version.Build.ToString();
+
+        public void ShowSettingsUI()
+        {
+        }
+
+        public AppTheme RequestedTheme => AppTheme.Light;
+
+        public AppPackagingModel PackagingModel => AppPackagingModel.Unpackaged;
+
+        public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+    }
+
+    /// <summary>The app package is the app's output folder; its data folders sit under the user's local application data.</summary>
+    private sealed class StandInFileSystem : IFileSystem
+    {
+        private static string Root => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), App.GetName().Name ?? "app");
+
+        public string CacheDirectory => Directory.CreateDirectory(Path.Combine(Root, "cache")).FullName;
+
+        public string AppDataDirectory => Directory.CreateDirectory(Path.Combine(Root, "files")).FullName;
+
+        public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(Path.Combine(AppContext.BaseDirectory, filename)));
+
+        public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
+    }
+
+    /// <summary>No browser is here: the address is written to the output and reported as not opened.</summary>
+    private sealed class StandInBrowser : IBrowser
+    {
+        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
+        {
+            Console.WriteLine($"[Browser] {uri}");
+            return Task.FromResult(false);
+        }
+    }
+}
