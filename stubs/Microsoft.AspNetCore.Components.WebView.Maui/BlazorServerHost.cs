@@ -48,24 +48,27 @@ internal sealed class BlazorServerHost(BlazorWebView view, IServiceProvider maui
         string urls = mauiServices.GetService<IConfiguration>()?["BlazorWebView:Urls"]
             ?? Environment.GetEnvironmentVariable("BLAZORWEBVIEW_URLS")
             ?? BlazorWebView.DefaultUrls;
-        HostPageDocument page = HostPageDocument.Load(FindHostPage(view.HostPage ?? "wwwroot/index.html"), view.RootComponents);
+        string hostPage = view.HostPage ?? "wwwroot/index.html";
+        string contentRoot = FindContentRoot(hostPage);
 
         WebApplicationBuilder builder = WebApplication.CreateBuilder(new WebApplicationOptions
         {
             ApplicationName = Assembly.GetEntryAssembly()?.GetName().Name,
-            ContentRootPath = AppContext.BaseDirectory,
-            WebRootPath = page.Folder,
+            ContentRootPath = contentRoot,
+            WebRootPath = Path.Combine(contentRoot, Path.GetDirectoryName(hostPage) ?? ""),
         });
         builder.WebHost.UseUrls(urls);
         builder.WebHost.UseStaticWebAssets();
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         bool detailedErrors = mauiServices.GetService<BlazorWebViewDeveloperTools>() != null;
         builder.Services.AddRazorComponents().AddInteractiveServerComponents(options => options.DetailedErrors = detailedErrors);
-        builder.Services.AddSingleton(page);
+        builder.Services.AddSingleton(services => HostPageDocument.Load(
+            services.GetRequiredService<IWebHostEnvironment>().WebRootFileProvider, Path.GetFileName(hostPage), view.RootComponents));
         builder.Services.AddSingleton<IHostLifetime, AppLifetime>();
         ForwardMauiServices(builder.Services);
 
         _app = builder.Build();
+        HostPageDocument page = _app.Services.GetRequiredService<HostPageDocument>();
         _app.UseStaticFiles();
         _app.UseAntiforgery();
         _app.MapGet("/_framework/blazor.web.js", () => Results.Stream(
@@ -76,14 +79,12 @@ internal sealed class BlazorServerHost(BlazorWebView view, IServiceProvider maui
     }
 
     /// <summary>
-    /// The host page is looked for beside the app, then under the working folder.
+    /// The host page is looked for beside the app, then under the working folder; else it comes from
+    /// the app's static web assets (its project's wwwroot, in a development build).
     /// </summary>
-    private static string FindHostPage(string hostPage)
-    {
-        string[] candidates = [Path.Combine(AppContext.BaseDirectory, hostPage), Path.GetFullPath(hostPage)];
-        return candidates.FirstOrDefault(File.Exists)
-            ?? throw new FileNotFoundException($"BlazorWebView host page not found: {string.Join(", ", candidates)}");
-    }
+    private static string FindContentRoot(string hostPage) =>
+        new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() }.FirstOrDefault(root => File.Exists(Path.Combine(root, hostPage)))
+            ?? AppContext.BaseDirectory;
 
     /// <summary>
     /// Every service of the MAUI app that ASP.NET Core does not itself provide resolves from the MAUI

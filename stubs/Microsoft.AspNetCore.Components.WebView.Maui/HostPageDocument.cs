@@ -2,6 +2,7 @@
 using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
+using Microsoft.Extensions.FileProviders;
 
 namespace Microsoft.AspNetCore.Components.WebView.Maui;
 
@@ -17,14 +18,18 @@ internal sealed class HostPageDocument
 
     public required string Path { get; init; }
 
-    public string Folder => System.IO.Path.GetDirectoryName(Path)!;
-
     /// <summary>Markup strings and <see cref="RootComponent"/>s, in page order.</summary>
     public IReadOnlyList<object> Parts => _parts;
 
-    public static HostPageDocument Load(string path, IEnumerable<RootComponent> rootComponents)
+    public static HostPageDocument Load(IFileProvider webRoot, string name, IEnumerable<RootComponent> rootComponents)
     {
-        string html = WebViewScript.Replace(File.ReadAllText(path), "<script src=\"_framework/blazor.web.js\"></script>");
+        IFileInfo file = webRoot.GetFileInfo(name);
+        if (!file.Exists)
+        {
+            throw new FileNotFoundException($"BlazorWebView host page not found in the web root: {name}");
+        }
+        using var reader = new StreamReader(file.CreateReadStream());
+        string html = WebViewScript.Replace(reader.ReadToEnd(), "<script src=\"_framework/blazor.web.js\"></script>");
         var placed = new List<(int Start, int End, RootComponent Component)>();
         foreach (RootComponent component in rootComponents)
         {
@@ -32,7 +37,7 @@ internal sealed class HostPageDocument
             placed.Add((start, end, component));
         }
 
-        var document = new HostPageDocument { Path = path };
+        var document = new HostPageDocument { Path = file.PhysicalPath ?? name };
         int position = 0;
         foreach (var (start, end, component) in placed.OrderBy(p => p.Start))
         {
