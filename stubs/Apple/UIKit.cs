@@ -1,6 +1,9 @@
 // Stands in for Apple's UIKit: the application, its delegate, view controllers, document pickers, drag and drop and
 // menus. Nothing is shown: a presented view controller is dismissed at once, as if the user closed it.
+using System.Reflection;
 using Foundation;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.StandIns;
 
 namespace UIKit
 {
@@ -24,6 +27,31 @@ namespace UIKit
         public static UIApplication SharedApplication { get; } = new();
 
         public UIApplicationShortcutItem[] ShortcutItems { get; set; } = [];
+
+        /// <summary>
+        /// Starts the app as the device would: creates the delegate, sends it
+        /// application:didFinishLaunchingWithOptions: on the stand-in UI thread (to the method exported
+        /// for that selector, if the delegate has one), then runs until the process ends.
+        /// </summary>
+        public static void Main(string[]? args, Type? principalClass, Type delegateClass)
+        {
+            StandInDispatcherProvider.Install();
+            var appDelegate = (UIApplicationDelegate)Activator.CreateInstance(delegateClass)!;
+            MethodInfo? exported = delegateClass.GetMethods().FirstOrDefault(m =>
+                m.GetCustomAttribute<ExportAttribute>()?.Selector == "application:didFinishLaunchingWithOptions:");
+            StandInDispatcherProvider.Dispatcher.DispatchAsync(() =>
+            {
+                if (exported != null)
+                {
+                    exported.Invoke(appDelegate, [SharedApplication, null]);
+                }
+                else
+                {
+                    appDelegate.FinishedLaunching(SharedApplication, null);
+                }
+            }).GetAwaiter().GetResult();
+            Thread.Sleep(Timeout.Infinite);
+        }
     }
 
     public class UIApplicationDelegate : UIResponder
