@@ -158,8 +158,6 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute(string[] actions) : Attribute
     {
-        public string[] Actions { get; } = actions;
-
         public string[]? Categories { get; set; }
 
         public string[]? DataSchemes { get; set; }
@@ -192,8 +190,6 @@ namespace Android.App
 
     public class NotificationChannel(string id, Java.Lang.ICharSequence name, NotificationImportance importance) : Java.Lang.Object
     {
-        public string Id { get; } = id;
-
         public string? Description { get; set; }
     }
 

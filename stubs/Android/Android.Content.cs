@@ -84,7 +84,8 @@ namespace Android.Content
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryOpenable = "android.intent.category.OPENABLE";
 
-        private readonly List<string> _categories = [];
+        private readonly Type? _component;
+        private string? _type;
 
         public Intent()
         {
@@ -102,18 +103,12 @@ namespace Android.Content
 
         public Intent(Context packageContext, Type type)
         {
-            Component = type;
+            _component = type;
         }
 
         public string? Action { get; set; }
 
         public Uri? Data { get; private set; }
-
-        public string? Type { get; private set; }
-
-        public ActivityFlags Flags { get; private set; }
-
-        public Type? Component { get; }
 
         public static Intent CreateChooser(Intent target, string? title) => target;
 
@@ -125,36 +120,24 @@ namespace Android.Content
 
         public Intent SetType(string? type)
         {
-            Type = type;
+            _type = type;
             return this;
         }
 
         public Intent SetDataAndType(Uri? data, string? type)
         {
             Data = data;
-            Type = type;
+            _type = type;
             return this;
         }
 
-        public Intent AddCategory(string category)
-        {
-            _categories.Add(category);
-            return this;
-        }
+        public Intent AddCategory(string category) => this;
 
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
-            return this;
-        }
+        public Intent SetFlags(ActivityFlags flags) => this;
 
-        public Intent AddFlags(ActivityFlags flags)
-        {
-            Flags |= flags;
-            return this;
-        }
+        public Intent AddFlags(ActivityFlags flags) => this;
 
-        public override string ToString() => $"{Action ?? Component?.Name} {Data} {Type}".Trim();
+        public override string ToString() => $"{Action ?? _component?.Name} {Data} {_type}".Trim();
     }
 
     public class ActivityNotFoundException(string? message) : Java.Lang.Exception(message)
@@ -202,8 +185,6 @@ namespace Android.Content
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ContentProviderAttribute(string[] authorities) : Attribute
     {
-        public string[] Authorities { get; } = authorities;
-
         public string? Name { get; set; }
 
         public bool Exported { get; set; }

@@ -38,7 +38,6 @@ namespace Foundation
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class RegisterAttribute(string name) : Attribute
     {
-        public string Name { get; } = name;
     }
 
     public class NSString(string value) : NSObject
@@ -144,11 +143,8 @@ namespace Foundation
         public static NSPredicate FromFormat(string predicateFormat, NSObject argument) => new();
     }
 
-    public class NSNotification(NSString name, NSObject? obj) : NSObject
+    public class NSNotification : NSObject
     {
-        public NSString Name { get; } = name;
-
-        public NSObject? Object { get; } = obj;
     }
 
     /// <summary>Delivers notifications posted in this process to the observers of their name and object.</summary>
@@ -185,7 +181,7 @@ namespace Foundation
             }
             foreach (Observer observer in observers)
             {
-                observer.Handler(new NSNotification(name, fromObject));
+                observer.Handler(new NSNotification());
             }
         }
 

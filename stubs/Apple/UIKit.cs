@@ -73,8 +73,6 @@ namespace UIKit
     public class UIApplicationShortcutItem(string type, string localizedTitle, string? localizedSubtitle, UIApplicationShortcutIcon? icon, NSDictionary? userInfo) : NSObject
     {
         public string Type { get; } = type;
-
-        public string LocalizedTitle { get; } = localizedTitle;
     }
 
     public enum UIMenuIdentifier
@@ -166,11 +164,12 @@ namespace UIKit
 
     public class UIView : UIResponder
     {
-        private readonly List<IUIInteraction> _interactions = [];
-
         public bool UserInteractionEnabled { get; set; }
 
-        public void AddInteraction(IUIInteraction interaction) => _interactions.Add(interaction);
+        /// <summary>No drag or drop reaches a view here.</summary>
+        public void AddInteraction(IUIInteraction interaction)
+        {
+        }
     }
 
     public class UIDragItem(NSItemProvider itemProvider) : NSObject
@@ -193,7 +192,6 @@ namespace UIKit
 
     public class UIDropProposal(UIDropOperation operation) : NSObject
     {
-        public UIDropOperation Operation { get; } = operation;
     }
 
     public class UIDropInteractionDelegate : NSObject
@@ -221,6 +219,5 @@ namespace UIKit
 
     public class UIDropInteraction(UIDropInteractionDelegate dropDelegate) : NSObject, IUIInteraction
     {
-        public UIDropInteractionDelegate Delegate { get; } = dropDelegate;
     }
 }

@@ -8,10 +8,7 @@ public class WindowsTrayIcon
 {
     public WindowsTrayIcon(string iconPath)
     {
-        IconPath = iconPath;
     }
-
-    public string IconPath { get; }
 
     /// <summary>
     /// Called with the menu item the user picks; nothing picks one here.
@@ -20,22 +17,17 @@ public class WindowsTrayIcon
 
     public bool IsTaskbarIconCreated { get; private set; }
 
-    public bool IsVisible { get; private set; }
-
     public void EnsureVisible()
     {
         IsTaskbarIconCreated = true;
-        IsVisible = true;
     }
 
     public void HideTrayIcon()
     {
-        IsVisible = false;
     }
 
     public void DisposeTrayIcon()
     {
-        IsVisible = false;
         IsTaskbarIconCreated = false;
     }
 }
