@@ -1,6 +1,9 @@
 // Stands in for Apple's UIKit: the application, its delegate, view controllers, document pickers, drag and drop and
 // menus. Nothing is shown: a presented view controller is dismissed at once, as if the user closed it.
+using System.Reflection;
 using Foundation;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.StandIns;
 
 namespace UIKit
 {
@@ -24,6 +27,31 @@ namespace UIKit
         public static UIApplication SharedApplication { get; } = new();
 
         public UIApplicationShortcutItem[] ShortcutItems { get; set; } = [];
+
+        /// <summary>
+        /// Starts the app as the device would: creates the delegate, sends it
+        /// application:didFinishLaunchingWithOptions: on the stand-in UI thread (to the method exported
+        /// for that selector, if the delegate has one), then runs until the process ends.
+        /// </summary>
+        public static void Main(string[]? args, Type? principalClass, Type delegateClass)
+        {
+            StandInDispatcherProvider.Install();
+            var appDelegate = (UIApplicationDelegate)Activator.CreateInstance(delegateClass)!;
+            MethodInfo? exported = delegateClass.GetMethods().FirstOrDefault(m =>
+                m.GetCustomAttribute<ExportAttribute>()?.Selector == "application:didFinishLaunchingWithOptions:");
+            StandInDispatcherProvider.Dispatcher.DispatchAsync(() =>
+            {
+                if (exported != null)
+                {
+                    exported.Invoke(appDelegate, [SharedApplication, null]);
+                }
+                else
+                {
+                    appDelegate.FinishedLaunching(SharedApplication, null);
+                }
+            }).GetAwaiter().GetResult();
+            Thread.Sleep(Timeout.Infinite);
+        }
     }
 
     public class UIApplicationDelegate : UIResponder
@@ -45,8 +73,6 @@ namespace UIKit
     public class UIApplicationShortcutItem(string type, string localizedTitle, string? localizedSubtitle, UIApplicationShortcutIcon? icon, NSDictionary? userInfo) : NSObject
     {
         public string Type { get; } = type;
-
-        public string LocalizedTitle { get; } = localizedTitle;
     }
 
     public enum UIMenuIdentifier
@@ -138,11 +164,12 @@ namespace UIKit
 
     public class UIView : UIResponder
     {
-        private readonly List<IUIInteraction> _interactions = [];
-
         public bool UserInteractionEnabled { get; set; }
 
-        public void AddInteraction(IUIInteraction interaction) => _interactions.Add(interaction);
+        /// <summary>No drag or drop reaches a view here.</summary>
+        public void AddInteraction(IUIInteraction interaction)
+        {
+        }
     }
 
     public class UIDragItem(NSItemProvider itemProvider) : NSObject
@@ -165,7 +192,6 @@ namespace UIKit
 
     public class UIDropProposal(UIDropOperation operation) : NSObject
     {
-        public UIDropOperation Operation { get; } = operation;
     }
 
     public class UIDropInteractionDelegate : NSObject
@@ -193,6 +219,5 @@ namespace UIKit
 
     public class UIDropInteraction(UIDropInteractionDelegate dropDelegate) : NSObject, IUIInteraction
     {
-        public UIDropInteractionDelegate Delegate { get; } = dropDelegate;
     }
 }
