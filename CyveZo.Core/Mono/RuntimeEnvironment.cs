@@ -34,6 +34,7 @@ namespace CyveZo.Mono
             TypeMap.Register.New<string, IFileWatcher>((string path) => new FileWatcher(path));
             TypeMap.Register.New<INow>(() => new Now());
             TypeMap.Register.Singleton<IEmailParser>(() => new EmailParser());
+            TypeMap.Register.Singleton<IBrowser>(() => new Browser());
 
             TypeMap.Register.New<Abstractions.Algorithm.CyveZoHMACSHA1>(() => PortableFactory.CyveZoHMACSHA1());
             TypeMap.Register.New<Abstractions.Algorithm.HMACSHA512>(() => new Cryptography.HMACSHA512Wrapper(new System.Security.Cryptography.HMACSHA512()));
