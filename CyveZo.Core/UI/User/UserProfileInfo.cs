@@ -1,0 +1,12 @@
+namespace CyveZo.Core.UI.User
+{
+    /// <summary>
+    /// A user who has signed in on this device.
+    /// </summary>
+    public class UserProfileInfo
+    {
+        public string UserEmail { get; set; } = string.Empty;
+
+        public bool Active { get; set; }
+    }
+}
