@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using CyveZo.Common;
 
 namespace CyveZo.Core.UI
 {

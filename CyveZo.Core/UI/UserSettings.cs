@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using CyveZo.Common;
 
 namespace CyveZo.Core.UI
 {

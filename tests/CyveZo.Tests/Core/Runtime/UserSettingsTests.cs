@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using CyveZo.Common;
 using CyveZo.Core.UI;
 using CyveZo.Mono;
 using Xunit;

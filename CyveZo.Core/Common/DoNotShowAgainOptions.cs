@@ -1,10 +1,10 @@
 using System;
 
-namespace CyveZo.Core.UI
+namespace CyveZo.Common
 {
     /// <summary>
     /// The messages a user may choose not to see again, kept as flags in
-    /// <see cref="UserSettings.DoNotShowAgain"/>.
+    /// CyveZo.Core.UI.UserSettings.DoNotShowAgain.
     /// </summary>
     [Flags]
     public enum DoNotShowAgainOptions
