@@ -19,8 +19,10 @@ namespace CyveZo.Core
     {
         /// <summary>
         /// Registers the engine's factories over the work folder at the given path. The platform's
-        /// factories (CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories) come first. The
-        /// assemblies are not read: both callers pass none.
+        /// factories (CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories) come first. What a
+        /// head registers itself (IReport, ICache, CyveZoOnlineState, FileLocker) is left to the
+        /// head, which may do it before this call. The assemblies are not read: both callers pass
+        /// none.
         /// </summary>
         public static void RegisterTypeFactories(string workFolderPath, IEnumerable<Assembly> extraAssemblies)
         {
@@ -28,11 +30,7 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton<ISettingsStore>(() => new SettingsStore(WorkFolder.FileInfo.FileItemInfo("UserSettings.txt")));
             TypeMap.Register.Singleton(() => new UserSettings(TypeResolve.New<ISettingsStore>()));
             TypeMap.Register.Singleton<ILogging>(() => new Logging());
-            TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
-            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.Singleton(() => new WorkFolderWatcher(WorkFolder));
-            TypeMap.Register.Singleton(() => new FileLocker());
-            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.Singleton<ICommandService>(() => new CommandService());
             TypeMap.Register.Singleton(() => new CommandHandler());
             TypeMap.Register.Singleton(() => new CultureNameMapper(TypeResolve.New<Api.GlobalApiClient>().GetCultureInfoListAsync));
