@@ -9,11 +9,6 @@ namespace CyveZo.Abstractions
     public interface IUIThread
     {
         /// <summary>
-        /// True when called on the user interface thread.
-        /// </summary>
-        bool IsOn { get; }
-
-        /// <summary>
         /// Runs the action on the user interface thread and waits for it.
         /// </summary>
         void SendTo(Action action);
@@ -28,10 +23,6 @@ namespace CyveZo.Abstractions
         /// </summary>
         void PostTo(Action action);
 
-        void Yield();
-
         void ExitApplication();
-
-        void RestartApplication();
     }
 }
