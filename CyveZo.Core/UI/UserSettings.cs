@@ -11,9 +11,10 @@ namespace CyveZo.Core.UI
     public class UserSettings
     {
         /// <summary>
-        /// The account server: by default a server on this machine.
+        /// The account server: by default the stand-in on this machine (stubs/AccountServer, --urls
+        /// http://127.0.0.1:5080).
         /// </summary>
-        public static readonly Uri DefaultRestApiBaseUrl = new Uri("http://127.0.0.1:5280/");
+        public static readonly Uri DefaultRestApiBaseUrl = new Uri("http://127.0.0.1:5080/");
 
         private readonly ISettingsStore _settingsStore;
 
