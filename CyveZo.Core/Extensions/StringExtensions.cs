@@ -23,7 +23,7 @@ namespace CyveZo.Core.Extensions
         /// </summary>
         public static string QueryFormat(this string format, params object?[] args)
         {
-            object[] escaped = args.Select(a => a is Uri ? (object)a.ToString() : Uri.EscapeDataString(Convert.ToString(a, CultureInfo.InvariantCulture) ?? string.Empty)).ToArray();
+            object?[] escaped = args.Select(a => a is Uri ? (object?)a.ToString() : Uri.EscapeDataString(Convert.ToString(a, CultureInfo.InvariantCulture) ?? string.Empty)).ToArray();
             return string.Format(CultureInfo.InvariantCulture, format, escaped);
         }
 
