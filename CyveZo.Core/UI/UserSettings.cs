@@ -12,9 +12,9 @@ namespace CyveZo.Core.UI
     {
         /// <summary>
         /// The account server: by default the stand-in on this machine (stubs/AccountServer, --urls
-        /// http://127.0.0.1:5080).
+        /// http://127.0.0.1:5280).
         /// </summary>
-        public static readonly Uri DefaultRestApiBaseUrl = new Uri("http://127.0.0.1:5080/");
+        public static readonly Uri DefaultRestApiBaseUrl = new Uri("http://127.0.0.1:5280/");
 
         private readonly ISettingsStore _settingsStore;
 
