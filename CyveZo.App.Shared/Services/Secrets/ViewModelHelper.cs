@@ -1,8 +1,7 @@
 using CyveZo.Abstractions;
-using CyveZo.Api.Model;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.Service;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.Service.Secrets;
 
 namespace CyveZo.App.Shared.Helpers
@@ -18,23 +17,25 @@ namespace CyveZo.App.Shared.Helpers
         /// </summary>
         public const int FreeSecretsLimit = 6;
 
-        public static SubscriptionLevel SubscriptionLevel { get; private set; } = SubscriptionLevel.Unknown;
+        /// <summary>
+        /// The engine's licence policy, as last refreshed for the signed-in user.
+        /// </summary>
+        private static LicensePolicy? _licensePolicy;
 
         public static int OwnSecretsCount { get; private set; }
 
-        public static bool HasPaidSubscription => SubscriptionLevel >= SubscriptionLevel.Personal;
+        public static bool HasPaidSubscription => _licensePolicy?.Capabilities.Has(LicenseCapability.Premium) ?? false;
 
-        public static bool HasBusinessSubscription => SubscriptionLevel == SubscriptionLevel.Business;
+        public static bool HasBusinessSubscription => _licensePolicy?.Capabilities.Has(LicenseCapability.BusinessTools) ?? false;
 
         /// <summary>
-        /// Asks the engine for the signed-in user's plan.
+        /// Has the engine's licence policy ask for the signed-in user's plan.
         /// </summary>
         public static async Task UpdateSubscriptionLevelAsync()
         {
-            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
-            SubscriptionLevel = identity == LogOnIdentity.Empty
-                ? SubscriptionLevel.Unknown
-                : (await TypeResolve.New<LogOnIdentity, IAccountService>(identity).AccountAsync()).SubscriptionLevel;
+            LicensePolicy licensePolicy = TypeResolve.New<LicensePolicy>();
+            await licensePolicy.RefreshAsync(Resolve.KnownIdentities.DefaultEncryptionIdentity);
+            _licensePolicy = licensePolicy;
         }
 
         /// <summary>
