@@ -20,8 +20,6 @@ namespace CyveZo.App.Shared.Helpers
     /// </summary>
     public class SecretService
     {
-        private const string ContentName = "secret.json";
-
         private ISecretsService? _service;
 
         private LogOnIdentity? _serviceIdentity;
@@ -62,7 +60,8 @@ namespace CyveZo.App.Shared.Helpers
             List<SecretViewModel> list = new List<SecretViewModel>();
             foreach (SecretApiModel secret in secrets.OrderByDescending(s => s.UpdatedUtc))
             {
-                SecretClientModel? content = Decrypt(secret.EncryptedSecret, identity);
+                string? json = SecretCrypto.Decrypt(secret.EncryptedSecret, identity);
+                SecretClientModel? content = json == null ? null : JsonConvert.DeserializeObject<SecretClientModel>(json);
                 if (content == null)
                 {
                     continue;
@@ -99,7 +98,7 @@ namespace CyveZo.App.Shared.Helpers
                 SecretGuid = secret.SecretGuid,
                 SecretType = secret.SecretType,
                 Owner = secret.OwnerEmail,
-                EncryptedSecret = Encrypt(secret, identity, null),
+                EncryptedSecret = Encrypt(secret, identity, Array.Empty<UserPublicKey>()),
                 SharedWith = secret.SharedWith.Select(user => user.UserEmail.Address).ToList(),
                 UpdatedUtc = secret.UpdatedUtc,
             });
@@ -117,7 +116,7 @@ namespace CyveZo.App.Shared.Helpers
         public async Task<bool> ShareAsync(SecretViewModel secret, EmailAddress user)
         {
             LogOnIdentity identity = Identity;
-            UserPublicKey? publicKey = await PublicKeyAsync(identity, user);
+            UserPublicKey? publicKey = await SecretCrypto.PublicKeyAsync(identity, user);
             if (publicKey == null)
             {
                 return false;
@@ -126,7 +125,7 @@ namespace CyveZo.App.Shared.Helpers
             await Service(identity).ShareAsync(secret.SecretGuid, new SecretShareApiModel
             {
                 User = user.Address,
-                EncryptedSecret = Encrypt(secret, identity, publicKey),
+                EncryptedSecret = Encrypt(secret, identity, new[] { publicKey }),
             });
             return true;
         }
@@ -141,56 +140,9 @@ namespace CyveZo.App.Shared.Helpers
             return _service;
         }
 
-        /// <summary>
-        /// The user's public key as this device knows it, or else as the account server has it.
-        /// </summary>
-        private static async Task<UserPublicKey?> PublicKeyAsync(LogOnIdentity identity, EmailAddress user)
+        private static string Encrypt(SecretViewModel secret, LogOnIdentity identity, IEnumerable<UserPublicKey> recipients)
         {
-            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
-            {
-                UserPublicKey? known = knownPublicKeys.PublicKeys.FirstOrDefault(k => k.Email == user);
-                if (known != null)
-                {
-                    return known;
-                }
-
-                CyveZoApiClient client = new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout);
-                AccountKey? accountKey = await client.GetAllAccountsOtherUserPublicKeyAsync(user.Address);
-                if (accountKey == null || string.IsNullOrEmpty(accountKey.PublicPem))
-                {
-                    return null;
-                }
-
-                UserPublicKey publicKey = new UserPublicKey(user, TypeResolve.New<IAsymmetricFactory>().CreatePublicKey(accountKey.PublicPem));
-                knownPublicKeys.AddOrReplace(publicKey);
-                return publicKey;
-            }
-        }
-
-        /// <summary>
-        /// With key pairs, the content is encrypted for them alone, which opens without the slow
-        /// passphrase derivation; without, for the passphrase.
-        /// </summary>
-        private static string Encrypt(SecretViewModel secret, LogOnIdentity identity, UserPublicKey? recipient)
-        {
-            LogOnIdentity encryptFor = identity.UserKeyPairs.Count > 0 ? new LogOnIdentity(identity.UserKeyPairs, Passphrase.Empty) : identity;
-            byte[] clear = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(PersonalSecrets.ToClientModel(secret, secret.SecretGuid)));
-            IEnumerable<UserPublicKey>? recipients = recipient == null ? null : new[] { recipient };
-            return Convert.ToBase64String(new CyveZoFile().Encrypt(clear, ContentName, encryptFor, recipients));
-        }
-
-        private static SecretClientModel? Decrypt(string encryptedSecret, LogOnIdentity identity)
-        {
-            try
-            {
-                byte[] clear = new CyveZoFile().Decrypt(Convert.FromBase64String(encryptedSecret), identity, out _);
-                return JsonConvert.DeserializeObject<SecretClientModel>(Encoding.UTF8.GetString(clear));
-            }
-            catch (Exception ex) when (ex is FormatException || ex is JsonException || ex is FileOperationException)
-            {
-                Resolve.Log.LogInfo("A secret could not be opened: " + ex.Message);
-                return null;
-            }
+            return SecretCrypto.Encrypt(JsonConvert.SerializeObject(PersonalSecrets.ToClientModel(secret, secret.SecretGuid)), identity, recipients);
         }
     }
 }
