@@ -1,0 +1,49 @@
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Service;
+using CyveZo.Mono;
+using CyveZo.Tests.Api;
+using System.Globalization;
+using Xunit;
+
+namespace CyveZo.Tests.App
+{
+    /// <summary>
+    /// The account server stand-in, and the engine registered over it and a fresh work folder as a
+    /// head registers it.
+    /// </summary>
+    public class AppFixture : AccountServerFixture, IAsyncLifetime
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "CyveZoTests", Guid.NewGuid().ToString("N"));
+
+        public new async Task InitializeAsync()
+        {
+            await base.InitializeAsync();
+            Directory.CreateDirectory(_folder);
+            RuntimeEnvironment.RegisterTypeFactories();
+            Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
+            TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(
+                new LocalAccountService(identity, new DataContainer(_folder)),
+                new ApiAccountService(new CyveZoApiClient(identity.ToRestIdentity(), BaseUrl, TimeSpan.FromSeconds(20)))));
+        }
+
+        public new async Task DisposeAsync()
+        {
+            await base.DisposeAsync();
+            Directory.Delete(_folder, true);
+        }
+
+        /// <summary>
+        /// A new verified account with the passphrase, on the plan every new account has.
+        /// </summary>
+        public async Task<string> CreateAccountAsync(string passphrase)
+        {
+            string user = Guid.NewGuid().ToString("N") + "@example.test";
+            await new CyveZoApiClient(new RestIdentity(string.Empty, string.Empty), BaseUrl, TimeSpan.FromSeconds(20)).PostAllAccountsUserAsync(user, CultureInfo.InvariantCulture, string.Empty);
+            await new CyveZoApiClient(new RestIdentity(user, passphrase), BaseUrl, TimeSpan.FromSeconds(20)).PutAllAccountsUserPasswordAsync(Store.SentCode(user));
+            return user;
+        }
+    }
+}
