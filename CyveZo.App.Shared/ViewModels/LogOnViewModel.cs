@@ -8,8 +8,11 @@ using CyveZo.App.Shared.Services.UI;
 using CyveZo.App.Shared.Utility;
 using CyveZo.Common;
 using CyveZo.Content;
+using CyveZo.Core;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
+using CyveZo.Core.Session;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 
@@ -24,11 +27,12 @@ namespace CyveZo.App.Shared.ViewModels
         public LogOnViewModel()
         {
             LogOnAccountModel = new LogOnAccountViewModel(TypeResolve.New<UserSettings>(), string.Empty);
-            Identity = LogOnIdentity.Empty;
             ErrorMessage = string.Empty;
             CurrentUserDevice = string.Empty;
             PopupButtons = new List<PopupButtons>();
             GlobalViewModel = new GlobalPopupViewModel();
+            License = TypeResolve.New<LicensePolicy>().Capabilities;
+            Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
         }
 
         /// <summary>
@@ -66,14 +70,29 @@ namespace CyveZo.App.Shared.ViewModels
         /// </summary>
         public LogOnIdentity Identity
         {
-            get { return GetProperty<LogOnIdentity>(nameof(Identity)); }
-            private set { SetProperty(nameof(Identity), value); }
+            get { return Resolve.KnownIdentities.DefaultEncryptionIdentity; }
         }
 
         public bool IsLoggedOn
         {
-            get { return GetProperty<bool>(nameof(IsLoggedOn)); }
-            private set { SetProperty(nameof(IsLoggedOn), value); }
+            get { return Resolve.KnownIdentities.IsLoggedOn; }
+        }
+
+        /// <summary>
+        /// What the plan of the signed-in account allows.
+        /// </summary>
+        public LicenseCapabilities License
+        {
+            get { return GetProperty<LicenseCapabilities>(nameof(License)); }
+            private set { SetProperty(nameof(License), value); }
+        }
+
+        /// <summary>
+        /// True when the plan of the signed-in account allows the capability.
+        /// </summary>
+        public bool UserHas(LicenseCapability capability)
+        {
+            return License.Has(capability);
         }
 
         public string ErrorMessage
@@ -242,24 +261,41 @@ namespace CyveZo.App.Shared.ViewModels
                 IsCheckingAccountSetup = false;
             }
 
-            Identity = identity;
             SubscriptionLevel = account.SubscriptionLevel;
-            IsLoggedOn = true;
             ErrorMessage = string.Empty;
-            UpdateUIState();
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).ConfigureAwait(false);
             return true;
         }
 
         /// <summary>
         /// Signs out: no identity, no plan.
         /// </summary>
-        public void LogOff()
+        public async Task LogOffAsync()
         {
-            Identity = LogOnIdentity.Empty;
-            SubscriptionLevel = SubscriptionLevel.Unknown;
-            IsLoggedOn = false;
             LogOnAccountModel.PasswordText = string.Empty;
-            UpdateUIState();
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Follows the signed-in user, whoever signs in or out: the plan and what it allows.
+        /// </summary>
+        private async Task HandleSessionChangedAsync(SessionNotification notification)
+        {
+            switch (notification.NotificationType)
+            {
+                case SessionNotificationType.UserLoggedOn:
+                case SessionNotificationType.UserLoggedOff:
+                case SessionNotificationType.PremiumFeaturesUpdated:
+                    if (!IsLoggedOn)
+                    {
+                        SubscriptionLevel = SubscriptionLevel.Unknown;
+                    }
+                    LicensePolicy policy = TypeResolve.New<LicensePolicy>();
+                    await policy.RefreshAsync(Identity).ConfigureAwait(false);
+                    License = policy.Capabilities;
+                    UpdateUIState();
+                    break;
+            }
         }
 
         /// <summary>
@@ -269,7 +305,7 @@ namespace CyveZo.App.Shared.ViewModels
         {
             if (IsLoggedOn)
             {
-                LogOff();
+                await LogOffAsync().ConfigureAwait(false);
             }
             await LogOnAsync().ConfigureAwait(false);
             OnLogOnOrLogOffAndLogOnAgain?.Invoke();

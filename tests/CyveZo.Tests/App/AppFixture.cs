@@ -2,6 +2,7 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
 using CyveZo.Mono;
 using CyveZo.Tests.Api;
@@ -24,6 +25,8 @@ namespace CyveZo.Tests.App
             Directory.CreateDirectory(_folder);
             RuntimeEnvironment.RegisterTypeFactories();
             Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
+            TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
+            TypeMap.Register.Singleton(() => new LicensePolicy());
             TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(
                 new LocalAccountService(identity, new DataContainer(_folder)),
                 new ApiAccountService(new CyveZoApiClient(identity.ToRestIdentity(), BaseUrl, TimeSpan.FromSeconds(20)))));

@@ -1,6 +1,8 @@
 using CyveZo.Api.Model;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.Runtime;
 using Xunit;
 
 namespace CyveZo.Tests.App
@@ -8,6 +10,7 @@ namespace CyveZo.Tests.App
     /// <summary>
     /// Signing in through the sign-in page's view model, against the account server stand-in.
     /// </summary>
+    [Collection("App")]
     public class LogOnViewModelTests : IClassFixture<AppFixture>
     {
         private readonly AppFixture _app;
@@ -15,6 +18,7 @@ namespace CyveZo.Tests.App
         public LogOnViewModelTests(AppFixture app)
         {
             _app = app;
+            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(CyveZo.Core.Crypto.LogOnIdentity.Empty).Wait();
         }
 
         /// <summary>
@@ -38,7 +42,7 @@ namespace CyveZo.Tests.App
         }
 
         [Fact]
-        public async Task SignInWithTheAccountsPassphraseGivesTheFreePlan()
+        public async Task SignInWithTheAccountsPassphraseGivesTheFreePlanGatedFromPaidFeatures()
         {
             string user = await _app.CreateAccountAsync("right passphrase");
             LogOnViewModel viewModel = PageThatEnters(user, "right passphrase");
@@ -47,8 +51,11 @@ namespace CyveZo.Tests.App
 
             Assert.True(viewModel.IsLoggedOn);
             Assert.False(viewModel.IsVisible);
-            Assert.Equal(user, viewModel.Identity.UserEmail.Address);
+            Assert.Equal(user, Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address);
             Assert.Equal(SubscriptionLevel.Free, viewModel.SubscriptionLevel);
+            Assert.True(viewModel.UserHas(LicenseCapability.StandardEncryption));
+            Assert.False(viewModel.UserHas(LicenseCapability.SecureStorage));
+            Assert.False(viewModel.UserHas(LicenseCapability.TextUpload));
         }
 
         [Fact]
@@ -73,7 +80,7 @@ namespace CyveZo.Tests.App
             LogOnViewModel viewModel = PageThatEnters(user, "pw");
             await viewModel.LogOnAsync();
 
-            viewModel.LogOff();
+            await viewModel.LogOffAsync();
 
             Assert.False(viewModel.IsLoggedOn);
             Assert.Equal(SubscriptionLevel.Unknown, viewModel.SubscriptionLevel);
