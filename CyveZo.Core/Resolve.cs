@@ -5,6 +5,7 @@ using CyveZo.Common;
 using CyveZo.Core.BackgroundWork.Jobs;
 using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.IO;
+using CyveZo.Core.Ipc;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Session;
 using CyveZo.Core.UI;
@@ -14,7 +15,7 @@ namespace CyveZo.Core
     /// <summary>
     /// Registers the engine's own factories, and reaches the instances most used.
     /// </summary>
-    public static class Resolve
+    public static partial class Resolve
     {
         /// <summary>
         /// Registers the engine's factories over the work folder at the given path. The platform's
@@ -29,6 +30,12 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton<ILogging>(() => new Logging());
             TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton(() => new WorkFolderWatcher(WorkFolder));
+            TypeMap.Register.Singleton(() => new FileLocker());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+            TypeMap.Register.Singleton<ICommandService>(() => new CommandService());
+            TypeMap.Register.Singleton(() => new CommandHandler());
+            TypeMap.Register.Singleton(() => new CultureNameMapper(TypeResolve.New<Api.GlobalApiClient>().GetCultureInfoListAsync));
             TypeMap.Register.Singleton<IAsymmetricFactory>(() => new BouncyCastleAsymmetricFactory());
             TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(TypeResolve.New<IAsymmetricFactory>().GetSerializers()));
 
@@ -71,6 +78,11 @@ namespace CyveZo.Core
         public static IUIThread UIThread
         {
             get { return TypeResolve.New<IUIThread>(); }
+        }
+
+        public static ICommandService CommandService
+        {
+            get { return TypeResolve.New<ICommandService>(); }
         }
 
         public static IStringSerializer Serializer
