@@ -1,0 +1,63 @@
+using CyveZo.Abstractions;
+using CyveZo.Api.Model.Notification;
+using CyveZo.App.Shared.Models.Notification;
+using CyveZo.App.Shared.ViewModels.Notification;
+using CyveZo.Common;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Service.UserNotification;
+using CyveZo.Core.UI.ViewModel;
+
+namespace CyveZo.App.Shared.Services
+{
+    /// <summary>
+    /// The signed-in user's notifications, from the engine's notification service.
+    /// </summary>
+    public class UserNotificationService : ViewModelBase
+    {
+        /// <summary>
+        /// Deleted on this device: the account server keeps no deletions of notifications.
+        /// </summary>
+        private readonly HashSet<long> _deleted = new HashSet<long>();
+
+        /// <summary>
+        /// A new model after each load, so a screen holding the last one keeps it whole.
+        /// </summary>
+        public NotificationViewModel NotificationModel { get; private set; } = new NotificationViewModel();
+
+        /// <summary>
+        /// Loads the notifications; offline, or without a signed-in user, the list is kept as it
+        /// was.
+        /// </summary>
+        public async Task LoadNotificationListAsync()
+        {
+            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
+            if (identity == LogOnIdentity.Empty)
+            {
+                return;
+            }
+
+            try
+            {
+                IList<UserNotificationApiModel> notifications = await TypeResolve.New<LogOnIdentity, INotificationService>(identity).NotificationsAsync();
+                NotificationModel = new NotificationViewModel
+                {
+                    Notifications = notifications.Select(n => new NotificationItemViewModel(n)).Where(n => !_deleted.Contains(n.Id)).ToList(),
+                };
+            }
+            catch (OfflineApiException)
+            {
+                return;
+            }
+            UpdateViewState();
+        }
+
+        public Task DeleteNotificationAsync(long id)
+        {
+            _deleted.Add(id);
+            NotificationModel = new NotificationViewModel { Notifications = NotificationModel.Notifications.Where(n => n.Id != id).ToList() };
+            UpdateViewState();
+            return Task.CompletedTask;
+        }
+    }
+}
