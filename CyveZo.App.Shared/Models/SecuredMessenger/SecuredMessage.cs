@@ -1,4 +1,3 @@
-using CyveZo.Api.Model.SecuredMessenger;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 
 // The mobile messenger screens name these types under CyveZo.Core.SecuredMessenger; they are the
@@ -22,6 +21,11 @@ namespace CyveZo.Core.SecuredMessenger
         public SecuredMessageContent Message { get; set; } = new SecuredMessageContent();
 
         public bool IsSelected { get; set; }
+
+        /// <summary>
+        /// Set while the message is being opened.
+        /// </summary>
+        public bool ShowLoadingWheel { get; set; }
     }
 
     /// <summary>
@@ -33,10 +37,20 @@ namespace CyveZo.Core.SecuredMessenger
 
         public string Username { get; set; } = string.Empty;
 
-        public IList<MessageReceiverApiModel> ReceiverList { get; set; } = new List<MessageReceiverApiModel>();
+        public IList<SecuredMessageReceiver> ReceiverList { get; set; } = new List<SecuredMessageReceiver>();
 
         public SecureMsgrVisibility Visibility { get; set; } = SecureMsgrVisibility.Forever;
 
         public DateTime VisibleUntil { get; set; } = DateTime.MaxValue;
+    }
+
+    /// <summary>
+    /// A receiver of a message and when the receiver read it (DateTime.MinValue: unread).
+    /// </summary>
+    public class SecuredMessageReceiver
+    {
+        public string User { get; set; } = string.Empty;
+
+        public DateTime Read { get; set; } = DateTime.MinValue;
     }
 }

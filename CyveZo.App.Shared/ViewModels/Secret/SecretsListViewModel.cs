@@ -6,7 +6,7 @@ using CyveZo.App.Shared.Models.Secret;
 using CyveZo.Content;
 using Microsoft.AspNetCore.Components;
 
-namespace CyveZo.App.Shared.ViewModels.Secret
+namespace CyveZo.App.Shared.ViewModels
 {
     /// <summary>
     /// The password manager's list: the secrets of the engine, narrowed to the user's own or to

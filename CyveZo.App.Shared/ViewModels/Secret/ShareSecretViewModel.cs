@@ -43,10 +43,7 @@ namespace CyveZo.App.Shared.ViewModels.Secret
 
         public string SecretSharingUserEmail { get; set; } = string.Empty;
 
-        /// <summary>
-        /// A share lasts until the secret is deleted: the account server keeps no other term.
-        /// </summary>
-        public IReadOnlyList<string> VisibilityTypeList { get; } = new[] { "Forever" };
+        public IReadOnlyList<string> VisibilityTypeList { get; } = Enum.GetNames<SecretShareVisibility>();
 
         public string VisibilityType { get; set; }
 
@@ -117,6 +114,12 @@ namespace CyveZo.App.Shared.ViewModels.Secret
         /// </summary>
         public Task AddUserToSharedListAsync()
         {
+            AddUserToSharedList();
+            return Task.CompletedTask;
+        }
+
+        public void AddUserToSharedList()
+        {
             ErrorMessage = string.Empty;
             if (!EmailAddress.TryParse(SecretSharingUserEmail.Trim(), out EmailAddress email))
             {
@@ -135,7 +138,6 @@ namespace CyveZo.App.Shared.ViewModels.Secret
             }
 
             UpdateViewState();
-            return Task.CompletedTask;
         }
 
         /// <summary>

@@ -1,6 +1,8 @@
+using CyveZo.Abstractions;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.Common;
+using CyveZo.Core;
 
 namespace CyveZo.App.Shared.ViewModels.Secret
 {
@@ -59,6 +61,22 @@ namespace CyveZo.App.Shared.ViewModels.Secret
                 ErrorMessage = SecretSaving.FailedCallError(ex);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Opens the page that tells of sharing with groups.
+        /// </summary>
+        public void GoToLearmoreLink()
+        {
+            TypeResolve.New<IBrowser>().OpenUri(new Uri("https://vendor.example/information/group/"));
+        }
+
+        /// <summary>
+        /// Opens the account web's page for creating a group.
+        /// </summary>
+        public void GoToCreateGroupLink()
+        {
+            TypeResolve.New<IBrowser>().OpenUri(new Uri(Resolve.UserSettings.AccountWebUrl, "Group/Index"));
         }
     }
 }

@@ -125,11 +125,22 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         public async Task ViewMessageById(Guid messageId, string? theMessage)
         {
             SecuredMessage? message = Messenger.ChildMessages.FirstOrDefault(m => m.Id == messageId);
-            if (message != null)
+            if (message == null)
+            {
+                return;
+            }
+
+            message.ShowLoadingWheel = true;
+            UpdateViewState();
+            try
             {
                 await MarkAsReadAsync(message);
             }
-            UpdateViewState();
+            finally
+            {
+                message.ShowLoadingWheel = false;
+                UpdateViewState();
+            }
         }
 
         /// <summary>
@@ -228,23 +239,23 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         private async Task MarkAsReadAsync(SecuredMessage message)
         {
             _markedUnread.Remove(message.Id);
-            MessageReceiverApiModel? me = Me(message);
-            if (me == null || me.ReadUtc != DateTime.MinValue)
+            SecuredMessageReceiver? me = Me(message);
+            if (me == null || me.Read != DateTime.MinValue)
             {
                 return;
             }
 
             await Service().MarkAsReadAsync(message.Id);
-            me.ReadUtc = DateTime.UtcNow;
+            me.Read = DateTime.UtcNow;
             _service = null;
         }
 
         private void MarkAsUnread(SecuredMessage message)
         {
-            MessageReceiverApiModel? me = Me(message);
+            SecuredMessageReceiver? me = Me(message);
             if (me != null)
             {
-                me.ReadUtc = DateTime.MinValue;
+                me.Read = DateTime.MinValue;
                 _markedUnread.Add(message.Id);
             }
         }
@@ -252,7 +263,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         /// <summary>
         /// The signed-in user among the receivers of the message, if received.
         /// </summary>
-        private MessageReceiverApiModel? Me(SecuredMessage message)
+        private SecuredMessageReceiver? Me(SecuredMessage message)
         {
             string me = Identity.UserEmail.Address;
             return message.Message.ReceiverList.LastOrDefault(r => string.Equals(r.User, me, StringComparison.OrdinalIgnoreCase));
@@ -270,12 +281,12 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             foreach (SecuredMessageApiModel message in messages.Where(m => !_deleted.Contains(m.Id)))
             {
                 SecuredMessage securedMessage = MessagePayload.Open(message, identity);
-                MessageReceiverApiModel? me = Me(securedMessage);
+                SecuredMessageReceiver? me = Me(securedMessage);
                 if (me != null && _markedUnread.Contains(message.Id))
                 {
-                    me.ReadUtc = DateTime.MinValue;
+                    me.Read = DateTime.MinValue;
                 }
-                bool readByMe = me != null && me.ReadUtc != DateTime.MinValue;
+                bool readByMe = me != null && me.Read != DateTime.MinValue;
                 if ((tab == SecureMsgrFilterTab.Unread && readByMe) || (securedMessage.Message.Visibility == SecureMsgrVisibility.Once && readByMe && !_markedUnread.Contains(message.Id)))
                 {
                     continue;

@@ -33,7 +33,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                 {
                     TheMessage = payload.Text,
                     Username = message.Username,
-                    ReceiverList = message.ReceiverList,
+                    ReceiverList = message.ReceiverList.Select(r => new SecuredMessageReceiver { User = r.User, Read = r.ReadUtc }).ToList(),
                     Visibility = payload.Visibility,
                     VisibleUntil = message.VisibleUntil,
                 },
