@@ -64,6 +64,14 @@ namespace CyveZo.App.Shared.ViewModels.Secret
         }
 
         /// <summary>
+        /// The value, or a mask while it is hidden.
+        /// </summary>
+        public string GetValue(bool isVisible, string value)
+        {
+            return isVisible ? value : new string('•', 10);
+        }
+
+        /// <summary>
         /// Opens the page that tells of sharing with groups.
         /// </summary>
         public void GoToLearmoreLink()
