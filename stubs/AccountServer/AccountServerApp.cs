@@ -77,6 +77,7 @@ namespace AccountServer
 
             app.MapGet("/api/notifications", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Notifications(account)) : Results.Unauthorized());
+            app.MapBusiness();
 
             return app;
         }
