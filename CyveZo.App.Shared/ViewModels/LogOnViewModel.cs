@@ -54,11 +54,6 @@ namespace CyveZo.App.Shared.ViewModels
 
         public event Action? OnAccountSetupCheckChanged;
 
-        /// <summary>
-        /// Raised after a sign-in, or a sign-out and a new sign-in, asked for by a screen.
-        /// </summary>
-        public event Action? OnLogOnOrLogOffAndLogOnAgain;
-
         public LogOnAccountViewModel LogOnAccountModel
         {
             get { return GetProperty<LogOnAccountViewModel>(nameof(LogOnAccountModel)); }
@@ -216,64 +211,70 @@ namespace CyveZo.App.Shared.ViewModels
         public CommonDialogService AdvancedOptionsDialog { get; } = new CommonDialogService();
 
         /// <summary>
-        /// Shows the sign-in page and waits until it is left. With OK, the identity of the form
-        /// signs in to its account: the account's plan is had, and the identity is the signed-in
-        /// one. A passphrase the account refuses leaves no one signed in and tells why in
-        /// ErrorMessage. True when signed in.
+        /// The main screen's view model, set by the head.
         /// </summary>
-        public async Task<bool> LogOnAsync()
-        {
-            PageResult = DialogResult.None;
-            ErrorMessage = string.Empty;
-            IsVisible = true;
-            while (PageResult == DialogResult.None)
-            {
-                await Task.Delay(100).ConfigureAwait(false);
-            }
-            IsVisible = false;
-            if (PageResult != DialogResult.OK)
-            {
-                return false;
-            }
-            return await SignInAsync(LogOnAccountModel.Identity).ConfigureAwait(false);
-        }
+        public MainViewModel MainViewModel { get; set; } = null!;
 
         /// <summary>
-        /// Signs the identity in to its account. False, with ErrorMessage set, when the account
-        /// refuses it.
+        /// The file commands and, through their IdentityViewModel, signing in and out; set by the head.
         /// </summary>
-        public async Task<bool> SignInAsync(LogOnIdentity identity)
+        public FileOperationViewModel FileOperationViewModel { get; set; } = null!;
+
+        /// <summary>
+        /// What the head does to sign in, or to sign out and in again.
+        /// </summary>
+        public Func<Task>? OnLogOnOrLogOffAndLogOnAgain { get; set; }
+
+        /// <summary>
+        /// Shows the sign-in page and waits until it is left. It is only left with OK when the
+        /// form's passphrase opens the account (or the named encrypted file); otherwise the page
+        /// stays with ErrorMessage telling why.
+        /// </summary>
+        public async Task<DialogResult> ShowLogOnPageAsync()
         {
-            UserAccount account;
-            IsCheckingAccountSetup = true;
-            try
+            ErrorMessage = string.Empty;
+            PageResult = DialogResult.None;
+            IsVisible = true;
+            while (true)
             {
-                account = await TypeResolve.New<LogOnIdentity, IAccountService>(identity).Refresh().AccountAsync().ConfigureAwait(false);
-            }
-            catch (UnauthorizedException)
-            {
+                while (PageResult == DialogResult.None)
+                {
+                    await Task.Delay(100).ConfigureAwait(false);
+                }
+                if (PageResult != DialogResult.OK)
+                {
+                    IsVisible = false;
+                    return PageResult;
+                }
+                string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
+                if (await LogOnAccountModel.ValidateItemAsync(passphraseFor).ConfigureAwait(false))
+                {
+                    IsVisible = false;
+                    return DialogResult.OK;
+                }
+                PageResult = DialogResult.None;
                 ErrorMessage = Resource.WrongPassphrase;
                 UpdateUIState();
-                return false;
             }
-            finally
-            {
-                IsCheckingAccountSetup = false;
-            }
-
-            SubscriptionLevel = account.SubscriptionLevel;
-            ErrorMessage = string.Empty;
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).ConfigureAwait(false);
-            return true;
         }
 
         /// <summary>
-        /// Signs out: no identity, no plan.
+        /// Signs in, or, when someone is signed in, signs out and asks for a sign-in again: as the
+        /// head does it, else through the identity commands.
         /// </summary>
-        public async Task LogOffAsync()
+        public async Task InvokeLogOnOrLogOffAndLogOnAgainAsync()
         {
-            LogOnAccountModel.PasswordText = string.Empty;
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty).ConfigureAwait(false);
+            if (OnLogOnOrLogOffAndLogOnAgain != null)
+            {
+                await OnLogOnOrLogOffAndLogOnAgain().ConfigureAwait(false);
+                return;
+            }
+            bool wasLoggedOn = IsLoggedOn;
+            await FileOperationViewModel.IdentityViewModel.LogOnLogOff.ExecuteAsync(null).ConfigureAwait(false);
+            if (wasLoggedOn && !IsLoggedOn)
+            {
+                await FileOperationViewModel.IdentityViewModel.LogOnLogOff.ExecuteAsync(null).ConfigureAwait(false);
+            }
         }
 
         /// <summary>
@@ -286,10 +287,7 @@ namespace CyveZo.App.Shared.ViewModels
                 case SessionNotificationType.UserLoggedOn:
                 case SessionNotificationType.UserLoggedOff:
                 case SessionNotificationType.PremiumFeaturesUpdated:
-                    if (!IsLoggedOn)
-                    {
-                        SubscriptionLevel = SubscriptionLevel.Unknown;
-                    }
+                    SubscriptionLevel = await SubscriptionLevelAsync().ConfigureAwait(false);
                     LicensePolicy policy = TypeResolve.New<LicensePolicy>();
                     await policy.RefreshAsync(Identity).ConfigureAwait(false);
                     License = policy.Capabilities;
@@ -299,16 +297,28 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
-        /// Signs in, or, when someone is signed in, signs out and asks for a sign-in again.
+        /// The plan of the signed-in account: Unknown when no one is signed in, Free when the
+        /// account cannot be had.
         /// </summary>
-        public async Task InvokeLogOnOrLogOffAndLogOnAgainAsync()
+        private async Task<SubscriptionLevel> SubscriptionLevelAsync()
         {
-            if (IsLoggedOn)
+            if (!IsLoggedOn)
             {
-                await LogOffAsync().ConfigureAwait(false);
+                return SubscriptionLevel.Unknown;
             }
-            await LogOnAsync().ConfigureAwait(false);
-            OnLogOnOrLogOffAndLogOnAgain?.Invoke();
+            IsCheckingAccountSetup = true;
+            try
+            {
+                return (await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false)).SubscriptionLevel;
+            }
+            catch (ApiException)
+            {
+                return SubscriptionLevel.Free;
+            }
+            finally
+            {
+                IsCheckingAccountSetup = false;
+            }
         }
 
         private void UpdateUIState()

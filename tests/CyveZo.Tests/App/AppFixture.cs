@@ -1,6 +1,7 @@
 using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Core;
+using CyveZo.Core.UI;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
@@ -25,6 +26,7 @@ namespace CyveZo.Tests.App
             Directory.CreateDirectory(_folder);
             RuntimeEnvironment.RegisterTypeFactories();
             Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
+            TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
             TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(
@@ -37,6 +39,8 @@ namespace CyveZo.Tests.App
             await base.DisposeAsync();
             Directory.Delete(_folder, true);
         }
+
+        public string Folder => _folder;
 
         /// <summary>
         /// A new verified account with the passphrase, on the plan every new account has.

@@ -1,90 +1,133 @@
 using CyveZo.Api.Model;
+using CyveZo.App.Shared.Models;
+using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
+using CyveZo.Abstractions;
 using CyveZo.Core;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xunit;
 
 namespace CyveZo.Tests.App
 {
     /// <summary>
-    /// Signing in through the sign-in page's view model, against the account server stand-in.
+    /// Signing in and encrypting through the view models as a head joins them, against the
+    /// account server stand-in.
     /// </summary>
-    [Collection("App")]
     public class LogOnViewModelTests : IClassFixture<AppFixture>
     {
         private readonly AppFixture _app;
 
+        private readonly LogOnViewModel _logOn;
+
+        private readonly LogOnService _logOnService;
+
         public LogOnViewModelTests(AppFixture app)
         {
             _app = app;
-            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(CyveZo.Core.Crypto.LogOnIdentity.Empty).Wait();
+            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty).Wait();
+
+            IdentityViewModel identity = new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify);
+            _logOn = new LogOnViewModel
+            {
+                MainViewModel = new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings),
+                FileOperationViewModel = new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), identity),
+            };
+            _logOnService = new LogOnService(_logOn, new RegisterViewModel(), _logOn.MainViewModel);
+            identity.LoggingOnAsync = e => _logOnService.HandleLogOn(e);
         }
 
         /// <summary>
-        /// Does what the sign-in page does when shown: fills the form, checks the passphrase as
-        /// the page does, and leaves with OK only when it passes.
+        /// Does what the sign-in page does while shown: fills the form and leaves it with OK, the
+        /// first time with the first passphrase, after an error with the next, then cancels.
         /// </summary>
-        private static LogOnViewModel PageThatEnters(string user, string passphrase)
+        private void PageEnters(string user, params string[] passphrases)
         {
-            LogOnViewModel viewModel = new LogOnViewModel();
-            viewModel.OnLogOnDialogVisibilityChanged += async visible =>
+            Queue<string> tries = new Queue<string>(passphrases);
+            void Enter()
             {
-                if (!visible)
+                _logOn.LogOnAccountModel.UserEmail = user;
+                _logOn.LogOnAccountModel.PasswordText = tries.Count > 0 ? tries.Dequeue() : string.Empty;
+                _logOn.PageResult = _logOn.LogOnAccountModel.PasswordText.Length > 0 ? DialogResult.OK : DialogResult.Cancel;
+            }
+            _logOn.OnLogOnDialogVisibilityChanged += visible =>
+            {
+                if (visible)
                 {
-                    return;
+                    Enter();
                 }
-                viewModel.LogOnAccountModel.UserEmail = user;
-                viewModel.LogOnAccountModel.PasswordText = passphrase;
-                viewModel.PageResult = await viewModel.LogOnAccountModel.ValidateItemAsync("PasswordText") ? DialogResult.OK : DialogResult.Cancel;
             };
-            return viewModel;
+            _logOn.OnUIStateChanged += () =>
+            {
+                if (_logOn.IsVisible && _logOn.ErrorMessage.Length > 0)
+                {
+                    Enter();
+                }
+            };
         }
 
         [Fact]
         public async Task SignInWithTheAccountsPassphraseGivesTheFreePlanGatedFromPaidFeatures()
         {
             string user = await _app.CreateAccountAsync("right passphrase");
-            LogOnViewModel viewModel = PageThatEnters(user, "right passphrase");
+            PageEnters(user, "right passphrase");
 
-            Assert.True(await viewModel.LogOnAsync());
+            await _logOnService.SignInAsync();
 
-            Assert.True(viewModel.IsLoggedOn);
-            Assert.False(viewModel.IsVisible);
+            Assert.True(_logOn.IsLoggedOn);
+            Assert.True(_logOn.MainViewModel.LoggedOn);
+            Assert.False(_logOn.IsVisible);
             Assert.Equal(user, Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address);
-            Assert.Equal(SubscriptionLevel.Free, viewModel.SubscriptionLevel);
-            Assert.True(viewModel.UserHas(LicenseCapability.StandardEncryption));
-            Assert.False(viewModel.UserHas(LicenseCapability.SecureStorage));
-            Assert.False(viewModel.UserHas(LicenseCapability.TextUpload));
+            Assert.Equal(SubscriptionLevel.Free, _logOn.SubscriptionLevel);
+            Assert.True(_logOn.UserHas(LicenseCapability.StandardEncryption));
+            Assert.False(_logOn.UserHas(LicenseCapability.SecureStorage));
+            Assert.False(_logOn.MainViewModel.License.Has(LicenseCapability.TextUpload));
         }
 
         [Fact]
-        public async Task SignInIsRefusedOnAWrongPassphrase()
+        public async Task AWrongPassphraseKeepsTheSignInPageUntilTheRightOne()
         {
             string user = await _app.CreateAccountAsync("right passphrase");
-            LogOnViewModel viewModel = PageThatEnters(user, "wrong passphrase");
+            List<string> errors = new List<string>();
+            _logOn.OnUIStateChanged += () => errors.Add(_logOn.ErrorMessage);
+            PageEnters(user, "wrong passphrase", "right passphrase");
 
-            Assert.False(await viewModel.LogOnAsync());
-            Assert.False(viewModel.IsLoggedOn);
-            Assert.Equal(2, viewModel.LogOnAccountModel.ValidationError);
+            await _logOnService.SignInAsync();
 
-            Assert.False(await viewModel.SignInAsync(viewModel.LogOnAccountModel.Identity));
-            Assert.False(viewModel.IsLoggedOn);
-            Assert.NotEmpty(viewModel.ErrorMessage);
+            Assert.Contains(CyveZo.Content.Resource.WrongPassphrase, errors);
+            Assert.True(_logOn.IsLoggedOn);
         }
 
         [Fact]
-        public async Task SigningOffForgetsTheIdentityAndThePlan()
+        public async Task ACancelledSignInAfterAWrongPassphraseLeavesNoOneSignedIn()
+        {
+            string user = await _app.CreateAccountAsync("right passphrase");
+            PageEnters(user, "wrong passphrase");
+
+            await _logOnService.SignInAsync();
+
+            Assert.False(_logOn.IsLoggedOn);
+            Assert.Equal(SubscriptionLevel.Unknown, _logOn.SubscriptionLevel);
+        }
+
+        [Fact]
+        public async Task EncryptingAFileFirstAsksForASignInThenEncryptsAsTheSignedInUser()
         {
             string user = await _app.CreateAccountAsync("pw");
-            LogOnViewModel viewModel = PageThatEnters(user, "pw");
-            await viewModel.LogOnAsync();
+            PageEnters(user, "pw");
+            string clear = Path.Combine(_app.Folder, Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(clear, "secret text");
 
-            await viewModel.LogOffAsync();
+            await _logOn.FileOperationViewModel.EncryptFiles.ExecuteAsync(new[] { clear });
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
 
-            Assert.False(viewModel.IsLoggedOn);
-            Assert.Equal(SubscriptionLevel.Unknown, viewModel.SubscriptionLevel);
-            Assert.Equal(string.Empty, viewModel.LogOnAccountModel.PasswordText);
+            Assert.True(_logOn.IsLoggedOn);
+            Assert.False(File.Exists(clear));
+            byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(CyveZoFile.MakeCyveZoFileName(clear)), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
+            Assert.Equal("secret text", System.Text.Encoding.UTF8.GetString(decrypted));
         }
     }
 }

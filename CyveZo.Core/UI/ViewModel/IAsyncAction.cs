@@ -1,0 +1,12 @@
+using System.Threading.Tasks;
+
+namespace CyveZo.Core.UI.ViewModel
+{
+    /// <summary>
+    /// A command of a view model that runs asynchronously with one parameter.
+    /// </summary>
+    public interface IAsyncAction
+    {
+        Task ExecuteAsync(object? parameter);
+    }
+}
