@@ -1,4 +1,4 @@
-using CyveZo.Core.UI;
+using CyveZo.Common;
 
 namespace CyveZo.App.Shared.ViewModels
 {
