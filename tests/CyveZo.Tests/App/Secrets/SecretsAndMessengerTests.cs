@@ -2,6 +2,7 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
 using CyveZo.Api.SecuredMessenger;
+using CyveZo.Common;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.ViewModels;
@@ -34,6 +35,7 @@ namespace CyveZo.Tests.App.Secrets
             _app = app;
             IDataContainer folder = Resolve.WorkFolder.FileInfo;
             TimeSpan timeout = TimeSpan.FromSeconds(20);
+            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.New<LogOnIdentity, ISecretsService>(identity => new DeviceSecretsService(
                 new LocalSecretsService(identity, folder), new ApiSecretsService(new AxSecretsApiClient(identity.ToRestIdentity(), app.BaseUrl, timeout))));
             TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity => new DeviceSecuredMessengerService(
