@@ -1,14 +1,11 @@
-using System.Text;
 using CyveZo.Abstractions;
-using CyveZo.Api;
-using CyveZo.Api.Model;
 using CyveZo.Api.Model.Secret;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
-using CyveZo.Core.UI;
 using CyveZo.Core.Service.Secrets;
+using CyveZo.Core.UI;
 using Newtonsoft.Json;
 
 namespace CyveZo.App.Shared.Helpers
@@ -78,7 +75,8 @@ namespace CyveZo.App.Shared.Helpers
         }
 
         /// <summary>
-        /// Adds the secret (it gets its SecretGuid here) or replaces the one with its SecretGuid.
+        /// Adds the secret (it gets its SecretGuid here) or replaces the one with its SecretGuid;
+        /// the users it is shared with get the new content too.
         /// </summary>
         public async Task SaveAsync(SecretViewModel secret)
         {
@@ -102,6 +100,11 @@ namespace CyveZo.App.Shared.Helpers
                 SharedWith = secret.SharedWith.Select(user => user.UserEmail.Address).ToList(),
                 UpdatedUtc = secret.UpdatedUtc,
             });
+
+            foreach (SecretSharedUserViewModel user in secret.SharedWith)
+            {
+                await ShareAsync(secret, user.UserEmail);
+            }
         }
 
         public async Task DeleteAsync(Guid secretGuid)

@@ -108,6 +108,30 @@ namespace CyveZo.Tests.App.Secrets
         }
 
         [Fact]
+        public async Task ASharedSecretOpensForTheUserItIsSharedWithInTheSharedList()
+        {
+            LogOnIdentity other = await SignInAsync();
+            await SignInAsync();
+            SecretService secretService = new SecretService();
+            Assert.True(await AddPasswordAsync(secretService, "Team wifi", "wifi password"));
+            SecretsListViewModel list = new SecretsListViewModel(secretService);
+            await list.FindSecrets();
+            secretService.SetCurrentSecret(list.FilteredSecrets.Single());
+
+            ShareSecretViewModel share = new ShareSecretViewModel(secretService);
+            share.SecretSharingUserEmail = other.UserEmail.Address;
+            share.AddUserToSharedList();
+            Assert.True(await share.ApplyShareSecret());
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(other);
+            SecretsListViewModel othersList = new SecretsListViewModel(new SecretService());
+            await othersList.FindSecrets();
+            Assert.Empty(othersList.FilteredSecrets);
+            await othersList.FilterSharedSecrets(SecretFilterOption.OnlyShared);
+            Assert.Equal("wifi password", Assert.Single(othersList.FilteredSecrets).Password.SecretValue);
+        }
+
+        [Fact]
         public async Task TheFreePlanKeepsSixEntriesAndRefusesTheSeventh()
         {
             await SignInAsync();
