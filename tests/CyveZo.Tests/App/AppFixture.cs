@@ -1,5 +1,7 @@
 using CyveZo.Abstractions;
 using CyveZo.Api;
+using CyveZo.Common;
+using CyveZo.Core.IO;
 using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Core.Crypto;
@@ -26,6 +28,9 @@ namespace CyveZo.Tests.App
             Directory.CreateDirectory(_folder);
             RuntimeEnvironment.RegisterTypeFactories();
             Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
+            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+            TypeMap.Register.Singleton(() => new FileLocker());
             TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
