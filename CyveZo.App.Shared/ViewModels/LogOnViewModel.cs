@@ -167,6 +167,23 @@ namespace CyveZo.App.Shared.ViewModels
             }
         }
 
+        /// <summary>
+        /// True when the signed-in user's plan encrypts only in the standard way, so the screens
+        /// offer the stronger one.
+        /// </summary>
+        public bool ShowUpgradeStrongerEncryptionWarning
+        {
+            get { return IsLoggedOn && !UserHas(LicenseCapability.Premium); }
+        }
+
+        /// <summary>
+        /// True when the signed-in account is on the free plan, the one a trial starts from.
+        /// </summary>
+        public bool EligibleForFreeTrial
+        {
+            get { return IsLoggedOn && SubscriptionLevel == SubscriptionLevel.Free; }
+        }
+
         public string SupportPageTitle
         {
             get { return Resource.SupportPageTitle; }
