@@ -2,7 +2,6 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
 using CyveZo.Api.SecuredMessenger;
-using CyveZo.Common;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.ViewModels;
@@ -35,7 +34,6 @@ namespace CyveZo.Tests.App.Secrets
             _app = app;
             IDataContainer folder = Resolve.WorkFolder.FileInfo;
             TimeSpan timeout = TimeSpan.FromSeconds(20);
-            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.New<LogOnIdentity, ISecretsService>(identity => new DeviceSecretsService(
                 new LocalSecretsService(identity, folder), new ApiSecretsService(new AxSecretsApiClient(identity.ToRestIdentity(), app.BaseUrl, timeout))));
             TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity => new DeviceSecuredMessengerService(
