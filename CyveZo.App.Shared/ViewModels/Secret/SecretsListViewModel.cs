@@ -66,8 +66,13 @@ namespace CyveZo.App.Shared.ViewModels
             _secretService.Refresh();
         }
 
+        /// <summary>
+        /// Lists the secrets again (the engine answers from what it keeps until InvalidateCache),
+        /// then narrows and sorts them as set.
+        /// </summary>
         public async Task FindSecrets()
         {
+            _secrets = null;
             await ApplyFilterOnSecrets();
         }
 
