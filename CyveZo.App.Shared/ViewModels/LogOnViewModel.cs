@@ -6,6 +6,7 @@ using CyveZo.Api;
 using CyveZo.Api.Model;
 using CyveZo.App.Shared.Services.UI;
 using CyveZo.App.Shared.Utility;
+using CyveZo.App.Shared.Utility.View;
 using CyveZo.Common;
 using CyveZo.Content;
 using CyveZo.Core;
@@ -228,6 +229,26 @@ namespace CyveZo.App.Shared.ViewModels
         public CommonDialogService AdvancedOptionsDialog { get; } = new CommonDialogService();
 
         /// <summary>
+        /// The busy overlay shown while a sign-in is checked, null when none is.
+        /// </summary>
+        public ProcessIndicator? ProcessIndicator { get; private set; }
+
+        /// <summary>
+        /// True while the second factor of the account is asked for.
+        /// </summary>
+        public bool IsMfaEnabled
+        {
+            get { return GetProperty<bool>(nameof(IsMfaEnabled)); }
+            set
+            {
+                if (SetProperty(nameof(IsMfaEnabled), value))
+                {
+                    OnMFADialogVisibilityChanged?.Invoke(value);
+                }
+            }
+        }
+
+        /// <summary>
         /// The main screen's view model, set by the head.
         /// </summary>
         public MainViewModel MainViewModel { get; set; } = null!;
@@ -264,7 +285,13 @@ namespace CyveZo.App.Shared.ViewModels
                     return PageResult;
                 }
                 string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
-                if (await LogOnAccountModel.ValidateItemAsync(passphraseFor).ConfigureAwait(false))
+                bool isValid;
+                using (ProcessIndicator = new ProcessIndicator())
+                {
+                    isValid = await LogOnAccountModel.ValidateItemAsync(passphraseFor).ConfigureAwait(false);
+                }
+                ProcessIndicator = null;
+                if (isValid)
                 {
                     IsVisible = false;
                     return DialogResult.OK;
