@@ -24,6 +24,11 @@ namespace CyveZo.App.Shared.Helpers
             get { return GetService<IStatusAlertService>(); }
         }
 
+        public static UpgradeSubscriptionViewModel UpgradeSubscriptionViewModel
+        {
+            get { return GetService<UpgradeSubscriptionViewModel>(); }
+        }
+
         public static ProgressBarService ProgressBarService
         {
             get { return GetService<ProgressBarService>(); }

@@ -10,6 +10,7 @@ namespace CyveZo.App.Shared.Utility
         Ok = OK,
         Cancel,
         Canceled = Cancel,
+        Yes,
         No,
         Back,
         Create,
