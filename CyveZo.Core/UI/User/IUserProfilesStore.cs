@@ -13,5 +13,10 @@ namespace CyveZo.Core.UI.User
         /// The active profile, or a profile with an empty e-mail when none is active.
         /// </summary>
         UserProfileInfo ActiveProfile { get; }
+
+        /// <summary>
+        /// Keeps these profiles instead of the ones kept before.
+        /// </summary>
+        void Save(IEnumerable<UserProfileInfo> profiles);
     }
 }

@@ -37,6 +37,15 @@ namespace CyveZo.Core.UI.User
             get { return Profiles.FirstOrDefault(p => p.Active) ?? new UserProfileInfo(); }
         }
 
+        public void Save(IEnumerable<UserProfileInfo> profiles)
+        {
+            _profiles = profiles.ToList();
+            using (StreamWriter writer = new StreamWriter(_store.OpenWrite()))
+            {
+                writer.Write(JsonConvert.SerializeObject(_profiles));
+            }
+        }
+
         private List<UserProfileInfo> Load()
         {
             if (!_store.IsAvailable)

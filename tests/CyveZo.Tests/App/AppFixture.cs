@@ -4,6 +4,7 @@ using CyveZo.Common;
 using CyveZo.Core.IO;
 using CyveZo.Core;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.User;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
@@ -31,6 +32,7 @@ namespace CyveZo.Tests.App
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.Singleton(() => new FileLocker());
+            TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new DataStore(Path.Combine(_folder, "UserProfiles.txt"))));
             TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
