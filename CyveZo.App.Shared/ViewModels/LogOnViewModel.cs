@@ -208,6 +208,11 @@ namespace CyveZo.App.Shared.ViewModels
             set { SetProperty(nameof(GlobalViewModel), value); }
         }
 
+        /// <summary>
+        /// The newer-version dialog shown by UpgradeVersionDialog.
+        /// </summary>
+        public UpgradeVersionViewModel UpgradeVersionViewModel { get; } = new UpgradeVersionViewModel();
+
         public CommonDialogService GlobalPopupDialog { get; } = new CommonDialogService();
 
         public CommonDialogService UpgradeDialog { get; } = new CommonDialogService();
