@@ -1,4 +1,4 @@
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.UI.ViewModel;
 using System;
 
 namespace CyveZo.DesktopXwt.Controls

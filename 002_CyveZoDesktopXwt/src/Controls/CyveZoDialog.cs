@@ -1,5 +1,5 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.Styles;

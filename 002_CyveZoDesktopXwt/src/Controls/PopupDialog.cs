@@ -1,4 +1,4 @@
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Core.UI;
 using CyveZo.DesktopXwt.Extensions;
 using Xwt;
 using Xwt.Drawing;

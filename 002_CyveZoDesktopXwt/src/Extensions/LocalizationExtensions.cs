@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Reflection;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Utility;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.XwtBackend;

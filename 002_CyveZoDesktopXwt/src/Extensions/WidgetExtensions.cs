@@ -1,5 +1,5 @@
 using System;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Abstractions;
 using Xwt;
 

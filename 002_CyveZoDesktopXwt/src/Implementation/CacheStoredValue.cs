@@ -1,4 +1,4 @@
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Core.Runtime;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

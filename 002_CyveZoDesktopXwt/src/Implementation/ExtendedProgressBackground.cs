@@ -4,9 +4,9 @@ using System.Threading.Tasks;
 
 using CyveZo.DesktopXwt.Controls;
 
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core.UI;
 
 using Xwt;
 

@@ -1,8 +1,8 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.IO;
-using Synovia.CyveZo.Core.Runtime;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Views;

@@ -1,6 +1,6 @@
 using System;
 
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Core.UI;
 
 namespace CyveZo.DesktopXwt.Implementation
 {

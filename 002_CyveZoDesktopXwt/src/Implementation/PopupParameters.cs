@@ -1,5 +1,5 @@
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Common;
+using CyveZo.Core.UI;
 
 using Xwt;
 

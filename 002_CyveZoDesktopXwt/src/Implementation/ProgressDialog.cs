@@ -4,7 +4,7 @@ namespace CyveZo.DesktopXwt.Implementation
 
     using CyveZo.DesktopXwt.Controls;
 
-    using Synovia.CyveZo.Abstractions;
+    using CyveZo.Abstractions;
 
     using Xwt;
 

@@ -3,7 +3,7 @@ namespace CyveZo.DesktopXwt.Implementation
     using System;
     using System.Threading;
 
-    using Synovia.CyveZo.Core.Runtime;
+    using CyveZo.Core.Runtime;
 
     using Xwt;
 

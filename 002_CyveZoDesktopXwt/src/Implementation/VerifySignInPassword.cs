@@ -1,8 +1,8 @@
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Views.Options;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.DesktopXwt.Implementation
 {

@@ -1,6 +1,6 @@
 using Xwt;
 using Xwt.Drawing;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Utility;
 
 namespace CyveZo.DesktopXwt.Styles

@@ -3,7 +3,7 @@ using Xwt;
 using Xwt.Drawing;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Views;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Abstractions;
 
 namespace CyveZo.DesktopXwt.Styles

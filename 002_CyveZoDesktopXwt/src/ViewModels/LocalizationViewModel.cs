@@ -1,7 +1,7 @@
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.Reader;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.Reader;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Content.Properties;
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 
-using static Synovia.CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 
 namespace CyveZo.DesktopXwt.ViewModels
 {

@@ -1,6 +1,6 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Views.Options;
 using CyveZo.Content.Properties;

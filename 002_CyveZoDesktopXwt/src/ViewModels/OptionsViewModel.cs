@@ -1,11 +1,11 @@
 using System.Collections.Generic;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.UI.ViewModel;
 using System.Diagnostics.CodeAnalysis;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Common;
+using CyveZo.Core.Runtime;
 using System.Linq;
 using CyveZo.Content.Properties;
 

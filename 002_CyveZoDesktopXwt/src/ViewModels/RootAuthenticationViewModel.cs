@@ -1,9 +1,9 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Abstractions.Algorithm;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Session;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Abstractions.Algorithm;
+using CyveZo.Core;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System.Threading.Tasks;
 
 namespace CyveZo.DesktopXwt.ViewModels
@@ -42,7 +42,7 @@ namespace CyveZo.DesktopXwt.ViewModels
             {
                 // True only when signed in and the default identity holds a key pair other than
                 // UserKeyPair.Empty.
-                var value = IsAuthenticated && Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair != Synovia.CyveZo.Core.Service.UserKeyPair.Empty;
+                var value = IsAuthenticated && Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair != CyveZo.Core.Service.UserKeyPair.Empty;
                 this.IsAuthenticatedWithCyveZoId = value;
                 return value;
             }

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Synovia.CyveZo.Core.UI.ViewModel;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
 using System.Threading.Tasks;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Core.Runtime;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using Synovia.CyveZo.Core.Session;
+using CyveZo.Core.Session;
 
 namespace CyveZo.DesktopXwt.ViewModels
 {

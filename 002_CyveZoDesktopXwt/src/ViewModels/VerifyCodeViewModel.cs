@@ -1,16 +1,16 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Api;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Crypto;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.Service;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
-using Synovia.CyveZo.Common;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.Service;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Common;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Synovia.CyveZo.Api.Model;
+using CyveZo.Api.Model;
 
 namespace CyveZo.DesktopXwt.ViewModels
 {

@@ -1,8 +1,8 @@
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.Runtime;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
 using Xwt;
 using Xwt.Drawing;
 

@@ -1,10 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views

@@ -1,6 +1,6 @@
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.Content.Properties;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views

@@ -1,9 +1,9 @@
 using System;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Implementation;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.Content.Properties;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views

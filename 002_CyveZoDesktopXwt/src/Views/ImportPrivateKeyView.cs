@@ -1,7 +1,7 @@
 using CyveZo.Content.Properties;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,19 +1,19 @@
-using CoreKeyShareDialogViewModel = Synovia.CyveZo.Core.UI.ViewModel.SharingListViewModel;
+using CoreKeyShareDialogViewModel = CyveZo.Core.UI.ViewModel.SharingListViewModel;
 
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.Extensions;
+using CyveZo.Abstractions;
+using CyveZo.Core.Extensions;
 
 using Xwt;
 using Xwt.Drawing;
 
 namespace CyveZo.DesktopXwt.Views
 {
-    using Api = Synovia.CyveZo.Api;
-    using Core = Synovia.CyveZo.Core;
+    using Api = CyveZo.Api;
+    using Core = CyveZo.Core;
     using Properties = CyveZo.Content.Properties;
 
     public sealed class KeyShareDialogView : IDisposable
@@ -617,7 +617,7 @@ namespace CyveZo.DesktopXwt.Views
 
                 // If the address is not in SharedWith while offline, it is shown as an offline
                 // error; otherwise None is returned with no extra message.
-                if (TypeResolve.New<Synovia.CyveZo.Common.CyveZoOnlineState>().IsOffline)
+                if (TypeResolve.New<CyveZo.Common.CyveZoOnlineState>().IsOffline)
                 {
                     // The user has not actually been shared, because it's offline, AND we don't have a local cached copy.
                     SetOfflineError();

@@ -1,14 +1,14 @@
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Extensions;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core;
+using CyveZo.Core.Extensions;
 using System;
 using System.Globalization;
 using System.Threading.Tasks;
 using Xwt;
-using Core = Synovia.CyveZo.Core;
+using Core = CyveZo.Core;
 
 namespace CyveZo.DesktopXwt.Views
 {

@@ -1,10 +1,10 @@
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.ViewModels;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.IO;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.IO;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System.Collections.Generic;
 using Xwt;
 using Properties = CyveZo.Content.Properties;

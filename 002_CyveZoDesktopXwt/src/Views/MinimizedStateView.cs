@@ -1,6 +1,6 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;

@@ -1,9 +1,9 @@
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Styles;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.Portable;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.Portable;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views

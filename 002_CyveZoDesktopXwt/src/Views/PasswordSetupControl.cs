@@ -1,10 +1,10 @@
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.Styles;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.Portable;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.Portable;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 using Properties = CyveZo.Content.Properties;
 

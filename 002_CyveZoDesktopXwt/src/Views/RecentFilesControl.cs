@@ -1,8 +1,8 @@
-using Synovia.CyveZo.Api;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.IO;
-using Synovia.CyveZo.Core.Session;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Api;
+using CyveZo.Abstractions;
+using CyveZo.Core.IO;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.Content.Properties;
@@ -15,8 +15,8 @@ using System.Threading.Tasks;
 using Xwt;
 using Xwt.Drawing;
 using CyveZo.DesktopXwt.Extensions;
-using Synovia.CyveZo.Core.Runtime;
-using Synovia.CyveZo.Core.Resolve;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.Resolve;
 
 namespace CyveZo.DesktopXwt.Views
 {

@@ -1,7 +1,7 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.Runtime;
 using CyveZo.DesktopXwt.Extensions;
 using System;
 using System.Collections.Generic;

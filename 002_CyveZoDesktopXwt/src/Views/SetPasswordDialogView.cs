@@ -1,7 +1,7 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Views;
 using System;

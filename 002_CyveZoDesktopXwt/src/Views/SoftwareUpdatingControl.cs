@@ -1,11 +1,11 @@
 namespace CyveZo.DesktopXwt.Views
 {
-    using Synovia.CyveZo.Abstractions;
-    using Synovia.CyveZo.Common;
-    using Synovia.CyveZo.Core;
-    using Synovia.CyveZo.Core.Extensions;
-    using Synovia.CyveZo.Core.UI;
-    using Synovia.CyveZo.Core.UI.ViewModel;
+    using CyveZo.Abstractions;
+    using CyveZo.Common;
+    using CyveZo.Core;
+    using CyveZo.Core.Extensions;
+    using CyveZo.Core.UI;
+    using CyveZo.Core.UI.ViewModel;
     using CyveZo.DesktopXwt.Controls;
     using CyveZo.DesktopXwt.Extensions;
     using System;

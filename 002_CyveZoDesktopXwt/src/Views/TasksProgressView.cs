@@ -1,5 +1,5 @@
 using CyveZo.DesktopXwt.Controls;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Core.UI;
 using System;
 using System.Threading.Tasks;
 using Xwt;

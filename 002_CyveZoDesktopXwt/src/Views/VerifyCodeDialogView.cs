@@ -2,10 +2,10 @@ using CyveZo.Content;
 using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.ViewModels;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Common;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System;
 using Xwt;
 

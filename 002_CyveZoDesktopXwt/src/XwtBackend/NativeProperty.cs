@@ -1,5 +1,5 @@
 using CyveZo.DesktopXwt.Utility;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using System;
 
 namespace CyveZo.DesktopXwt.XwtBackend

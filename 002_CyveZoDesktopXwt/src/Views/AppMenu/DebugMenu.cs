@@ -2,14 +2,14 @@ using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.Views.Diagnostic;
 
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Api;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Core.Reader;
-using Synovia.CyveZo.Core.Runtime;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
-using Synovia.CyveZo.Core.Verify;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.Reader;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.Verify;
 
 using System;
 using System.Threading.Tasks;

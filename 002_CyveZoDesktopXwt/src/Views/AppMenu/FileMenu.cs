@@ -1,11 +1,11 @@
 using System.Linq;
 using System.Threading.Tasks;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Common;
-using Synovia.CyveZo.Common.UI;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Runtime;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Common.UI;
+using CyveZo.Core;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.Views.Options;
@@ -415,7 +415,7 @@ namespace CyveZo.DesktopXwt.Views.AppMenu
             {
                 // Guards against a second sign-in if the click arrives while already logged on,
                 // for example before visibility has updated.
-                if (!Synovia.CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
+                if (!CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
                 {
                     await TypeResolve.New<AuthenticationManager>().SignIn();
                 }
@@ -448,7 +448,7 @@ namespace CyveZo.DesktopXwt.Views.AppMenu
                     return;
                 }
 
-                if (!Synovia.CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
+                if (!CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
                 {
                     return;
                 }
@@ -460,7 +460,7 @@ namespace CyveZo.DesktopXwt.Views.AppMenu
                 // If the session really ended, the sign-in prompt opens straight away. Sign-out
                 // therefore always leads back into sign-in rather than leaving the app without an
                 // identity.
-                if (!Synovia.CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
+                if (!CyveZo.Core.Resolve.KnownIdentities.IsLoggedOn)
                 {
                     await TypeResolve.New<AuthenticationManager>().SignIn();
                 }

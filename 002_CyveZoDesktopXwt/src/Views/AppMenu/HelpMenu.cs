@@ -1,8 +1,8 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Common;
-using Axantum.CyveZo.Core;
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.Extensions;
 using System;
 using System.Threading.Tasks;

@@ -1,12 +1,12 @@
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Core.Runtime;
 using System;
 using System.Globalization;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Extensions;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.Extensions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Controls;
 using Xwt;
-using Core = Synovia.CyveZo.Core;
+using Core = CyveZo.Core;
 
 namespace CyveZo.DesktopXwt.Views.Diagnostic
 {

@@ -2,18 +2,18 @@ using CyveZo.Content.Properties;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.Views.Options;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core;
-using Synovia.CyveZo.Core.Crypto;
-using Synovia.CyveZo.Core.Session;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Threading.Tasks;
 using Xwt;
-using Core = Synovia.CyveZo.Core;
+using Core = CyveZo.Core;
 
 namespace CyveZo.DesktopXwt.Views.Diagnostic
 {

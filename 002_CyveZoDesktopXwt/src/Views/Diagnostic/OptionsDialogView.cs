@@ -3,8 +3,8 @@ using System;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
 
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
 
 using Xwt;
 using CyveZo.Content.Properties;

@@ -1,5 +1,5 @@
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.DesktopXwt.Views.Options
 {

@@ -1,11 +1,11 @@
 using CyveZo.Content.Properties;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.Crypto;
-using Synovia.CyveZo.Core.Session;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Desktop.Menus;
-using Synovia.CyveZo.Core.Service;
+using CyveZo.Core.Service;
 using System;
 using System.Threading.Tasks;
 using Xwt;
@@ -67,7 +67,7 @@ namespace CyveZo.DesktopXwt.Views.Options
                 {
                     return;
                 }
-                AccountStorage account = new AccountStorage(TypeResolve.New<LogOnIdentity, IAccountService>(Synovia.CyveZo.Core.Resolve.KnownIdentities.DefaultEncryptionIdentity));
+                AccountStorage account = new AccountStorage(TypeResolve.New<LogOnIdentity, IAccountService>(CyveZo.Core.Resolve.KnownIdentities.DefaultEncryptionIdentity));
                 ManageAccountViewModel manageAccountViewModel = await ManageAccountViewModel.CreateAsync(account);
                 // Only failure is reported here. Success is handled after the command returns.
                 manageAccountViewModel.ChangePasswordCompleteAsync = async delegate (bool success)

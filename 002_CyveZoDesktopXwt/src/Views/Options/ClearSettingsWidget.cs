@@ -1,5 +1,5 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Core.Runtime;
+using CyveZo.Abstractions;
+using CyveZo.Core.Runtime;
 using CyveZo.DesktopXwt.Extensions;
 using System;
 using Xwt;

@@ -1,6 +1,6 @@
-using Axantum.CyveZo.Common;
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Common;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views.Options

@@ -1,4 +1,4 @@
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.ViewModels;
 using System;
 using System.Collections.Generic;

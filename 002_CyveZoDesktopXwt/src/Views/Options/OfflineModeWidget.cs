@@ -1,6 +1,6 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Common;
-using Axantum.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core.UI;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views.Options

@@ -1,6 +1,6 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views.Options

@@ -1,4 +1,4 @@
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.Desktop.Menus;
 using CyveZo.Desktop.Views.Debug;
 using CyveZo.Desktop.Views.Options;
@@ -154,7 +154,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             IconButton headerButton = (IconButton)sender;
             OptionsSection section = (OptionsSection)((XwtComponent)headerButton).Tag;
-            if (section.Kind == OptionSectionKind.ClearSettings && _rootViewModel.MainViewModel.DecryptedFiles.Any((Synovia.CyveZo.Core.Session.ActiveFile f) => true))
+            if (section.Kind == OptionSectionKind.ClearSettings && _rootViewModel.MainViewModel.DecryptedFiles.Any((CyveZo.Core.Session.ActiveFile f) => true))
             {
                 await _rootViewModel.MainViewModel.WarnIfAnyDecryptedFiles.ExecuteAsync(null);
                 return;
@@ -269,10 +269,10 @@ namespace CyveZo.DesktopXwt.Views.Options
             {
                 return true;
             }
-            if (!Synovia.CyveZo.Core.Resolve.KnownIdentities.IsLoggedOnWithCyveZoId)
+            if (!CyveZo.Core.Resolve.KnownIdentities.IsLoggedOnWithCyveZoId)
             {
                 await TypeResolve.New<AuthenticationManager>().SignIn();
-                if (!Synovia.CyveZo.Core.Resolve.KnownIdentities.IsLoggedOnWithCyveZoId)
+                if (!CyveZo.Core.Resolve.KnownIdentities.IsLoggedOnWithCyveZoId)
                 {
                     return false;
                 }

@@ -1,8 +1,8 @@
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.DesktopXwt.ViewModels;
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
 using System;
 using System.Linq.Expressions;
 using System.Threading;
@@ -103,7 +103,7 @@ namespace CyveZo.DesktopXwt.Views.Options
 			// Subclasses may replace it after InitializeUI, as ChangePasswordWidget does.
 			HelpAsyncAction = delegate
 			{
-				TypeResolve.New<IBrowser>().OpenUri(HelpLink ?? Synovia.CyveZo.Core.Resolve.UserSettings.CyveZo2HelpUrl);
+				TypeResolve.New<IBrowser>().OpenUri(HelpLink ?? CyveZo.Core.Resolve.UserSettings.CyveZo2HelpUrl);
 				return Constant.CompletedTask;
 			};
 			button.Clicked += async delegate

@@ -1,5 +1,5 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
 using CyveZo.DesktopXwt.Extensions;
 using System;
 using Xwt;
