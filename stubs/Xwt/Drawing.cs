@@ -134,7 +134,10 @@ namespace Xwt.Drawing
             Pixbuf = pixbuf;
         }
 
-        internal Gdk.Pixbuf Pixbuf { get; }
+        /// <summary>
+        /// The GDK bitmap, for backends written outside this assembly (a tray icon).
+        /// </summary>
+        public Gdk.Pixbuf Pixbuf { get; }
 
         public Size Size => new Size(Pixbuf.Width, Pixbuf.Height);
 

@@ -105,7 +105,7 @@ namespace CyveZo.DesktopXwt.Extensions
         /// An action on setter of the property in question, where first (and the only) parameter is an actual
         /// value to be assigned.
         /// </param>
-        public static void BindLocalizedProperty<TClass>(this TClass propertyOwner, Action<TClass> propertyInitializingAction)
+        public static TClass BindLocalizedProperty<TClass>(this TClass propertyOwner, Action<TClass> propertyInitializingAction)
         {
             // Validate input
             propertyInitializingAction = Guard.CheckIsNotNull(propertyInitializingAction, "propertyInitializingAction");
@@ -117,6 +117,7 @@ namespace CyveZo.DesktopXwt.Extensions
 
             // Just in case, that translations are loaded already, instead of waiting for event.
             propertyInitializingAction(propertyOwner);
+            return propertyOwner;
         }
 
         /// <summary>

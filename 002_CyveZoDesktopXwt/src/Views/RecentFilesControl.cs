@@ -16,7 +16,7 @@ using Xwt;
 using Xwt.Drawing;
 using CyveZo.DesktopXwt.Extensions;
 using CyveZo.Core.Runtime;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 
 namespace CyveZo.DesktopXwt.Views
 {
