@@ -1,0 +1,32 @@
+using System.Threading.Tasks;
+
+namespace CyveZo.Core.UI.ViewModel
+{
+    /// <summary>
+    /// The e-mail address of the account to sign in to or to create.
+    /// </summary>
+    public class AccountEmailViewModel : ViewModelBase
+    {
+        /// <summary>
+        /// ValidationError when the address is not one.
+        /// </summary>
+        public const int InvalidEmail = 1;
+
+        public string UserEmail
+        {
+            get { return GetProperty<string>(nameof(UserEmail)) ?? string.Empty; }
+            set { SetProperty(nameof(UserEmail), value ?? string.Empty); }
+        }
+
+        protected override Task<bool> ValidateAsync(string columnName)
+        {
+            if (columnName != nameof(UserEmail))
+            {
+                return Task.FromResult(true);
+            }
+            bool isValid = EmailAddress.TryParse(UserEmail, out _);
+            ValidationError = isValid ? 0 : InvalidEmail;
+            return Task.FromResult(isValid);
+        }
+    }
+}
