@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace CyveZo.Core.UI.ViewModel
+namespace CyveZo.DesktopXwt.ViewModels
 {
     /// <summary>
     /// A language to choose: its culture and its name, read in the language now shown.

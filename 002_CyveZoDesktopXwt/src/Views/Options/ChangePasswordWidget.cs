@@ -4,7 +4,7 @@ using CyveZo.Core.Crypto;
 using CyveZo.Core.Session;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
-using CyveZo.Desktop.Menus;
+using CyveZo.DesktopXwt.Views.AppMenu;
 using CyveZo.Core.Service;
 using System;
 using System.Threading.Tasks;

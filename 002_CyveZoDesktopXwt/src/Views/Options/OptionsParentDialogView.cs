@@ -1,7 +1,7 @@
 using CyveZo.Abstractions;
-using CyveZo.Desktop.Menus;
-using CyveZo.Desktop.Views.Debug;
-using CyveZo.Desktop.Views.Options;
+using CyveZo.DesktopXwt.Views.AppMenu;
+using CyveZo.DesktopXwt.Views.Diagnostic;
+using CyveZo.DesktopXwt.Views.Options;
 using CyveZo.DesktopXwt;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Extensions;
