@@ -7,11 +7,6 @@ namespace CyveZo.Core.UI.ViewModel
     /// </summary>
     public class AccountEmailViewModel : ViewModelBase
     {
-        /// <summary>
-        /// ValidationError when the address is not one.
-        /// </summary>
-        public const int InvalidEmail = 1;
-
         public string UserEmail
         {
             get { return GetProperty<string>(nameof(UserEmail)) ?? string.Empty; }
@@ -25,7 +20,7 @@ namespace CyveZo.Core.UI.ViewModel
                 return Task.FromResult(true);
             }
             bool isValid = EmailAddress.TryParse(UserEmail, out _);
-            ValidationError = isValid ? 0 : InvalidEmail;
+            ValidationError = (int)(isValid ? UI.ViewModel.ValidationError.None : UI.ViewModel.ValidationError.InvalidEmail);
             return Task.FromResult(isValid);
         }
     }

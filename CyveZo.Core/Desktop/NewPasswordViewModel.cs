@@ -7,16 +7,6 @@ namespace CyveZo.Core.UI.ViewModel
     /// </summary>
     public class NewPasswordViewModel : ViewModelBase, INewPassword
     {
-        /// <summary>
-        /// ValidationError when the password is empty.
-        /// </summary>
-        public const int EmptyPassword = 1;
-
-        /// <summary>
-        /// ValidationError when the verification differs from the password.
-        /// </summary>
-        public const int VerificationMismatch = 2;
-
         public NewPasswordViewModel(string password, string verification)
         {
             PasswordText = password;
@@ -48,12 +38,12 @@ namespace CyveZo.Core.UI.ViewModel
             {
                 case nameof(PasswordText):
                     isValid = PasswordText.Length > 0;
-                    ValidationError = isValid ? 0 : EmptyPassword;
+                    ValidationError = (int)(isValid ? UI.ViewModel.ValidationError.None : UI.ViewModel.ValidationError.EmptyPassword);
                     return Task.FromResult(isValid);
 
                 case nameof(Verification):
                     isValid = Verification == PasswordText;
-                    ValidationError = isValid ? 0 : VerificationMismatch;
+                    ValidationError = (int)(isValid ? UI.ViewModel.ValidationError.None : UI.ViewModel.ValidationError.VerificationMismatch);
                     return Task.FromResult(isValid);
 
                 default:
