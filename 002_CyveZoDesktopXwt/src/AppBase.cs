@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Common;
@@ -38,8 +37,6 @@ namespace CyveZo.DesktopXwt
         {
             Application.Initialize(ToolkitType.Gtk3);
             Gtk3Backends.Register();
-            // Work posted to the user interface thread runs in the toolkit's loop.
-            SynchronizationContext.SetSynchronizationContext(new XwtSynchronizationContext());
 
             string workFolderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CyveZo") + Path.DirectorySeparatorChar;
             CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories();

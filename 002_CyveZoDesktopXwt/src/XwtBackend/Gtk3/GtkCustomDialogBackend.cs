@@ -46,12 +46,19 @@ namespace CyveZo.DesktopXwt.XwtBackend.Gtk3
             _core.UpdateButton(button);
         }
 
+        /// <summary>
+        /// The default command always has a button, the first one, even when the dialog named it
+        /// only as its default.
+        /// </summary>
         public override void RunLoop(IWindowFrameBackend parent)
         {
-            DialogButton defaultButton = Dialog.Buttons.FirstOrDefault(b => b.Command == Dialog.DefaultCommand);
-            if (defaultButton != null && defaultButton != _core.DefaultButton)
+            if (Dialog.DefaultCommand != null)
             {
-                _core.DefaultButton = defaultButton;
+                DialogButton defaultButton = Dialog.Buttons.FirstOrDefault(b => b.Command == Dialog.DefaultCommand) ?? Dialog.Buttons.Add(Dialog.DefaultCommand);
+                if (defaultButton != _core.DefaultButton)
+                {
+                    _core.DefaultButton = defaultButton;
+                }
             }
             _core.RunLoop(parent);
             base.RunLoop(parent);
