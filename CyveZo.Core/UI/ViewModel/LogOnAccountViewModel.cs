@@ -13,7 +13,7 @@ namespace CyveZo.Core.UI.ViewModel
     /// The sign-in form: an e-mail address and a passphrase, checked against the account of that
     /// address, or, when an encrypted file is named, against that file.
     /// </summary>
-    public class LogOnAccountViewModel : ViewModelBase
+    public class LogOnAccountViewModel : ViewModelBase, IPasswordEntry
     {
         /// <summary>
         /// ValidationError when the e-mail address is not one.
