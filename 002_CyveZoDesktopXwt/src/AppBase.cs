@@ -62,7 +62,6 @@ namespace CyveZo.DesktopXwt
             TypeMap.Register.Singleton<IVersion>(() => new DesktopVersion());
             TypeMap.Register.Singleton<IInternetState>(() => new InternetState());
             TypeMap.Register.New<ILauncher>(() => new Launcher());
-            TypeMap.Register.New<IProtectedData>(() => new TransientProtectedData());
             TypeMap.Register.Singleton<IBrowser>(() => new CyveZo.Mono.Browser());
 
             TypeMap.Register.New<LogOnIdentity, IAccountService>(identity =>

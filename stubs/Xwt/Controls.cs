@@ -429,6 +429,23 @@ namespace Xwt
 
         public ItemCollection Items { get; } = new ItemCollection();
 
+        /// <summary>
+        /// Whether the list scrolls vertically; it scrolls horizontally as needed.
+        /// </summary>
+        public ScrollPolicy VerticalScrollPolicy
+        {
+            get
+            {
+                ((Gtk.ScrolledWindow)GtkBackend.Widget).GetPolicy(out Gtk.PolicyType horizontal, out Gtk.PolicyType vertical);
+                return vertical == Gtk.PolicyType.Always ? ScrollPolicy.Always : vertical == Gtk.PolicyType.Never ? ScrollPolicy.Never : ScrollPolicy.Automatic;
+            }
+
+            set
+            {
+                ((Gtk.ScrolledWindow)GtkBackend.Widget).SetPolicy(Gtk.PolicyType.Automatic, value == ScrollPolicy.Always ? Gtk.PolicyType.Always : value == ScrollPolicy.Never ? Gtk.PolicyType.Never : Gtk.PolicyType.Automatic);
+            }
+        }
+
         public SelectionMode SelectionMode
         {
             get { return ListView.FromGtk(GtkTree.Selection.Mode); }

@@ -171,6 +171,11 @@ namespace Xwt
 
         public bool CanResize { get; set; } = true;
 
+        /// <summary>
+        /// The column takes the width the others leave.
+        /// </summary>
+        public bool Expands { get; set; }
+
         public bool SortIndicatorVisible { get; set; }
 
         public ColumnSortDirection SortDirection { get; set; }

@@ -73,7 +73,7 @@ namespace Xwt.GtkBackend
             GtkColumns.Clear();
             foreach (ListViewColumn column in ListView.Columns)
             {
-                var gtkColumn = new Gtk.TreeViewColumn { Title = column.Title ?? string.Empty, Resizable = column.CanResize };
+                var gtkColumn = new Gtk.TreeViewColumn { Title = column.Title ?? string.Empty, Resizable = column.CanResize, Expand = column.Expands };
                 foreach (CellView view in column.Views)
                 {
                     AddCell(gtkColumn, view);

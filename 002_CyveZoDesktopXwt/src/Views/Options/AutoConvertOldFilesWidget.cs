@@ -15,7 +15,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             _mainViewModel = mainViewModel;
 
-            InitializeUI(CustomWidget(Content.Properties.Resources.LegacyOpenMessage));
+            InitializeUI(CustomWidget(CyveZo.Content.Properties.Resources.LegacyOpenMessage));
 
             // Checked only for DoAutomaticUpgrade. Any other mode shows as unchecked.
             Option = _mainViewModel.EncryptionUpgradeMode == EncryptionUpgradeMode.DoAutomaticUpgrade;

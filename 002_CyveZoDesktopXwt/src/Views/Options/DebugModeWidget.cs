@@ -17,7 +17,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             _mainViewModel = mainViewModel;
 
-            Widget debugOptionChild = CustomWidget(Content.Properties.Resources.DialogDebugOptionsTitle);
+            Widget debugOptionChild = CustomWidget(CyveZo.Content.Properties.Resources.DialogDebugOptionsTitle);
 
             InitializeUI(debugOptionChild);
 

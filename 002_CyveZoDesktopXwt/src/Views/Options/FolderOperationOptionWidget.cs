@@ -17,7 +17,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             _mainViewModel = mainViewModel;
 
-            Widget subFoldersOptionChild = CustomWidget(Content.Properties.Resources.IncludeSubfoldersDescription);
+            Widget subFoldersOptionChild = CustomWidget(CyveZo.Content.Properties.Resources.IncludeSubfoldersDescription);
 
             InitializeUI(subFoldersOptionChild);
 

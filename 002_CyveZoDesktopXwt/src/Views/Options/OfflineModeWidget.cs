@@ -13,7 +13,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         public OfflineModeWidget(OptionsParentDialogView parentView)
             : base(parentView)
         {
-            Widget debugOptionChild = CustomWidget(Content.Properties.Resources.AlwaysOfflineToolTip);
+            Widget debugOptionChild = CustomWidget(CyveZo.Content.Properties.Resources.AlwaysOfflineToolTip);
 
             InitializeUI(debugOptionChild);
 

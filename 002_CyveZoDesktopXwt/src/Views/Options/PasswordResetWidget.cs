@@ -25,7 +25,7 @@ namespace CyveZo.DesktopXwt.Views.Options
                     Wrap = Xwt.WrapMode.Word,
                     Margin = new Xwt.WidgetSpacing(50, 0, 50, 15),
                     TextAlignment = Alignment.Center,
-                    Text = Content.Properties.Resources.ButtonPasswordResetToolTip,
+                    Text = CyveZo.Content.Properties.Resources.ButtonPasswordResetToolTip,
                 };
 
             return dialog;
@@ -33,7 +33,7 @@ namespace CyveZo.DesktopXwt.Views.Options
 
         protected override void OnOkClicked()
         {
-            UriBuilder passwordReset = new UriBuilder(new Uri(Content.Properties.Resources.PasswordResetHyperLink));
+            UriBuilder passwordReset = new UriBuilder(new Uri(CyveZo.Content.Properties.Resources.PasswordResetHyperLink));
             // Assigning Query replaces any query already in the resource URL. The email address
             // from the settings is appended exactly as stored.
             passwordReset.Query = "email=" + TypeResolve.New<UserSettings>().UserEmail;
