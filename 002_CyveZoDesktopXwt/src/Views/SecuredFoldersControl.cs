@@ -11,6 +11,7 @@ using Xwt;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Utility;
 using CyveZo.DesktopXwt.ViewModels;
+using Properties = CyveZo.Content.Properties;
 
 namespace CyveZo.DesktopXwt.Views
 {

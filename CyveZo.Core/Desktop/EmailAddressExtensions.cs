@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Api.Model;
+using CyveZo.Common;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.Service;
+using CyveZo.Core.UI;
+
+namespace CyveZo.Core.Extensions
+{
+    public static class EmailAddressExtensions
+    {
+        /// <summary>
+        /// The status of the address's account, asked as the identity; None when the account
+        /// server cannot be reached.
+        /// </summary>
+        public static async Task<AccountStatus> GetValidEmailAccountStatusAsync(this EmailAddress email, LogOnIdentity identity)
+        {
+            try
+            {
+                return await TypeResolve.New<LogOnIdentity, IAccountService>(identity).Refresh().StatusAsync(email).ConfigureAwait(false);
+            }
+            catch (OfflineApiException)
+            {
+                return AccountStatus.None;
+            }
+        }
+
+        /// <summary>
+        /// The public keys of the addresses: the one known on this device, else the one the account
+        /// server has, which is then kept as known. An address with neither is left out.
+        /// </summary>
+        public static async Task<IEnumerable<UserPublicKey>> ToAvailableKnownPublicKeysAsync(this IEnumerable<EmailAddress> emails, LogOnIdentity identity)
+        {
+            var available = new List<UserPublicKey>();
+            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
+            {
+                foreach (EmailAddress email in emails)
+                {
+                    UserPublicKey? known = null;
+                    foreach (UserPublicKey publicKey in knownPublicKeys.PublicKeys)
+                    {
+                        if (publicKey.Email == email)
+                        {
+                            known = publicKey;
+                        }
+                    }
+                    if (known == null)
+                    {
+                        AccountKey? accountKey = await new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout).GetAllAccountsOtherUserPublicKeyAsync(email.Address).ConfigureAwait(false);
+                        if (accountKey == null)
+                        {
+                            continue;
+                        }
+                        known = new UserPublicKey(email, TypeResolve.New<IAsymmetricFactory>().CreatePublicKey(accountKey.PublicPem));
+                        knownPublicKeys.AddOrReplace(known);
+                    }
+                    available.Add(known);
+                }
+            }
+            return available;
+        }
+    }
+}
