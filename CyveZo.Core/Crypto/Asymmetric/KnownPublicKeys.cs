@@ -56,6 +56,17 @@ namespace CyveZo.Core.Crypto.Asymmetric
             _dirty = true;
         }
 
+        /// <summary>
+        /// Forgets the key known for the key's e-mail address.
+        /// </summary>
+        public void Remove(UserPublicKey publicKey)
+        {
+            if (_publicKeys.RemoveAll(k => k.Email == publicKey.Email) > 0)
+            {
+                _dirty = true;
+            }
+        }
+
         public void Dispose()
         {
             if (!_dirty)
