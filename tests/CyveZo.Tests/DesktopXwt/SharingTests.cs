@@ -1,0 +1,57 @@
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.Service;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.DesktopXwt
+{
+    /// <summary>
+    /// The key share dialog's list: a file shared with a known contact opens with that contact's
+    /// key pair.
+    /// </summary>
+    public class SharingTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public SharingTests(AppFixture app)
+        {
+            _app = app;
+        }
+
+        [Fact]
+        public async Task AFileSharedWithAKnownContactOpensWithTheContactsKey()
+        {
+            var owner = new LogOnIdentity(EmailAddress.Parse("owner@example.test"), new Passphrase("owner's passphrase"));
+            IAsymmetricKeyPair contactKeys = TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(1024);
+            EmailAddress contactEmail = EmailAddress.Parse("contact@example.test");
+            using (KnownPublicKeys known = TypeResolve.New<KnownPublicKeys>())
+            {
+                known.AddOrReplace(new UserPublicKey(contactEmail, contactKeys.PublicKey));
+            }
+            string file = Path.Combine(_app.Folder, "shared" + CyveZoFile.Extension);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "a.bin", owner));
+            var contact = new LogOnIdentity(new[] { new UserKeyPair(contactEmail, DateTime.UtcNow, contactKeys) }, Passphrase.Empty);
+            Assert.False(CanOpen(file, contact));
+
+            SharingListViewModel viewModel = await SharingListViewModel.CreateForFilesAsync(new[] { file }, owner);
+            await viewModel.AddKeyShares.ExecuteAsync(new[] { contactEmail });
+            await viewModel.ShareFiles.ExecuteAsync(null);
+
+            Assert.True(CanOpen(file, contact));
+            Assert.True(CanOpen(file, owner));
+        }
+
+        private static bool CanOpen(string file, LogOnIdentity identity)
+        {
+            using (Stream stream = File.OpenRead(file))
+            {
+                return new CyveZoFile().CanOpen(stream, identity);
+            }
+        }
+    }
+}
