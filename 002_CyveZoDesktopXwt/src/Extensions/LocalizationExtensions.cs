@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Reflection;
-using Synovia.CyveZo.Abstractions;
+using CyveZo.Abstractions;
 using CyveZo.DesktopXwt.Utility;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.XwtBackend;
@@ -105,7 +105,7 @@ namespace CyveZo.DesktopXwt.Extensions
         /// An action on setter of the property in question, where first (and the only) parameter is an actual
         /// value to be assigned.
         /// </param>
-        public static void BindLocalizedProperty<TClass>(this TClass propertyOwner, Action<TClass> propertyInitializingAction)
+        public static TClass BindLocalizedProperty<TClass>(this TClass propertyOwner, Action<TClass> propertyInitializingAction)
         {
             // Validate input
             propertyInitializingAction = Guard.CheckIsNotNull(propertyInitializingAction, "propertyInitializingAction");
@@ -117,6 +117,7 @@ namespace CyveZo.DesktopXwt.Extensions
 
             // Just in case, that translations are loaded already, instead of waiting for event.
             propertyInitializingAction(propertyOwner);
+            return propertyOwner;
         }
 
         /// <summary>

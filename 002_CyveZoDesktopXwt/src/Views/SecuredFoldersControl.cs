@@ -1,7 +1,7 @@
-using Synovia.CyveZo.Abstractions;
-using Synovia.CyveZo.Core.UI;
-using Synovia.CyveZo.Core.UI.ViewModel;
-using Synovia.CyveZo.Core.Runtime;
+using CyveZo.Abstractions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.Runtime;
 using CyveZo.DesktopXwt.Extensions;
 using System;
 using System.Collections.Generic;
@@ -11,6 +11,7 @@ using Xwt;
 using CyveZo.DesktopXwt.Controls;
 using CyveZo.DesktopXwt.Utility;
 using CyveZo.DesktopXwt.ViewModels;
+using Properties = CyveZo.Content.Properties;
 
 namespace CyveZo.DesktopXwt.Views
 {

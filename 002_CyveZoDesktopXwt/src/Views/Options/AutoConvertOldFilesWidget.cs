@@ -1,5 +1,5 @@
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.DesktopXwt.Views.Options
 {
@@ -15,7 +15,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             _mainViewModel = mainViewModel;
 
-            InitializeUI(CustomWidget(Content.Properties.Resources.LegacyOpenMessage));
+            InitializeUI(CustomWidget(CyveZo.Content.Properties.Resources.LegacyOpenMessage));
 
             // Checked only for DoAutomaticUpgrade. Any other mode shows as unchecked.
             Option = _mainViewModel.EncryptionUpgradeMode == EncryptionUpgradeMode.DoAutomaticUpgrade;

@@ -1,6 +1,6 @@
-using Axantum.CyveZo.Common;
-using Axantum.CyveZo.Core.UI;
-using Axantum.CyveZo.Core.UI.ViewModel;
+using CyveZo.Common;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views.Options
@@ -17,7 +17,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         {
             _mainViewModel = mainViewModel;
 
-            Widget subFoldersOptionChild = CustomWidget(Content.Properties.Resources.IncludeSubfoldersDescription);
+            Widget subFoldersOptionChild = CustomWidget(CyveZo.Content.Properties.Resources.IncludeSubfoldersDescription);
 
             InitializeUI(subFoldersOptionChild);
 

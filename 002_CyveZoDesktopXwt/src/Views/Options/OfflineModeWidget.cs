@@ -1,6 +1,6 @@
-using Axantum.CyveZo.Abstractions;
-using Axantum.CyveZo.Common;
-using Axantum.CyveZo.Core.UI;
+using CyveZo.Abstractions;
+using CyveZo.Common;
+using CyveZo.Core.UI;
 using Xwt;
 
 namespace CyveZo.DesktopXwt.Views.Options
@@ -13,7 +13,7 @@ namespace CyveZo.DesktopXwt.Views.Options
         public OfflineModeWidget(OptionsParentDialogView parentView)
             : base(parentView)
         {
-            Widget debugOptionChild = CustomWidget(Content.Properties.Resources.AlwaysOfflineToolTip);
+            Widget debugOptionChild = CustomWidget(CyveZo.Content.Properties.Resources.AlwaysOfflineToolTip);
 
             InitializeUI(debugOptionChild);
 
