@@ -1,0 +1,10 @@
+namespace CyveZo.App.Entitlement.Services
+{
+    /// <summary>
+    /// A capability whose uses the free plan counts.
+    /// </summary>
+    public enum LimitedCapability
+    {
+        ShareKey,
+    }
+}
