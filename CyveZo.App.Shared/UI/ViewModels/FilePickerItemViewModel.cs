@@ -1,6 +1,6 @@
 using CyveZo.Core.IO;
 
-namespace CyveZo.App.Shared.Mobile.UI.ViewModels;
+namespace CyveZo.App.Shared.UI.ViewModels;
 
 /// <summary>
 /// Adds no members to FilePickerItemModel.

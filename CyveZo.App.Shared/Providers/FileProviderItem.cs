@@ -1,6 +1,6 @@
-using CyveZo.Core.IO;
+using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 
-namespace CyveZo.App.Shared.Mobile.Providers;
+namespace CyveZo.App.Shared.Providers;
 
 public class FileProviderItem
 {
