@@ -1,0 +1,350 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.BackgroundWork.Jobs;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Web;
+using Newtonsoft.Json;
+
+namespace CyveZo.App.Shared.Utility.View
+{
+    /// <summary>
+    /// The secured folders: folders whose files are kept encrypted with the signed-in user's key.
+    /// The list is kept in SecuredFolders.txt in the work folder. A file put into a secured folder
+    /// is pending until the pending files are encrypted: on a request of the session to encrypt
+    /// pending files, on a folder's Encrypt action, or when a folder is added.
+    /// </summary>
+    public class RecentFoldersViewModel
+    {
+        private readonly object _lock = new object();
+
+        private List<SecuredFolder>? _folders;
+
+        private bool _sortByContent;
+
+        private bool _newestFirst = true;
+
+        private string _selectedPath = string.Empty;
+
+        public RecentFoldersViewModel(LogOnViewModel logOnViewModel)
+        {
+            LogOnViewModel = logOnViewModel;
+            Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
+        }
+
+        /// <summary>
+        /// Raised when the list, its order or its pending state changes.
+        /// </summary>
+        public event Action? OnUpdateViewState;
+
+        public LogOnViewModel LogOnViewModel { get; }
+
+        /// <summary>
+        /// True when the plan does not allow secured folders.
+        /// </summary>
+        public bool HasNoSubscription => !LogOnViewModel.UserHas(LicenseCapability.ProtectedFolders);
+
+        /// <summary>
+        /// True when a secured folder holds a file not yet encrypted (temporarily decrypted
+        /// folders aside), as last refreshed.
+        /// </summary>
+        public bool AreFoldersPending { get; private set; }
+
+        /// <summary>
+        /// The secured folders, by the date they were added or by their path.
+        /// </summary>
+        public IEnumerable<SecuredFolder> RecentFoldersList
+        {
+            get
+            {
+                List<SecuredFolder> folders;
+                lock (_lock)
+                {
+                    folders = Folders.ToList();
+                }
+                IEnumerable<SecuredFolder> sorted = _sortByContent
+                    ? folders.OrderBy(f => f.Path, StringComparer.OrdinalIgnoreCase)
+                    : folders.OrderBy(f => f.AddedUtc);
+                return _newestFirst && !_sortByContent ? sorted.Reverse() : sorted;
+            }
+        }
+
+        private static string StorePath
+        {
+            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("SecuredFolders.txt").FullName; }
+        }
+
+        private List<SecuredFolder> Folders
+        {
+            get
+            {
+                if (_folders is null)
+                {
+                    _folders = File.Exists(StorePath) ? JsonConvert.DeserializeObject<List<SecuredFolder>>(File.ReadAllText(StorePath)) ?? new List<SecuredFolder>() : new List<SecuredFolder>();
+                }
+                return _folders;
+            }
+        }
+
+        /// <summary>
+        /// Reads the list and its pending state anew.
+        /// </summary>
+        public void Initialize()
+        {
+            lock (_lock)
+            {
+                _folders = null;
+            }
+            RefreshPendingState(false);
+        }
+
+        /// <summary>
+        /// Finds out whether files are pending; with encryptPending, encrypts them first.
+        /// </summary>
+        public void RefreshPendingState(bool encryptPending)
+        {
+            if (encryptPending)
+            {
+                EncryptPendingFiles(RecentFoldersList.Where(f => !f.IsTemporarilyDecrypted).Select(f => f.Path));
+            }
+            AreFoldersPending = RecentFoldersList.Where(f => !f.IsTemporarilyDecrypted).Any(f => PendingFiles(f.Path).Any());
+            OnUpdateViewState?.Invoke();
+        }
+
+        /// <summary>
+        /// Adds the dropped folders as secured folders and encrypts their files.
+        /// </summary>
+        public async Task EncryptDroppedFolders(IList<string> folders)
+        {
+            await AddFoldersAsync(folders.Where(Directory.Exists));
+        }
+
+        /// <summary>
+        /// Has the user choose a folder and adds it as a secured folder.
+        /// </summary>
+        public async Task AddSecuredFolder(MouseEventArgs e)
+        {
+            FileSelectionEventArgs selection = new FileSelectionEventArgs(Array.Empty<string>())
+            {
+                FileSelectionType = FileSelectionType.ChooseFolder,
+            };
+            await TypeResolve.New<IDataItemSelection>().HandleSelection(selection);
+            if (selection.Cancel || selection.SelectedFiles.Count == 0)
+            {
+                return;
+            }
+            await AddFoldersAsync(new[] { selection.SelectedFiles[0] });
+        }
+
+        /// <summary>
+        /// "Date" sorts by the date added, "Content" by path.
+        /// </summary>
+        public void HandleSortChange(ChangeEventArgs e)
+        {
+            _sortByContent = string.Equals(e.Value?.ToString(), "Content", StringComparison.OrdinalIgnoreCase);
+            OnUpdateViewState?.Invoke();
+        }
+
+        /// <summary>
+        /// Sorts by the date added, turning the order round on each call.
+        /// </summary>
+        public void SortByDate(MouseEventArgs e)
+        {
+            _newestFirst = _sortByContent || !_newestFirst;
+            _sortByContent = false;
+            OnUpdateViewState?.Invoke();
+        }
+
+        public void HandleDoubleClick(MouseEventArgs e, string path)
+        {
+            OpenFolder(path);
+        }
+
+        /// <summary>
+        /// Remembers the folder the context menu acts on.
+        /// </summary>
+        public void SecuredContextMenu(MouseEventArgs e, string path)
+        {
+            _selectedPath = path;
+        }
+
+        /// <summary>
+        /// Does a context menu action on the folder last given to <see cref="SecuredContextMenu"/>.
+        /// Sharing keys and folder settings are not done here.
+        /// </summary>
+        public async Task OnContextMenuAction(MouseEventArgs e, SecuredFolderContextMenu action)
+        {
+            string path = _selectedPath;
+            switch (action)
+            {
+                case SecuredFolderContextMenu.AddSecuredFolder:
+                    await AddSecuredFolder(e);
+                    return;
+
+                case SecuredFolderContextMenu.OpenFolder:
+                case SecuredFolderContextMenu.OpenInExplorer:
+                    OpenFolder(path);
+                    return;
+
+                case SecuredFolderContextMenu.Encrypt:
+                    SetTemporarilyDecrypted(path, false);
+                    await Task.Run(() => EncryptPendingFiles(new[] { path }));
+                    break;
+
+                case SecuredFolderContextMenu.DecryptTemporarily:
+                    await Task.Run(() => DecryptFiles(path));
+                    SetTemporarilyDecrypted(path, true);
+                    break;
+
+                case SecuredFolderContextMenu.Decrypt:
+                case SecuredFolderContextMenu.DecryptPermenantly:
+                    await Task.Run(() => DecryptFiles(path));
+                    RemoveFolder(path);
+                    break;
+
+                case SecuredFolderContextMenu.Remove:
+                case SecuredFolderContextMenu.RemoveFolder:
+                    RemoveFolder(path);
+                    break;
+
+                default:
+                    return;
+            }
+            await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange, new[] { path }));
+            RefreshPendingState(false);
+        }
+
+        private async Task AddFoldersAsync(IEnumerable<string> paths)
+        {
+            List<string> added = new List<string>();
+            lock (_lock)
+            {
+                foreach (string path in paths)
+                {
+                    if (Folders.Any(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        continue;
+                    }
+                    Folders.Add(new SecuredFolder { Path = path, AddedUtc = TypeResolve.New<INow>().Utc });
+                    added.Add(path);
+                }
+                Save();
+            }
+            if (added.Count == 0)
+            {
+                return;
+            }
+            await Task.Run(() => EncryptPendingFiles(added));
+            await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange, added));
+            RefreshPendingState(false);
+        }
+
+        private async Task HandleSessionChangedAsync(SessionNotification notification)
+        {
+            if (notification.NotificationType == SessionNotificationType.EncryptPendingFiles)
+            {
+                await Task.Run(() => RefreshPendingState(true));
+            }
+        }
+
+        /// <summary>
+        /// The files of the folder and its subfolders that are still to be encrypted.
+        /// </summary>
+        private static IEnumerable<IDataStore> PendingFiles(string path)
+        {
+            if (!Directory.Exists(path))
+            {
+                return Enumerable.Empty<IDataStore>();
+            }
+            FileFilter filter = TypeResolve.New<FileFilter>();
+            return Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+                .Select(file => TypeResolve.New<IDataStore>(file))
+                .Where(file => filter.IsEncryptable(file))
+                .ToList();
+        }
+
+        /// <summary>
+        /// Encrypts the pending files of the folders with the signed-in user's key, and tells the
+        /// session which were encrypted. Without a signed-in user nothing is encrypted.
+        /// </summary>
+        private static void EncryptPendingFiles(IEnumerable<string> paths)
+        {
+            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
+            if (identity == LogOnIdentity.Empty)
+            {
+                return;
+            }
+            List<string> encrypted = new List<string>();
+            foreach (IDataStore file in paths.SelectMany(PendingFiles))
+            {
+                FileOperationContext result = TypeResolve.New<FileOperation>().EncryptFile(file, identity);
+                if (result.ErrorStatus == ErrorStatus.Success)
+                {
+                    encrypted.Add(result.FullName);
+                }
+            }
+            if (encrypted.Count > 0)
+            {
+                Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange, encrypted)).Wait();
+            }
+        }
+
+        private static void DecryptFiles(string path)
+        {
+            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
+            if (identity == LogOnIdentity.Empty || !Directory.Exists(path))
+            {
+                return;
+            }
+            string extension = TypeResolve.New<IRuntimeEnvironment>().CyveZoExtension;
+            foreach (string file in Directory.EnumerateFiles(path, "*" + extension, SearchOption.AllDirectories).ToList())
+            {
+                TypeResolve.New<FileOperation>().DecryptFile(TypeResolve.New<IDataStore>(file), identity);
+            }
+        }
+
+        private static void OpenFolder(string path)
+        {
+            if (Directory.Exists(path))
+            {
+                TypeResolve.New<IBrowser>().OpenUri(new Uri(path));
+            }
+        }
+
+        private void SetTemporarilyDecrypted(string path, bool isTemporarilyDecrypted)
+        {
+            lock (_lock)
+            {
+                foreach (SecuredFolder folder in Folders.Where(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)))
+                {
+                    folder.IsTemporarilyDecrypted = isTemporarilyDecrypted;
+                }
+                Save();
+            }
+        }
+
+        private void RemoveFolder(string path)
+        {
+            lock (_lock)
+            {
+                Folders.RemoveAll(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase));
+                Save();
+            }
+        }
+
+        private void Save()
+        {
+            File.WriteAllText(StorePath, JsonConvert.SerializeObject(Folders, Formatting.Indented));
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace CyveZo.App.Shared.Utility.View
+{
+    /// <summary>
+    /// A folder whose files are kept encrypted.
+    /// </summary>
+    public class SecuredFolder
+    {
+        public string Path { get; set; } = string.Empty;
+
+        public DateTime AddedUtc { get; set; }
+
+        /// <summary>
+        /// The folder's files were decrypted for a while; they are encrypted again on the next
+        /// encryption of pending files.
+        /// </summary>
+        public bool IsTemporarilyDecrypted { get; set; }
+    }
+}
