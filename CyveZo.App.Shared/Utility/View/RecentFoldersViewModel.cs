@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Data;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.BackgroundWork.Jobs;

@@ -1,6 +1,6 @@
 using System;
 
-namespace CyveZo.App.Shared.Utility.View
+namespace CyveZo.App.Shared.Data
 {
     /// <summary>
     /// A folder whose files are kept encrypted.
