@@ -1,3 +1,4 @@
+using CyveZo.Common;
 using CyveZo.Core.UI;
 
 namespace CyveZo.App.Shared.ViewModels

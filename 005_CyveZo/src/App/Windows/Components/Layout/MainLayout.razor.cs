@@ -1,0 +1,33 @@
+using CyveZo.App.Shared.ViewModels;
+using Microsoft.AspNetCore.Components;
+
+namespace CyveZo.App.Windows.Components.Layout
+{
+    /// <summary>
+    /// The window's frame: the navigation menu beside the page once a user is signed in.
+    /// </summary>
+    public partial class MainLayout : IDisposable
+    {
+        [Inject]
+        private LogOnViewModel LogOnViewModel { get; set; } = default!;
+
+        protected override void OnInitialized()
+        {
+            LogOnViewModel.OnUIStateChanged += UpdateUIState;
+            base.OnInitialized();
+        }
+
+        /// <summary>
+        /// The view model raises its events outside the renderer's context.
+        /// </summary>
+        private void UpdateUIState()
+        {
+            _ = InvokeAsync(StateHasChanged);
+        }
+
+        public void Dispose()
+        {
+            LogOnViewModel.OnUIStateChanged -= UpdateUIState;
+        }
+    }
+}

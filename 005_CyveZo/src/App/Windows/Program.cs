@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Reflection;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Windows.Components;
+using CyveZo.App.Windows.Services;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.Service;
+using CyveZo.Core.Service.Secrets;
+using CyveZo.Core.Service.SecuredMessenger;
+using CyveZo.Core.Service.UserNotification;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.User;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace CyveZo.App.Windows;
+
+/// <summary>
+/// The Windows program: registers the engine and the view models, and shows <see cref="Routes"/>
+/// in the window's web view, here Blazor Server on 127.0.0.1 (--urls).
+/// </summary>
+public class Program
+{
+    public static void Main(string[] args)
+    {
+        WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
+
+        // The work folder and the account server may be set (--WorkFolder, --RestApiBaseUrl).
+        string workFolderPath = builder.Configuration["WorkFolder"]
+            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "CyveZo") + Path.DirectorySeparatorChar;
+        RegisterTypeFactories(workFolderPath);
+        if (builder.Configuration["RestApiBaseUrl"] is string restApiBaseUrl)
+        {
+            Resolve.UserSettings.RestApiBaseUrl = new Uri(restApiBaseUrl);
+        }
+        AddServices(builder.Services);
+        builder.Services.AddRazorComponents().AddInteractiveServerComponents();
+
+        WebApplication app = builder.Build();
+        app.UseAntiforgery();
+        app.MapStaticAssets();
+        app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
+        app.Run();
+    }
+
+    /// <summary>
+    /// The engine's factories, then the platform's, then this head's.
+    /// </summary>
+    public static void RegisterTypeFactories(string workFolderPath)
+    {
+        Directory.CreateDirectory(workFolderPath);
+        Mono.RuntimeEnvironment.RegisterTypeFactories();
+        Resolve.RegisterTypeFactories(workFolderPath, Array.Empty<Assembly>());
+
+        TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new Mono.DataStore(Path.Combine(workFolderPath, "UserProfiles.txt"))));
+        TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
+
+        TypeMap.Register.New<LogOnIdentity, IAccountService>(identity =>
+            new CachingAccountService(new DeviceAccountService(new LocalAccountService(identity, Resolve.WorkFolder.FileInfo), new ApiAccountService(new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New<LogOnIdentity, ISecretsService>(identity =>
+            new CachingSecretsService(new DeviceSecretsService(new LocalSecretsService(identity, Resolve.WorkFolder.FileInfo), new ApiSecretsService(new AxSecretsApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New<LogOnIdentity, INotificationService>(identity =>
+            new CachingNotificationService(new DeviceNotificationService(new LocalNotificationService(), new ApiNotificationService(new AxNotificationApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity =>
+            new CachingSecuredMessengerService(new DeviceSecuredMessengerService(new LocalSecuredMessengerService(identity, Resolve.WorkFolder.FileInfo), new ApiSecuredMessengerService(new Api.SecuredMessenger.SecureMsgrDbApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New(() => new GlobalApiClient(Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
+        TypeMap.Register.New(() => new CyveZoApiClient(Resolve.KnownIdentities.DefaultEncryptionIdentity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
+        TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
+        TypeMap.Register.New<ICryptoPolicy>(() => TypeResolve.New<LicensePolicy>().Capabilities.CryptoPolicy);
+        TypeMap.Register.Singleton(() => new LicensePolicy());
+        TypeMap.Register.Singleton<ILicenseAuthority>(() => new PublicLicenseAuthority());
+        TypeMap.Register.Singleton<PremiumManager>(() => new PremiumManagerWithAutoTrial());
+        TypeMap.Register.Singleton(() => new KeyPairService(0, 0, TypeResolve.New<UserSettings>().AsymmetricKeyBits));
+        TypeMap.Register.Singleton(() => new AboutAssembly(Assembly.GetExecutingAssembly()));
+        TypeMap.Register.Singleton(() => new ImportedFileStorage(workFolderPath));
+
+        TypeMap.Register.Singleton(() => new LogOnViewModel());
+    }
+
+    /// <summary>
+    /// What the components [Inject]: the view models and services registered above, the same
+    /// instances the engine resolves.
+    /// </summary>
+    public static void AddServices(IServiceCollection services)
+    {
+        services.AddSingleton(_ => TypeResolve.New<LogOnViewModel>());
+        services.AddSingleton<IWindowService, WindowService>();
+        services.AddSingleton<Shared.Desktop.Services.Interface.ITrayService, TrayService>();
+    }
+}
