@@ -4,6 +4,9 @@ namespace CyveZo.App.Shared.Desktop.Models
     {
         Body,
         FullPage,
+        FullScreen,
+        Inline,
+        Overlay,
     }
 
     public enum SecurityItemState

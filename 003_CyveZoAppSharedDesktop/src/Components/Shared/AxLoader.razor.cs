@@ -1,5 +1,4 @@
 using CyveZo.App.Shared.Desktop.Models;
-using CyveZo.Common.UI;
 using Microsoft.AspNetCore.Components;
 
 namespace CyveZo.App.Shared.Desktop.Components.Shared;

@@ -1,3 +1,5 @@
+using CyveZo.App.Shared.Desktop.Services.Interface;
+
 namespace CyveZo.App.Shared.Desktop.UI.Services;
 
 public class FilePickerParameters

@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using CyveZo.Abstractions;
 using CyveZo.Api;
+using System.Threading.Tasks;
+using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
@@ -15,7 +17,9 @@ using CyveZo.Core.Service;
 using CyveZo.Core.Service.Secrets;
 using CyveZo.Core.Service.SecuredMessenger;
 using CyveZo.Core.Service.UserNotification;
+using CyveZo.Core.Session;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Core.UI.User;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -40,6 +44,7 @@ public class Program
         {
             Resolve.UserSettings.RestApiBaseUrl = new Uri(restApiBaseUrl);
         }
+        StartSignIn();
         AddServices(builder.Services);
         builder.Services.AddRazorComponents().AddInteractiveServerComponents();
 
@@ -81,7 +86,37 @@ public class Program
         TypeMap.Register.Singleton(() => new AboutAssembly(Assembly.GetExecutingAssembly()));
         TypeMap.Register.Singleton(() => new ImportedFileStorage(workFolderPath));
 
-        TypeMap.Register.Singleton(() => new LogOnViewModel());
+        TypeMap.Register.Singleton(() => new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
+        TypeMap.Register.Singleton(() => new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), TypeResolve.New<IdentityViewModel>()));
+        TypeMap.Register.Singleton(() => new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings));
+        TypeMap.Register.Singleton(() => new LogOnViewModel
+        {
+            MainViewModel = TypeResolve.New<MainViewModel>(),
+            FileOperationViewModel = TypeResolve.New<FileOperationViewModel>(),
+        });
+        TypeMap.Register.Singleton(() => new RegisterViewModel());
+        TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
+    }
+
+    /// <summary>
+    /// The engine asks the sign-in page for a passphrase; the window asks for a sign-in at the
+    /// start and after each sign-out.
+    /// </summary>
+    public static void StartSignIn()
+    {
+        LogOnService logOnService = TypeResolve.New<LogOnService>();
+        IdentityViewModel identityViewModel = TypeResolve.New<IdentityViewModel>();
+        identityViewModel.LoggingOnAsync = logOnService.HandleLogOn;
+        identityViewModel.LoggingOnWithTOTPAsync = logOnService.HandleExistingAccountLogOnWithTOTP;
+        Resolve.SessionNotify.AddCommand(notification =>
+        {
+            if (notification.NotificationType == SessionNotificationType.UserLoggedOff)
+            {
+                _ = Task.Run(logOnService.SignInAsync);
+            }
+            return Task.CompletedTask;
+        });
+        _ = Task.Run(logOnService.SignInAsync);
     }
 
     /// <summary>
@@ -91,6 +126,7 @@ public class Program
     public static void AddServices(IServiceCollection services)
     {
         services.AddSingleton(_ => TypeResolve.New<LogOnViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<RegisterViewModel>());
         services.AddSingleton<IWindowService, WindowService>();
         services.AddSingleton<Shared.Desktop.Services.Interface.ITrayService, TrayService>();
     }

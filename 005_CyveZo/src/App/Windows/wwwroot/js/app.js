@@ -127,3 +127,7 @@ window.axcFirebase = {
     setUserProperties: function () { },
     setCollectionEnabled: function () { }
 };
+
+window.getWindowWidth = function () {
+    return window.innerWidth;
+};
