@@ -190,6 +190,22 @@ namespace CyveZo.App.Shared.ViewModels
             set { SetProperty(nameof(GlobalViewModel), value); }
         }
 
+        /// <summary>
+        /// The second factor of the sign-in; needed only when the account asks for one.
+        /// </summary>
+        public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
+
+        public bool IsMfaEnabled
+        {
+            get { return GetProperty<bool>(nameof(IsMfaEnabled)); }
+            set { SetProperty(nameof(IsMfaEnabled), value); }
+        }
+
+        /// <summary>
+        /// The wait indicator a screen left showing over the sign-in; disposing it hides it.
+        /// </summary>
+        public IDisposable? ProcessIndicator { get; set; }
+
         public CommonDialogService GlobalPopupDialog { get; } = new CommonDialogService();
 
         public CommonDialogService UpgradeDialog { get; } = new CommonDialogService();

@@ -1,7 +1,5 @@
 using CyveZo.Api.Model;
 using CyveZo.App.Shared.Desktop.Data;
-using CyveZo.App.Shared.Desktop.Data.Models;
-using CyveZo.App.Shared.Data;
 using CyveZo.App.Shared.ViewModels;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;

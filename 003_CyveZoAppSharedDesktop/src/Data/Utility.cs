@@ -31,6 +31,14 @@ namespace CyveZo.App.Shared.Desktop.Data
         }
 
         /// <summary>
+        /// Where exported files go: the user's Downloads folder.
+        /// </summary>
+        public static string GetDownloadsFolderPath()
+        {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
+        }
+
+        /// <summary>
         /// The device the account server is told of at sign-in: this machine and its system.
         /// </summary>
         public static string GetCurrentDevice()

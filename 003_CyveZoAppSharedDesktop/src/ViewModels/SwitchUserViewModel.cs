@@ -114,7 +114,7 @@ namespace CyveZo.App.Shared.ViewModels
         /// </summary>
         public async Task OnConfirm_Clicked()
         {
-            if (SelectedProfileUserEmail.Length == 0 || (_logOnViewModel.IsLoggedOn && IsSame(_logOnViewModel.Identity.UserEmail, SelectedProfileUserEmail)))
+            if (SelectedProfileUserEmail.Length == 0 || (_logOnViewModel.IsLoggedOn && IsSame(_logOnViewModel.Identity.UserEmail.Address, SelectedProfileUserEmail)))
             {
                 return;
             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using Microsoft.Maui.ApplicationModel;
 
 namespace CyveZo.App.Shared.Desktop.Services.Telemetry;

@@ -1,0 +1,24 @@
+using System;
+using CyveZo.Abstractions;
+
+namespace CyveZo.Core
+{
+    /// <summary>
+    /// Opens web pages in the system's browser.
+    /// </summary>
+    public static class BrowseUtility
+    {
+        public static void RedirectTo(string url)
+        {
+            TypeResolve.New<IBrowser>().OpenUri(new Uri(url));
+        }
+
+        /// <summary>
+        /// A page of the account web site: the format's {0} is the site's address.
+        /// </summary>
+        public static void RedirectToAccountWebUrl(string format)
+        {
+            RedirectTo(string.Format(format, Resolve.UserSettings.AccountWebUrl));
+        }
+    }
+}
