@@ -9,6 +9,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Pages;
 /// Shows two tabs, encrypt (1) and decrypt (2). Only the active tab's view is rendered. Switching
 /// removes the other view, so its state is lost.
 /// </summary>
+[Route("/textencryption")]
 public class TextEncryptionComponent : ComponentBase
 {
     protected override void BuildRenderTree(RenderTreeBuilder builder)

@@ -11,6 +11,7 @@ namespace CyveZo.App.Windows.Components.Pages.SecuredMessenger;
 /// Route host for the messages view; it only renders Messages and passes nothing.
 /// </summary>
 [Route("/messages")]
+[Route("/securedmessenger")]
 public class _Messages : ComponentBase
 {
     protected override void BuildRenderTree(RenderTreeBuilder builder)
