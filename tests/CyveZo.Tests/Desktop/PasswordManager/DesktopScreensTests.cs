@@ -1,0 +1,127 @@
+using Bunit;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Api.Model.Secret;
+using CyveZo.Api.SecuredMessenger;
+using CyveZo.App.Shared.Desktop.Components.PasswordManager;
+using CyveZo.App.Shared.Desktop.Components.SecuredMessenger;
+using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Models.Secret;
+using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.Services.Interface;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Shared.ViewModels.Secret;
+using CyveZo.App.Shared.ViewModels.SecuredMessenger;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.IO;
+using CyveZo.Core.Service;
+using CyveZo.Core.Service.Secrets;
+using CyveZo.Core.Service.SecuredMessenger;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.PasswordManager
+{
+    /// <summary>
+    /// The desktop's password manager and messenger screens, rendered with the Windows head's
+    /// services, over the account server stand-in as signed-in users with key pairs.
+    /// </summary>
+    [Collection("App")]
+    public class DesktopScreensTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public DesktopScreensTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+            Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
+            // Left to the heads by the engine; the Windows head does not register them yet.
+            TypeMap.Register.Singleton(() => new CyveZo.Common.CyveZoOnlineState());
+            TypeMap.Register.Singleton<CyveZo.Common.ICache>(() => new CyveZo.Common.ItemCache());
+            TypeMap.Register.Singleton(() => new CyveZo.Core.IO.FileLocker());
+        }
+
+        private async Task<LogOnIdentity> SignInAsync()
+        {
+            string user = await _app.CreateAccountAsync("passphrase");
+            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse(user), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(2048));
+            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
+            {
+                knownPublicKeys.AddOrReplace(new UserPublicKey(keyPair.UserEmail, keyPair.KeyPair.PublicKey));
+            }
+            LogOnIdentity identity = new LogOnIdentity(new[] { keyPair }, new Passphrase("passphrase"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            return identity;
+        }
+
+        private static BunitContext NewContext()
+        {
+            BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            context.Services.AddSingleton<SecretService>();
+            context.Services.AddSingleton<IStatusAlertService, StatusAlertService>();
+            context.Services.AddSingleton<NewSecMsgrViewModel>();
+            context.Services.AddSingleton<ManageSecMsgrViewModel>();
+            return context;
+        }
+
+        [Fact]
+        public async Task APasswordSharedFromTheDetailPaneIsListedForTheOtherAccount()
+        {
+            LogOnIdentity receiver = await SignInAsync();
+            await SignInAsync();
+            using BunitContext context = NewContext();
+            SecretService secretService = context.Services.GetRequiredService<SecretService>();
+            secretService.SecretType = SecretType.Password;
+            NewSecretViewModel newSecret = new NewSecretViewModel(secretService);
+            newSecret.Secret!.Password.SecretDesc = "Router";
+            newSecret.Secret.Password.SecretValue = "admin-pass";
+            Assert.True(await newSecret.SaveSecretAsync());
+            SecretsListViewModel list = new SecretsListViewModel(secretService);
+            await list.FindSecrets();
+            SecretViewModel saved = list.FilteredSecrets.Single();
+            secretService.SetCurrentSecret(saved);
+
+            IRenderedComponent<PmDetailView> pane = context.Render<PmDetailView>(p => p.Add(v => v.Secret, saved).Add(v => v.IsPaid, true));
+            pane.Find("input[type=email]").Input(receiver.UserEmail.Address);
+            pane.Find("button:contains('+')").Click();
+            pane.Find("button.pmx-btn--primary:contains('" + CyveZo.Content.Resource.ShareLabel + "')").Click();
+            pane.WaitForAssertion(() => Assert.Contains(saved.SharedWith, u => u.UserEmail == receiver.UserEmail), TimeSpan.FromSeconds(20));
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(receiver);
+            SecretsListViewModel shared = new SecretsListViewModel(new SecretService());
+            await shared.FilterSharedSecrets(SecretFilterOption.ShowAllShared);
+            Assert.Equal("admin-pass", Assert.Single(shared.FilteredSecrets).Password.SecretValue);
+        }
+
+        [Fact]
+        public async Task AMessageFromOneAccountIsListedAndReadByTheOther()
+        {
+            LogOnIdentity receiver = await SignInAsync();
+            await SignInAsync();
+            ManageSecMsgrViewModel sender = new ManageSecMsgrViewModel(new NewSecMsgrViewModel());
+            sender.ComposeNewMessage();
+            NewSecMsgrViewModel message = sender.NewSecMsgrViewModel;
+            message.ReceiverList.Add(new MessengerReceiver { EmailAddress = receiver.UserEmail.Address });
+            message.EncryptedMessage = "the key is under the mat";
+            await message.SentMessageAsync(message);
+            Assert.Equal(string.Empty, message.ErrorMessage);
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(receiver);
+            using BunitContext context = NewContext();
+            ManageSecMsgrViewModel messenger = context.Services.GetRequiredService<ManageSecMsgrViewModel>();
+            messenger.Messenger.Messages = (await messenger.LoadMore(1, SecureMsgrFilterTab.Inbox)).Messages;
+            IRenderedComponent<MessagesList> list = context.Render<MessagesList>();
+            IRenderedComponent<View> reader = context.Render<View>();
+
+            list.Find(".smx-row").Click();
+            reader.WaitForAssertion(() => Assert.Equal("the key is under the mat", reader.Find(".smx-view-text").TextContent), TimeSpan.FromSeconds(20));
+        }
+    }
+}
