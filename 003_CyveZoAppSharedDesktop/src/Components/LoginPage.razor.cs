@@ -17,6 +17,7 @@ using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using CyveZo.App.Shared.Desktop.Components.Shared;
+using CyveZo.App.Shared.Desktop.Components.Main.Header;
 using CyveZo.Api.Model;
 using CyveZo.App.Shared.Desktop.Data;
 using CyveZo.App.Shared.Desktop.Models;

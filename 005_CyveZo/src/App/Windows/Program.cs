@@ -5,6 +5,9 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using System.Threading.Tasks;
 using CyveZo.App.Shared.Models;
+using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Desktop.ViewModels;
+using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
@@ -22,6 +25,7 @@ using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using CyveZo.Core.UI.User;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace CyveZo.App.Windows;
@@ -35,6 +39,8 @@ public class Program
     public static void Main(string[] args)
     {
         WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
+        // The page's files come from the project and its packages, as in a development build.
+        builder.WebHost.UseStaticWebAssets();
 
         // The work folder and the account server may be set (--WorkFolder, --RestApiBaseUrl).
         string workFolderPath = builder.Configuration["WorkFolder"]
@@ -49,6 +55,7 @@ public class Program
         builder.Services.AddRazorComponents().AddInteractiveServerComponents();
 
         WebApplication app = builder.Build();
+        _ = new AxCServiceProvider(app.Services);
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -95,6 +102,8 @@ public class Program
             FileOperationViewModel = TypeResolve.New<FileOperationViewModel>(),
         });
         TypeMap.Register.Singleton(() => new RegisterViewModel());
+        TypeMap.Register.Singleton(() => new UserService());
+        TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
     }
 
@@ -127,6 +136,17 @@ public class Program
     {
         services.AddSingleton(_ => TypeResolve.New<LogOnViewModel>());
         services.AddSingleton(_ => TypeResolve.New<RegisterViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<UserService>());
+        services.AddSingleton<AppLocalizationOptions>();
+        services.AddSingleton<ProcessIndicatorService>();
+        services.AddSingleton<ErrorReportService>();
+        services.AddSingleton<PopupService>();
+        services.AddSingleton<SwitchUserViewModel>();
+        services.AddSingleton<ProfileViewModel>();
+        services.AddSingleton<TopMenuViewModel>();
+        services.AddSingleton<SignUpViewModel>();
+        services.AddSingleton<OnlineSignUpService>();
+        services.AddTransient<PasswordStrengthMeterViewModel>();
         services.AddSingleton<IWindowService, WindowService>();
         services.AddSingleton<Shared.Desktop.Services.Interface.ITrayService, TrayService>();
     }
