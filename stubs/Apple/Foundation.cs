@@ -101,6 +101,9 @@ namespace Foundation
             return new NSDictionary(UbiquitousItemDownloadingStatusKey, UbiquitousItemDownloadingStatusCurrent);
         }
 
+        /// <summary>No sandbox is here: every path is open to the app.</summary>
+        public bool StartAccessingSecurityScopedResource() => true;
+
         public override string ToString() => _uri.AbsoluteUri;
     }
 

@@ -27,7 +27,7 @@ using CyveZo.Api;
 using CyveZo.Abstractions;
 using CyveZo.Api.Implementation;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using CyveZo.Desktop;
 using CyveZo.Desktop.Cryptography;
 using CyveZo.Mono;
@@ -39,6 +39,8 @@ using Microsoft.Maui.Hosting;
 using CyveZo.Abstractions.Algorithm;
 using System.Reflection;
 using Microsoft.Maui.Storage;
+using ILauncher = CyveZo.Core.Runtime.ILauncher;
+using IBrowser = CyveZo.Abstractions.IBrowser;
 namespace CyveZo.App.MacOS;
 
 [Register ("AppDelegate")]

@@ -1,6 +1,7 @@
 using System;
 using CyveZo.Core.Runtime;
 using Microsoft.Maui.ApplicationModel;
+using ILauncher = CyveZo.Core.Runtime.ILauncher;
 
 namespace CyveZo.App.MacOS.MacImplementations
 {

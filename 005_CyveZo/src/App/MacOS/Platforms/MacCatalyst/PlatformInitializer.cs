@@ -7,6 +7,7 @@ using CyveZo.App.Shared.Services.Interface;
 using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using System.Text.RegularExpressions;
 
 namespace CyveZo.App.MacOS.Platforms.MacCatalyst

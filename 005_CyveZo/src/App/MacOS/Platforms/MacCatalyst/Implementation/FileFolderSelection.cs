@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Content;

@@ -30,8 +30,8 @@ public class RootAuthenticationViewModel : ViewModelBase
 
     public bool IsAuthenticated
     {
-        get => GetProperty<bool>();
-        private set => SetProperty(value);
+        get => GetProperty<bool>(nameof(IsAuthenticated));
+        private set => SetProperty(nameof(IsAuthenticated), value);
     }
 
     public bool IsAuthenticatedWithCyveZoId
@@ -39,7 +39,7 @@ public class RootAuthenticationViewModel : ViewModelBase
         // The getter also stores the value, so reading it raises the change when the key pair
         // state differs.
         get => IsAuthenticatedWithCyveZoId = IsAuthenticated && Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair != UserKeyPair.Empty;
-        private set => SetProperty<bool>(value);
+        private set => SetProperty<bool>(nameof(IsAuthenticatedWithCyveZoId), value);
     }
 
     private Task OnNotification(SessionNotification notification)

@@ -1,0 +1,38 @@
+using System.Linq;
+using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
+using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Windows.Components;
+using Microsoft.AspNetCore.Components.WebView.Maui;
+using Microsoft.Maui.Controls;
+
+namespace CyveZo.App.MacOS;
+
+/// <summary>
+/// The window's page: the desktop pages in a BlazorWebView, under an overlay shown while files
+/// are dragged over it. Dropped files are encrypted; a file handed over at launch is opened once
+/// the page is up.
+/// </summary>
+public class MainPage : ContentPage
+{
+    public MainPage()
+    {
+        var webView = new BlazorWebView { HostPage = "wwwroot/index.html" };
+        webView.RootComponents.Add(new RootComponent { Selector = "#app", ComponentType = typeof(Routes) });
+        var overlay = new Border { BackgroundColor = Microsoft.Maui.Graphics.Color.FromRgba(0, 0, 0, 0.3) };
+        Content = new Grid { Children = { webView, overlay } };
+        DropHandler = new DropHandler(new UIKit.UIView(), overlay,
+            () => AxCServiceProvider.LogOnViewModel?.IsLoggedOn == true,
+            files => _ = AxCServiceProvider.LogOnViewModel.FileOperationViewModel.EncryptFiles.ExecuteAsync(files.Where(f => f != null).ToList()));
+    }
+
+    public DropHandler DropHandler { get; }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        if (AppDelegate.PendingOpenFilePath is string path)
+        {
+            _ = System.Threading.Tasks.Task.Run(() => AppDelegate.HandleFileAsync(path));
+        }
+    }
+}
