@@ -1,6 +1,7 @@
 // Stands in for Apple's UIKit: the application, its delegate, view controllers, document pickers, drag and drop and
 // menus. Nothing is shown: a presented view controller is dismissed at once, as if the user closed it.
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Foundation;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.StandIns;
@@ -31,11 +32,19 @@ namespace UIKit
         /// <summary>
         /// Starts the app as the device would: creates the delegate, sends it
         /// application:didFinishLaunchingWithOptions: on the stand-in UI thread (to the method exported
-        /// for that selector, if the delegate has one), then runs until the process ends.
+        /// for that selector, if the delegate has one), then runs until the process ends. A file named
+        /// first on the command line is handed over as the launch URL, as Finder hands over the file
+        /// the app is opened with. The Apple system libraries the app's assembly imports by path are
+        /// loaded as this system's (libdl), so what they lack fails where it is called.
         /// </summary>
         public static void Main(string[]? args, Type? principalClass, Type delegateClass)
         {
             StandInDispatcherProvider.Install();
+            NativeLibrary.SetDllImportResolver(delegateClass.Assembly, (name, assembly, searchPath) =>
+                name == "/usr/lib/libdl.dylib" && NativeLibrary.TryLoad("libdl.so.2", out nint handle) ? handle : IntPtr.Zero);
+            NSDictionary? launchOptions = args?.FirstOrDefault(File.Exists) is string file
+                ? new NSDictionary(LaunchOptionsUrlKey, NSUrl.FromFilename(file))
+                : null;
             var appDelegate = (UIApplicationDelegate)Activator.CreateInstance(delegateClass)!;
             MethodInfo? exported = delegateClass.GetMethods().FirstOrDefault(m =>
                 m.GetCustomAttribute<ExportAttribute>()?.Selector == "application:didFinishLaunchingWithOptions:");
@@ -43,11 +52,11 @@ namespace UIKit
             {
                 if (exported != null)
                 {
-                    exported.Invoke(appDelegate, [SharedApplication, null]);
+                    exported.Invoke(appDelegate, [SharedApplication, launchOptions]);
                 }
                 else
                 {
-                    appDelegate.FinishedLaunching(SharedApplication, null);
+                    appDelegate.FinishedLaunching(SharedApplication, launchOptions);
                 }
             }).GetAwaiter().GetResult();
             Thread.Sleep(Timeout.Infinite);
