@@ -12,6 +12,7 @@ using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
 using CyveZo.App.Windows.Services;
+using CyveZo.Common;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.IO;
@@ -71,6 +72,10 @@ public class Program
         Mono.RuntimeEnvironment.RegisterTypeFactories();
         Resolve.RegisterTypeFactories(workFolderPath, Array.Empty<Assembly>());
 
+        TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
+        TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+        TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+        TypeMap.Register.Singleton(() => new FileLocker());
         TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new Mono.DataStore(Path.Combine(workFolderPath, "UserProfiles.txt"))));
         TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
 

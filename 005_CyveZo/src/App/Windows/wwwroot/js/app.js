@@ -96,19 +96,19 @@ window.ppFunctions = {
 
 // The sign-up page's code boxes: one digit each.
 window.sup2 = {
-    otpBoxes: function () { return document.querySelectorAll(".otp-input, input[id^='otp']"); },
+    otpBoxes: function () { return document.querySelectorAll("input[id^='sup2-otp-']"); },
     focusOtp: function (index) {
         var box = window.sup2.otpBoxes()[index];
         if (box) { box.focus(); }
     },
     focusPassword: function () {
-        var box = document.querySelector("input[type='password']");
+        var box = document.getElementById("sup2-pw");
         if (box) { box.focus(); }
     },
     attachOtpPaste: function (dotNetReference) {
         document.addEventListener("paste", function (event) {
             var target = event.target;
-            if (!target || !target.matches || !target.matches(".otp-input, input[id^='otp']")) {
+            if (!target || !target.matches || !target.matches("input[id^='sup2-otp-']")) {
                 return;
             }
             var digits = (event.clipboardData.getData("text") || "").replace(/\D/g, "");
