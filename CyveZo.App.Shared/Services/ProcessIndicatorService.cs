@@ -3,13 +3,13 @@ using System;
 namespace CyveZo.App.Shared.Services
 {
     /// <summary>
-    /// The wait indicator shown while a long step runs: its title and message, over the whole
-    /// window or inline.
+    /// The busy overlay shown while the application works: its title, message and whether it
+    /// covers the whole window.
     /// </summary>
     public class ProcessIndicatorService
     {
         /// <summary>
-        /// Raised with true when the indicator is to be shown, with false when it is to be hidden.
+        /// Raised with true when the overlay is to be shown, with false when it is to be hidden.
         /// </summary>
         public event Action<bool>? OnProcessIndicatorVisibilityChanged;
 
@@ -21,14 +21,16 @@ namespace CyveZo.App.Shared.Services
 
         public void Show(string title, string message, bool fullScreen = true)
         {
-            Title = title;
-            Message = message;
+            Title = title ?? string.Empty;
+            Message = message ?? string.Empty;
             FullScreen = fullScreen;
             OnProcessIndicatorVisibilityChanged?.Invoke(true);
         }
 
         public void Hide()
         {
+            Title = string.Empty;
+            Message = string.Empty;
             OnProcessIndicatorVisibilityChanged?.Invoke(false);
         }
     }

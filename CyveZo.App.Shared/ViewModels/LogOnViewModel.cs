@@ -6,6 +6,7 @@ using CyveZo.Api;
 using CyveZo.Api.Model;
 using CyveZo.App.Shared.Services.UI;
 using CyveZo.App.Shared.Utility;
+using CyveZo.App.Shared.Utility.View;
 using CyveZo.Common;
 using CyveZo.Content;
 using CyveZo.Core;
@@ -167,6 +168,23 @@ namespace CyveZo.App.Shared.ViewModels
             }
         }
 
+        /// <summary>
+        /// True when the signed-in user's plan encrypts only in the standard way, so the screens
+        /// offer the stronger one.
+        /// </summary>
+        public bool ShowUpgradeStrongerEncryptionWarning
+        {
+            get { return IsLoggedOn && !UserHas(LicenseCapability.Premium); }
+        }
+
+        /// <summary>
+        /// True when the signed-in account is on the free plan, the one a trial starts from.
+        /// </summary>
+        public bool EligibleForFreeTrial
+        {
+            get { return IsLoggedOn && SubscriptionLevel == SubscriptionLevel.Free; }
+        }
+
         public string SupportPageTitle
         {
             get { return Resource.SupportPageTitle; }
@@ -191,20 +209,14 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
+        /// The newer-version dialog shown by UpgradeVersionDialog.
+        /// </summary>
+        public UpgradeVersionViewModel UpgradeVersionViewModel { get; } = new UpgradeVersionViewModel();
+
+        /// <summary>
         /// The second factor of the sign-in; needed only when the account asks for one.
         /// </summary>
         public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
-
-        public bool IsMfaEnabled
-        {
-            get { return GetProperty<bool>(nameof(IsMfaEnabled)); }
-            set { SetProperty(nameof(IsMfaEnabled), value); }
-        }
-
-        /// <summary>
-        /// The wait indicator a screen left showing over the sign-in; disposing it hides it.
-        /// </summary>
-        public IDisposable? ProcessIndicator { get; set; }
 
         public CommonDialogService GlobalPopupDialog { get; } = new CommonDialogService();
 
@@ -225,6 +237,26 @@ namespace CyveZo.App.Shared.ViewModels
         public CommonDialogService FolderSettingsDialog { get; } = new CommonDialogService();
 
         public CommonDialogService AdvancedOptionsDialog { get; } = new CommonDialogService();
+
+        /// <summary>
+        /// The busy overlay shown while a sign-in is checked, null when none is.
+        /// </summary>
+        public ProcessIndicator? ProcessIndicator { get; private set; }
+
+        /// <summary>
+        /// True while the second factor of the account is asked for.
+        /// </summary>
+        public bool IsMfaEnabled
+        {
+            get { return GetProperty<bool>(nameof(IsMfaEnabled)); }
+            set
+            {
+                if (SetProperty(nameof(IsMfaEnabled), value))
+                {
+                    OnMFADialogVisibilityChanged?.Invoke(value);
+                }
+            }
+        }
 
         /// <summary>
         /// The main screen's view model, set by the head.
@@ -263,7 +295,13 @@ namespace CyveZo.App.Shared.ViewModels
                     return PageResult;
                 }
                 string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
-                if (await LogOnAccountModel.ValidateItemAsync(passphraseFor).ConfigureAwait(false))
+                bool isValid;
+                using (ProcessIndicator = new ProcessIndicator())
+                {
+                    isValid = await LogOnAccountModel.ValidateItemAsync(passphraseFor).ConfigureAwait(false);
+                }
+                ProcessIndicator = null;
+                if (isValid)
                 {
                     IsVisible = false;
                     return DialogResult.OK;

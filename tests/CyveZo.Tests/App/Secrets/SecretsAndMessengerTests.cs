@@ -2,7 +2,6 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
 using CyveZo.Api.SecuredMessenger;
-using CyveZo.Common;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.ViewModels;
@@ -35,7 +34,6 @@ namespace CyveZo.Tests.App.Secrets
             _app = app;
             IDataContainer folder = Resolve.WorkFolder.FileInfo;
             TimeSpan timeout = TimeSpan.FromSeconds(20);
-            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.New<LogOnIdentity, ISecretsService>(identity => new DeviceSecretsService(
                 new LocalSecretsService(identity, folder), new ApiSecretsService(new AxSecretsApiClient(identity.ToRestIdentity(), app.BaseUrl, timeout))));
             TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity => new DeviceSecuredMessengerService(
@@ -105,6 +103,30 @@ namespace CyveZo.Tests.App.Secrets
             SecretsListViewModel fresh = new SecretsListViewModel(new SecretService());
             await fresh.FindSecrets();
             Assert.Equal("new password", Assert.Single(fresh.FilteredSecrets).Password.SecretValue);
+        }
+
+        [Fact]
+        public async Task ASharedSecretOpensForTheUserItIsSharedWithInTheSharedList()
+        {
+            LogOnIdentity other = await SignInAsync();
+            await SignInAsync();
+            SecretService secretService = new SecretService();
+            Assert.True(await AddPasswordAsync(secretService, "Team wifi", "wifi password"));
+            SecretsListViewModel list = new SecretsListViewModel(secretService);
+            await list.FindSecrets();
+            secretService.SetCurrentSecret(list.FilteredSecrets.Single());
+
+            ShareSecretViewModel share = new ShareSecretViewModel(secretService);
+            share.SecretSharingUserEmail = other.UserEmail.Address;
+            share.AddUserToSharedList();
+            Assert.True(await share.ApplyShareSecret());
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(other);
+            SecretsListViewModel othersList = new SecretsListViewModel(new SecretService());
+            await othersList.FindSecrets();
+            Assert.Empty(othersList.FilteredSecrets);
+            await othersList.FilterSharedSecrets(SecretFilterOption.OnlyShared);
+            Assert.Equal("wifi password", Assert.Single(othersList.FilteredSecrets).Password.SecretValue);
         }
 
         [Fact]
