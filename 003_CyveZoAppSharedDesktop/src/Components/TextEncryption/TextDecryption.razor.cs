@@ -214,7 +214,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
             builder.OpenElement(100, "button");
             builder.AddAttribute(101, "class", "multi-actn-btn");
             // The downloads path is looked up on each click, not once per render.
-            builder.AddAttribute(102, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await TextEncryptionViewModel.ExportTextAsync(Utility.GetDownloadsFolderPath())));
+            builder.AddAttribute(102, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await TextEncryptionViewModel.ExportTextAsync(Data.Utility.GetDownloadsFolderPath())));
             builder.OpenElement(103, "img");
             builder.AddAttribute(104, "class", "download-ico");
             builder.AddAttribute(105, "alt", "download ico");

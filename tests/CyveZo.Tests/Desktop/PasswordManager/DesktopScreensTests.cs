@@ -23,6 +23,7 @@ using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using View = CyveZo.App.Shared.Desktop.Components.SecuredMessenger.View;
 
 namespace CyveZo.Tests.Desktop.PasswordManager
 {
