@@ -20,6 +20,13 @@ namespace CyveZo.App.Shared.Services
 
         public Exception? Exception { get; }
 
+        /// <summary>
+        /// Where the error arose, when the reporter tells.
+        /// </summary>
+        public string Context { get; set; } = string.Empty;
+
+        public DateTime Timestamp { get; } = DateTime.Now;
+
         public string Detail
         {
             get { return Exception?.ToString() ?? string.Empty; }
