@@ -1,0 +1,43 @@
+using Bunit;
+using CyveZo.App.Windows.Components.Pages;
+using CyveZo.Core;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop
+{
+    /// <summary>
+    /// The Windows head as its program starts it: its registrations, its sign-in at the start and
+    /// its start page, over the account server stand-in.
+    /// </summary>
+    [Collection("App")]
+    public class WindowsHeadTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public WindowsHeadTests(AppFixture app)
+        {
+            _app = app;
+        }
+
+        [Fact]
+        public async Task SigningInOnTheStartPageShowsTheHomePage()
+        {
+            string user = await _app.CreateAccountAsync("Secret#Pass123");
+            CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+            CyveZo.App.Windows.Program.StartSignIn();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+
+            IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
+            page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
+            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.Find("form").Submit();
+
+            page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
+            Assert.True(Resolve.KnownIdentities.IsLoggedOn);
+        }
+    }
+}
