@@ -1,56 +1,61 @@
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Linq;
+using CyveZo.Content;
 using CyveZo.Core;
 
 namespace CyveZo.App.Shared.Models
 {
     /// <summary>
-    /// A language the user may pick: its culture name, its name in that language and its flag.
-    /// </summary>
-    public class CultureOption
-    {
-        public CultureOption(string name)
-        {
-            Name = name;
-            CultureInfo culture = new CultureInfo(name);
-            DisplayName = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(culture.NativeName);
-            ImageUrl = "images/flags/" + name + ".png";
-        }
-
-        public string Name { get; }
-
-        public string DisplayName { get; }
-
-        public string ImageUrl { get; }
-    }
-
-    /// <summary>
-    /// The languages of the user interface, and the user's choice applied to the threads.
+    /// The languages the strings are translated into, and the switch to the one the user chose
+    /// (UserSettings.CultureName).
     /// </summary>
     public class AppLocalizationOptions
     {
-        public IReadOnlyList<CultureOption> SupportedCultures { get; } = new[]
-        {
-            new CultureOption("en-US"), new CultureOption("de-DE"), new CultureOption("fr-FR"), new CultureOption("es-ES"),
-            new CultureOption("it-IT"), new CultureOption("nl-NL"), new CultureOption("pt-BR"), new CultureOption("sv-SE"),
-            new CultureOption("pl-PL"), new CultureOption("tr-TR"), new CultureOption("ru-RU"), new CultureOption("ar"),
-        };
+        private const string NeutralCulture = "en";
+
+        private List<CultureOption>? _supportedCultures;
 
         /// <summary>
-        /// Makes the culture in the user's settings the one of the user interface.
+        /// English, the strings' own language, and each language a satellite assembly of the
+        /// strings is installed for.
+        /// </summary>
+        public IEnumerable<CultureOption> SupportedCultures
+        {
+            get { return _supportedCultures ??= FindSupportedCultures(); }
+        }
+
+        /// <summary>
+        /// Makes the chosen language the one the strings are given in, falling back to English for
+        /// a language not supported.
         /// </summary>
         public void SetLanguage()
         {
-            string name = Resolve.UserSettings.CultureName;
-            if (string.IsNullOrEmpty(name))
-            {
-                return;
-            }
-            CultureInfo culture = new CultureInfo(name);
-            CultureInfo.DefaultThreadCurrentCulture = culture;
+            string chosen = Resolve.UserSettings.CultureName;
+            CultureOption? option = SupportedCultures.FirstOrDefault(culture => culture.Name == chosen)
+                ?? SupportedCultures.FirstOrDefault(culture => chosen.StartsWith(culture.Name + "-", System.StringComparison.Ordinal));
+            CultureInfo culture = CultureInfo.GetCultureInfo(option?.Name ?? NeutralCulture);
             CultureInfo.DefaultThreadCurrentUICulture = culture;
-            CultureInfo.CurrentCulture = culture;
             CultureInfo.CurrentUICulture = culture;
+        }
+
+        private static List<CultureOption> FindSupportedCultures()
+        {
+            List<string> names = new List<string> { NeutralCulture };
+            string? folder = Path.GetDirectoryName(typeof(Resource).Assembly.Location);
+            if (!string.IsNullOrEmpty(folder))
+            {
+                string resources = Path.GetFileNameWithoutExtension(typeof(Resource).Assembly.Location) + ".resources.dll";
+                names.AddRange(Directory.GetDirectories(folder).Where(sub => File.Exists(Path.Combine(sub, resources))).Select(sub => Path.GetFileName(sub)).Where(name => name != NeutralCulture));
+            }
+            return names.Select(name => CultureInfo.GetCultureInfo(name)).Select(culture => new CultureOption(culture.Name, culture.TextInfo.ToTitleCase(culture.NativeName), FlagUrl(culture))).ToList();
+        }
+
+        private static string FlagUrl(CultureInfo culture)
+        {
+            string language = culture.ThreeLetterISOLanguageName;
+            return "images/flag/Frm" + char.ToUpperInvariant(language[0]) + language.Substring(1) + ".svg";
         }
     }
 }
