@@ -27,6 +27,12 @@ public partial class ViewCardComponent : ComponentBase
 
     protected override void OnInitialized()
     {
+        if (secretService.CurrentSecret is null)
+        {
+            navigation.NavigateTo("/passwordManager");
+            return;
+        }
+
         viewSecretViewModel.UserEmail = Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
         viewSecretViewModel.InitializeUserSubscription();
         viewSecretViewModel.Secret = secretService.CurrentSecret;
