@@ -27,12 +27,19 @@ public class MainPage : ContentPage
 
     public DropHandler DropHandler { get; }
 
+    /// <summary>
+    /// The page appears while the app finishes launching, before the launch file is known: the
+    /// file is looked for once the launch is through.
+    /// </summary>
     protected override void OnAppearing()
     {
         base.OnAppearing();
-        if (AppDelegate.PendingOpenFilePath is string path)
+        Dispatcher.Dispatch(() =>
         {
-            _ = System.Threading.Tasks.Task.Run(() => AppDelegate.HandleFileAsync(path));
-        }
+            if (AppDelegate.PendingOpenFilePath is string path)
+            {
+                _ = System.Threading.Tasks.Task.Run(() => AppDelegate.HandleFileAsync(path));
+            }
+        });
     }
 }
