@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 
 namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
@@ -9,8 +8,6 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
     public class ConfirmWipeDialogViewModel
     {
         public bool IsVisible { get; private set; }
-
-        public event Action? OnVisibilityChanged;
 
         public string FileName { get; set; } = string.Empty;
 
@@ -23,7 +20,6 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
         public Task ShowHideConfirmWipeDialog()
         {
             IsVisible = !IsVisible;
-            OnVisibilityChanged?.Invoke();
             return Task.CompletedTask;
         }
     }

@@ -21,7 +21,7 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
     {
         public static MacCatalystSecurityScopedAccess Instance { get; } = new MacCatalystSecurityScopedAccess();
 
-        private readonly Dictionary<string, NSUrl> _accessed = new Dictionary<string, NSUrl>();
+        private readonly HashSet<string> _accessed = new HashSet<string>();
 
         /// <summary>
         /// Access lasts until the app ends; persist and the other flags say how the user's choice
@@ -37,13 +37,9 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
 
             lock (_accessed)
             {
-                if (_accessed.ContainsKey(path))
+                if (!_accessed.Contains(path) && url.StartAccessingSecurityScopedResource())
                 {
-                    return;
-                }
-                if (url.StartAccessingSecurityScopedResource())
-                {
-                    _accessed.Add(path, url);
+                    _accessed.Add(path);
                 }
             }
         }
