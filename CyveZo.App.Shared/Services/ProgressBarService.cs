@@ -29,7 +29,7 @@ namespace CyveZo.App.Shared.Services
         /// </summary>
         public IProgressContext? ProgressContext { get; private set; }
 
-        public int Percentage { get; private set; }
+        public double Percentage { get; private set; }
 
         public string Filename { get; private set; } = string.Empty;
 

@@ -48,7 +48,7 @@ public class ProgressBar : ComponentBase, IDisposable
             // cultures that use a comma.
             string percentage = ProgressBarService.Percentage.ToString(CultureInfo.InvariantCulture);
 
-            if (Utility.IsMainMenuHidden)
+            if (Data.Utility.IsMainMenuHidden)
             {
                 // 175.8 is about the circumference of a radius-28 circle (2π·28 ≈ 175.9). At 0 %
                 // the offset is 175.8 and nothing is drawn, at 50 % it is 87.9, and at 100 % it is

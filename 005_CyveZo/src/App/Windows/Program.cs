@@ -75,6 +75,7 @@ public class Program
         TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
         TypeMap.Register.Singleton<ICache>(() => new ItemCache());
         TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+        TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
         TypeMap.Register.Singleton(() => new FileLocker());
         TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new Mono.DataStore(Path.Combine(workFolderPath, "UserProfiles.txt"))));
         TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
@@ -152,6 +153,11 @@ public class Program
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
         services.AddTransient<PasswordStrengthMeterViewModel>();
+        services.AddSingleton<FileDropService>();
+        services.AddSingleton<ProgressBarService>();
+        services.AddSingleton<BatchFileOperationService>();
+        services.AddSingleton<UpgradeSubscriptionViewModel>();
+        services.AddSingleton<Shared.ViewModels.Feedback.FeedbackViewModel>();
         services.AddSingleton<IWindowService, WindowService>();
         services.AddSingleton<Shared.Desktop.Services.Interface.ITrayService, TrayService>();
     }
