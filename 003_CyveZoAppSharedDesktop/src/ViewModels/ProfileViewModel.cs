@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using CyveZo.App.Shared.Desktop.Models;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Content;
 using System.IO;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
@@ -31,6 +35,63 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
     /// </summary>
     public class ProfileViewModel
     {
+        private const string KeyIcon = "<svg width=\"16\" height=\"16\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2\"><circle cx=\"7\" cy=\"15\" r=\"4\"/><path d=\"M10 12l10-10M16 6l3 3\"/></svg>";
+
+        private const string PlanIcon = "<svg width=\"16\" height=\"16\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2\"><rect x=\"2\" y=\"5\" width=\"20\" height=\"14\" rx=\"2\"/><path d=\"M2 10h20\"/></svg>";
+
+        private const string SignOutIcon = "<svg width=\"16\" height=\"16\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2\"><path d=\"M9 21H5a2 2 0 0 1-2-2V5a2 2 0 0 1 2-2h4M16 17l5-5-5-5M21 12H9\"/></svg>";
+
+        private readonly LogOnViewModel _logOnViewModel;
+
+        public ProfileViewModel(LogOnViewModel logOnViewModel)
+        {
+            _logOnViewModel = logOnViewModel;
+        }
+
+        /// <summary>
+        /// The signed-in user's account and plan.
+        /// </summary>
+        public AccountStatusViewModel Account { get; } = new AccountStatusViewModel();
+
+        public Task InitializeAsync()
+        {
+            return Account.LoadAccountStatusAsync();
+        }
+
+        public IEnumerable<ProfileMenuItem> GetProfileMenuItems()
+        {
+            return new[]
+            {
+                new ProfileMenuItem { Action = ProfileMenuAction.Subscription, Label = Resource.PromptSubscription, SubLabel = Account.SubscriptionLevel.ToString(), IconSvg = PlanIcon },
+                new ProfileMenuItem { Action = ProfileMenuAction.ExportKeys, Label = Resource.ExportMyPrivateKeyToolStripMenuItemText, IconSvg = KeyIcon },
+                new ProfileMenuItem { IsDivider = true },
+                new ProfileMenuItem { Action = ProfileMenuAction.SignOut, Label = Resource.PromptSignOut, IconSvg = SignOutIcon, IsDanger = true },
+            };
+        }
+
+        /// <summary>
+        /// Runs the entry's action; true when the subscription panel is to be shown.
+        /// </summary>
+        public async Task<bool> ExecuteMenuActionAsync(ProfileMenuItem item)
+        {
+            switch (item.Action)
+            {
+                case ProfileMenuAction.Subscription:
+                    return true;
+                case ProfileMenuAction.ExportKeys:
+                    await HandleImportAndExportKeys(KeyManagement.ExportPrivateKey);
+                    return false;
+                case ProfileMenuAction.SignOut:
+                    if (_logOnViewModel.IsLoggedOn)
+                    {
+                        await _logOnViewModel.FileOperationViewModel.IdentityViewModel.LogOnLogOff.ExecuteAsync(null);
+                    }
+                    return false;
+                default:
+                    return false;
+            }
+        }
+
         /// <summary>
         /// Imports a key from a file the user picks, or exports one to the downloads folder.
         /// Exports need a signed-in user; the key pair file is encrypted with its passphrase.

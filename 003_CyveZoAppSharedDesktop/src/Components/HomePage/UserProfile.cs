@@ -179,8 +179,8 @@ public class UserProfile : ComponentBase, IDisposable
 
     void ToggleMenu()
     {
-        if (Utility.IsMainMenuHidden)
-            Utility.ToggleMainMenu();
+        if (Data.Utility.IsMainMenuHidden)
+            Data.Utility.ToggleMainMenu();
         popupService.ToggleProfileMenu();
     }
 

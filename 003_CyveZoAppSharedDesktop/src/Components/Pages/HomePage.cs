@@ -4,7 +4,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 namespace CyveZo.App.Shared.Desktop.Components.Pages;
 
 /// <summary>
-/// The signed-in user's start screen: the file actions over the recent files.
+/// The signed-in user's start screen: the user's profile and its menu.
 /// </summary>
 public class HomePage : ComponentBase
 {
@@ -12,6 +12,8 @@ public class HomePage : ComponentBase
     {
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", "home-page");
+        builder.OpenComponent<Components.HomePage.UserProfile>(2);
+        builder.CloseComponent();
         builder.CloseElement();
     }
 }
