@@ -41,10 +41,6 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             _app = app;
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
             Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
-            // Left to the heads by the engine; the Windows head does not register them yet.
-            TypeMap.Register.Singleton(() => new CyveZo.Common.CyveZoOnlineState());
-            TypeMap.Register.Singleton<CyveZo.Common.ICache>(() => new CyveZo.Common.ItemCache());
-            TypeMap.Register.Singleton(() => new CyveZo.Core.IO.FileLocker());
         }
 
         private async Task<LogOnIdentity> SignInAsync()
