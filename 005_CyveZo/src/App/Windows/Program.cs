@@ -154,6 +154,7 @@ public class Program
         services.AddSingleton<OnlineSignUpService>();
         services.AddTransient<PasswordStrengthMeterViewModel>();
         services.AddSingleton<FileDropService>();
+        services.AddSingleton<UserNotificationService>();
         services.AddSingleton<ProgressBarService>();
         services.AddSingleton<BatchFileOperationService>();
         services.AddSingleton<UpgradeSubscriptionViewModel>();
