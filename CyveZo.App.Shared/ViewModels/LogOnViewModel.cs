@@ -213,6 +213,11 @@ namespace CyveZo.App.Shared.ViewModels
         /// </summary>
         public UpgradeVersionViewModel UpgradeVersionViewModel { get; } = new UpgradeVersionViewModel();
 
+        /// <summary>
+        /// The second factor of the sign-in; needed only when the account asks for one.
+        /// </summary>
+        public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
+
         public CommonDialogService GlobalPopupDialog { get; } = new CommonDialogService();
 
         public CommonDialogService UpgradeDialog { get; } = new CommonDialogService();
