@@ -7,6 +7,7 @@ using CyveZo.Api.Model;
 using CyveZo.App.Shared.Services.UI;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels.Authentication;
 using CyveZo.Common;
 using CyveZo.Content;
 using CyveZo.Core;
@@ -254,6 +255,11 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
+        /// The second-factor page, shown while IsMfaEnabled.
+        /// </summary>
+        public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
+
+        /// <summary>
         /// The main screen's view model, set by the head.
         /// </summary>
         public MainViewModel MainViewModel { get; set; } = null!;
@@ -290,6 +296,11 @@ namespace CyveZo.App.Shared.ViewModels
                     return PageResult;
                 }
                 string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
+                if (passphraseFor == nameof(LogOnAccountModel.PasswordText) && !await PassSecondFactorAsync().ConfigureAwait(false))
+                {
+                    PageResult = DialogResult.None;
+                    continue;
+                }
                 bool isValid;
                 using (ProcessIndicator = new ProcessIndicator())
                 {
@@ -305,6 +316,28 @@ namespace CyveZo.App.Shared.ViewModels
                 ErrorMessage = Resource.WrongPassphrase;
                 UpdateUIState();
             }
+        }
+
+        /// <summary>
+        /// When the form's account asks for a second factor, swaps the sign-in page for the
+        /// second-factor page until it is left: true when a right code was given (or none is
+        /// asked), false when the user went back to the sign-in page.
+        /// </summary>
+        private async Task<bool> PassSecondFactorAsync()
+        {
+            if (!await MultiFactorAuthViewModel.StartAsync(LogOnAccountModel.Identity).ConfigureAwait(false))
+            {
+                return true;
+            }
+            IsVisible = false;
+            IsMfaEnabled = true;
+            while (MultiFactorAuthViewModel.PageResult == DialogResult.None)
+            {
+                await Task.Delay(100).ConfigureAwait(false);
+            }
+            IsMfaEnabled = false;
+            IsVisible = true;
+            return MultiFactorAuthViewModel.PageResult == DialogResult.OK;
         }
 
         /// <summary>

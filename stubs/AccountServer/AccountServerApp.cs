@@ -78,6 +78,7 @@ namespace AccountServer
             app.MapGet("/api/notifications", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Notifications(account)) : Results.Unauthorized());
             app.MapBusiness();
+            app.MapMultiFactor();
 
             return app;
         }
