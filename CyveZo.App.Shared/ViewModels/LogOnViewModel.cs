@@ -298,7 +298,6 @@ namespace CyveZo.App.Shared.ViewModels
                 string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
                 if (passphraseFor == nameof(LogOnAccountModel.PasswordText) && !await PassSecondFactorAsync().ConfigureAwait(false))
                 {
-                    PageResult = DialogResult.None;
                     continue;
                 }
                 bool isValid;
@@ -336,8 +335,13 @@ namespace CyveZo.App.Shared.ViewModels
                 await Task.Delay(100).ConfigureAwait(false);
             }
             IsMfaEnabled = false;
+            bool passed = MultiFactorAuthViewModel.PageResult == DialogResult.OK;
+            if (!passed)
+            {
+                PageResult = DialogResult.None;
+            }
             IsVisible = true;
-            return MultiFactorAuthViewModel.PageResult == DialogResult.OK;
+            return passed;
         }
 
         /// <summary>
