@@ -79,6 +79,7 @@ namespace AccountServer
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Notifications(account)) : Results.Unauthorized());
             app.MapBusiness();
             app.MapMultiFactor();
+            app.MapSupport();
 
             return app;
         }
