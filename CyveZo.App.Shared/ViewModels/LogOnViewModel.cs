@@ -395,7 +395,12 @@ namespace CyveZo.App.Shared.ViewModels
             IsCheckingAccountSetup = true;
             try
             {
-                return (await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false)).SubscriptionLevel;
+                UserAccount account = await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false);
+                if (!IsOffline)
+                {
+                    await ShareKey.AccountKeyPair.EnsureOnServerAsync(Identity, account).ConfigureAwait(false);
+                }
+                return account.SubscriptionLevel;
             }
             catch (ApiException)
             {

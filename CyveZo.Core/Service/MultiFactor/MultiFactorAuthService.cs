@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using CyveZo.Api;
 using CyveZo.Api.Model;
+using CyveZo.Common;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 
@@ -14,7 +15,8 @@ namespace CyveZo.Core.Authenticator.Service
     {
         /// <summary>
         /// The factors the identity must give a code of before it signs in; None when it needs
-        /// none or when the passphrase is not the account's (the sign-in then fails as usual).
+        /// none, when the passphrase is not the account's or when the server cannot be asked (the
+        /// sign-in itself then tells).
         /// </summary>
         Task<MultiFactorAuthType> RequiredAsync(LogOnIdentity identity);
 
@@ -41,8 +43,9 @@ namespace CyveZo.Core.Authenticator.Service
             {
                 return await Client(identity).GetMyMultiFactorAsync().ConfigureAwait(false);
             }
-            catch (UnauthorizedException)
+            catch (ApiException)
             {
+                // A wrong passphrase, or no server to ask: the sign-in itself then tells.
                 return MultiFactorAuthType.None;
             }
         }

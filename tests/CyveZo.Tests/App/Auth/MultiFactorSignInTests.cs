@@ -8,7 +8,6 @@ using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
-using CyveZo.Core.Authenticator.Service;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
@@ -33,7 +32,6 @@ namespace CyveZo.Tests.App.Auth
         {
             _app = app;
             Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
-            TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
             Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty).Wait();
 
             IdentityViewModel identity = new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify);
