@@ -7,6 +7,7 @@ using CyveZo.Api.Model;
 using CyveZo.App.Shared.Services.UI;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels.Authentication;
 using CyveZo.Common;
 using CyveZo.Content;
 using CyveZo.Core;
@@ -213,11 +214,6 @@ namespace CyveZo.App.Shared.ViewModels
         /// </summary>
         public UpgradeVersionViewModel UpgradeVersionViewModel { get; } = new UpgradeVersionViewModel();
 
-        /// <summary>
-        /// The second factor of the sign-in; needed only when the account asks for one.
-        /// </summary>
-        public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
-
         public CommonDialogService GlobalPopupDialog { get; } = new CommonDialogService();
 
         public CommonDialogService UpgradeDialog { get; } = new CommonDialogService();
@@ -259,6 +255,11 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
+        /// The second-factor page, shown while IsMfaEnabled.
+        /// </summary>
+        public MultiFactorAuthViewModel MultiFactorAuthViewModel { get; } = new MultiFactorAuthViewModel();
+
+        /// <summary>
         /// The main screen's view model, set by the head.
         /// </summary>
         public MainViewModel MainViewModel { get; set; } = null!;
@@ -295,6 +296,10 @@ namespace CyveZo.App.Shared.ViewModels
                     return PageResult;
                 }
                 string passphraseFor = LogOnAccountModel.EncryptedFileFullName.Length > 0 ? nameof(LogOnAccountModel.EncryptedFileFullName) : nameof(LogOnAccountModel.PasswordText);
+                if (passphraseFor == nameof(LogOnAccountModel.PasswordText) && !await PassSecondFactorAsync().ConfigureAwait(false))
+                {
+                    continue;
+                }
                 bool isValid;
                 using (ProcessIndicator = new ProcessIndicator())
                 {
@@ -310,6 +315,33 @@ namespace CyveZo.App.Shared.ViewModels
                 ErrorMessage = Resource.WrongPassphrase;
                 UpdateUIState();
             }
+        }
+
+        /// <summary>
+        /// When the form's account asks for a second factor, swaps the sign-in page for the
+        /// second-factor page until it is left: true when a right code was given (or none is
+        /// asked), false when the user went back to the sign-in page.
+        /// </summary>
+        private async Task<bool> PassSecondFactorAsync()
+        {
+            if (!await MultiFactorAuthViewModel.StartAsync(LogOnAccountModel.Identity).ConfigureAwait(false))
+            {
+                return true;
+            }
+            IsVisible = false;
+            IsMfaEnabled = true;
+            while (MultiFactorAuthViewModel.PageResult == DialogResult.None)
+            {
+                await Task.Delay(100).ConfigureAwait(false);
+            }
+            IsMfaEnabled = false;
+            bool passed = MultiFactorAuthViewModel.PageResult == DialogResult.OK;
+            if (!passed)
+            {
+                PageResult = DialogResult.None;
+            }
+            IsVisible = true;
+            return passed;
         }
 
         /// <summary>
@@ -363,7 +395,12 @@ namespace CyveZo.App.Shared.ViewModels
             IsCheckingAccountSetup = true;
             try
             {
-                return (await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false)).SubscriptionLevel;
+                UserAccount account = await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false);
+                if (!IsOffline)
+                {
+                    await ShareKey.AccountKeyPair.EnsureOnServerAsync(Identity, account).ConfigureAwait(false);
+                }
+                return account.SubscriptionLevel;
             }
             catch (ApiException)
             {

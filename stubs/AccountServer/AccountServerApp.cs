@@ -78,6 +78,8 @@ namespace AccountServer
             app.MapGet("/api/notifications", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Notifications(account)) : Results.Unauthorized());
             app.MapBusiness();
+            app.MapMultiFactor();
+            app.MapSupport();
 
             return app;
         }

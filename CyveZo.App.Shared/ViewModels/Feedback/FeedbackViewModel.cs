@@ -1,31 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using CyveZo.Abstractions;
 using CyveZo.App.Shared.Utility;
-using CyveZo.Content;
-using CyveZo.Core;
-
-namespace CyveZo.App.Shared.Utility
-{
-    /// <summary>
-    /// What a piece of feedback is about.
-    /// </summary>
-    public enum FeedbackSubject
-    {
-        Idea,
-        Question,
-        Problem,
-        Praise,
-    }
-}
+using CyveZo.Common;
+using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.App.Shared.ViewModels.Feedback
 {
     /// <summary>
-    /// The feedback form: a subject and a text, sent through the feedback web page.
+    /// The feedback dialog: a subject and a text sent to the account server.
     /// </summary>
-    public class FeedbackViewModel
+    public class FeedbackViewModel : ViewModelBase
     {
         public FeedbackViewModel(LogOnViewModel logOnViewModel)
         {
@@ -34,13 +19,31 @@ namespace CyveZo.App.Shared.ViewModels.Feedback
 
         public LogOnViewModel LogOnViewModel { get; }
 
-        public IEnumerable<FeedbackSubject> AllSubject { get; } = Enum.GetValues<FeedbackSubject>();
+        public IEnumerable<FeedbackSubject> AllSubject
+        {
+            get { return Enum.GetValues<FeedbackSubject>(); }
+        }
 
-        public FeedbackSubject SelectedSubject { get; private set; }
+        public FeedbackSubject SelectedSubject
+        {
+            get { return GetProperty<FeedbackSubject>(nameof(SelectedSubject)); }
+            private set { SetProperty(nameof(SelectedSubject), value); }
+        }
 
-        public string UserInput { get; set; } = string.Empty;
+        public string UserInput
+        {
+            get { return GetProperty<string>(nameof(UserInput)) ?? string.Empty; }
+            set { SetProperty(nameof(UserInput), value ?? string.Empty); }
+        }
 
-        public string ErrorMessage { get; set; } = string.Empty;
+        /// <summary>
+        /// Empty after a message is sent; else why it was not.
+        /// </summary>
+        public string ErrorMessage
+        {
+            get { return GetProperty<string>(nameof(ErrorMessage)) ?? string.Empty; }
+            set { SetProperty(nameof(ErrorMessage), value ?? string.Empty); }
+        }
 
         public void SelectSubject(FeedbackSubject subject)
         {
@@ -48,21 +51,28 @@ namespace CyveZo.App.Shared.ViewModels.Feedback
         }
 
         /// <summary>
-        /// Opens the feedback web page with the subject and the text; an empty text is asked for.
+        /// Sends the text; once sent, the text is cleared and the dialog closed.
         /// </summary>
-        public Task HandleFormSubmit()
+        public async Task HandleFormSubmit()
         {
+            ErrorMessage = string.Empty;
             if (string.IsNullOrWhiteSpace(UserInput))
             {
-                ErrorMessage = Resource.SupportBodyPrompt;
-                return Task.CompletedTask;
+                return;
             }
-            ErrorMessage = string.Empty;
-            string url = Resource.LinkToFeedbackWebPage + "?subject=" + Uri.EscapeDataString(SelectedSubject.ToString()) + "&text=" + Uri.EscapeDataString(UserInput);
-            TypeResolve.New<IBrowser>().OpenUri(new Uri(url, UriKind.RelativeOrAbsolute));
+            try
+            {
+                await SupportMessage.SendAsync("feedback", SelectedSubject.ToString(), UserInput).ConfigureAwait(false);
+            }
+            catch (ApiException aex)
+            {
+                ErrorMessage = aex.Message;
+                UpdateViewState();
+                return;
+            }
             UserInput = string.Empty;
             LogOnViewModel.FeedbackDialog.Close();
-            return Task.CompletedTask;
+            UpdateViewState();
         }
     }
 }
