@@ -305,7 +305,8 @@ public partial class PasswordManagerComponent : ComponentBase, IDisposable
                 CyveZo.Content.Resource.SaveCardsAndSecureNotesFeature,
                 CyveZo.Content.Resource.ShareSecretsSecurelyFeature,
                 CyveZo.Content.Resource.PrioritySupportTitle,
-            });
+            },
+            null);
     }
 
     private void BeginCreate(SecretType type)
