@@ -1,4 +1,5 @@
 using CyveZo.Core.UI;
+using CyveZo.Common;
 
 namespace CyveZo.App.Shared.ViewModels
 {
