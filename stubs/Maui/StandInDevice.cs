@@ -1,4 +1,4 @@
-// Stands in for the device facts MAUI Essentials reads from a native host (device info, app info, app package files,
+// Stands in for the device facts MAUI Essentials reads from a native host (device info, app info, app package files, secure storage,
 // the system browser), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
@@ -19,6 +19,7 @@ public static class StandInDevice
         SetCurrent(typeof(AppInfo), "SetCurrent", new StandInAppInfo());
         SetCurrent(typeof(FileSystem), "SetCurrent", new StandInFileSystem());
         SetCurrent(typeof(Browser), "SetDefault", new StandInBrowser());
+        SetCurrent(typeof(SecureStorage), "SetDefault", new StandInSecureStorage());
     }
 
     private static void SetCurrent(Type facade, string setter, object implementation) =>
@@ -69,6 +70,61 @@ public static class StandInDevice
     }
 
     /// <summary>The app package is the app's output folder; its data folders sit under the user's local application data.</summary>
+    /// <summary>
+    /// The device's key store: values kept, unencrypted, in a file of the app's data folder.
+    /// </summary>
+    private sealed class StandInSecureStorage : ISecureStorage
+    {
+        private static string StoreFile => Path.Combine(FileSystem.Current.AppDataDirectory, "securestorage.txt");
+
+        private static readonly object Lock = new();
+
+        public Task<string?> GetAsync(string key)
+        {
+            lock (Lock)
+            {
+                return Task.FromResult(Read().TryGetValue(key, out string? value) ? value : null);
+            }
+        }
+
+        public Task SetAsync(string key, string value)
+        {
+            lock (Lock)
+            {
+                Dictionary<string, string> values = Read();
+                values[key] = value;
+                Write(values);
+            }
+            return Task.CompletedTask;
+        }
+
+        public bool Remove(string key)
+        {
+            lock (Lock)
+            {
+                Dictionary<string, string> values = Read();
+                bool removed = values.Remove(key);
+                Write(values);
+                return removed;
+            }
+        }
+
+        public void RemoveAll()
+        {
+            lock (Lock)
+            {
+                Write([]);
+            }
+        }
+
+        private static Dictionary<string, string> Read() => File.Exists(StoreFile)
+            ? File.ReadAllLines(StoreFile).Select(line => line.Split('\t', 2)).Where(p => p.Length == 2).ToDictionary(p => p[0], p => p[1])
+            : [];
+
+        private static void Write(Dictionary<string, string> values) =>
+            File.WriteAllLines(StoreFile, values.Select(kv => $"{kv.Key}\t{kv.Value}"));
+    }
+
     private sealed class StandInFileSystem : IFileSystem
     {
         private static string Root => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), App.GetName().Name ?? "app");

@@ -1,5 +1,4 @@
 using CyveZo.Abstractions;
-using CyveZo.Content.Resources;
 using CyveZo.Core.Services;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.CloudServices;

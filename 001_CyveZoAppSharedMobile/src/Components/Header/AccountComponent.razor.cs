@@ -17,6 +17,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
     /// elements by it. Renumbering or reusing a number makes the renderer rebuild or mismatch
     /// elements.
     /// </summary>
+    [Route("/account")]
     public class AccountComponent : ComponentBase
     {
         bool ShowKyPop = false;

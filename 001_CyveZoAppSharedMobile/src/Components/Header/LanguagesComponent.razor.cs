@@ -13,6 +13,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
     /// Lists every supported culture with its flag and marks the current one with a tick. Choosing
     /// a culture saves it and reloads the app.
     /// </summary>
+    [Route("/languages")]
     public class LanguagesComponent : ComponentBase
     {
         [Inject]

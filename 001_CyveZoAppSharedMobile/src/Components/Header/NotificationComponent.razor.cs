@@ -18,6 +18,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
     /// Lists recent notifications, or shows an offline message instead. Deleting one reloads the
     /// page.
     /// </summary>
+    [Route("/notification")]
     public class NotificationComponent : ComponentBase
     {
         [Inject]

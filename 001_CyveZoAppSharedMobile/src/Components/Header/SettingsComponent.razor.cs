@@ -14,6 +14,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header;
 /// position, so the renderer can tell a changed frame from a moved one. Keep them constant and
 /// increasing. Never compute or reuse them when editing.
 /// </summary>
+[Route("/settings")]
 public class SettingsComponent : ComponentBase
 {
     [Inject]

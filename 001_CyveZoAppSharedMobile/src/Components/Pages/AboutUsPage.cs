@@ -7,6 +7,7 @@ using Microsoft.JSInterop;
 
 namespace CyveZo.App.Shared.Mobile.Components.Pages
 {
+    [Route("/about")]
     public class AboutUsPage : ComponentBase
     {
 

@@ -10,6 +10,7 @@ using Microsoft.Maui.Devices;
 
 namespace CyveZo.App.Shared.Mobile.Components.Pages
 {
+   [Route("/feedback")]
    public class FeedbackPage : ComponentBase
    {
       [Inject]

@@ -22,6 +22,7 @@ using System.Threading.Tasks;
 
 namespace CyveZo.App.Shared.Mobile.Components.Pages;
 
+[Route("/")]
 public class HomePage : ComponentBase
 {
     #region Inject

@@ -24,6 +24,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
     /// literal tied to its call site, and the diff relies on that. When adding or moving elements,
     /// give them new constant numbers and never compute them at run time.
     /// </summary>
+    [Route("/passwordmanager")]
     public class PasswordManagerPage : ComponentBase
     {
         [Inject] private SecretsListViewModel secretsListViewModel { get; set; } = null!;

@@ -14,6 +14,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages;
 /// Lists recent secured folders as tiles and renders one shared context menu for them; every click
 /// action is forwarded to RecentFoldersViewModel.
 /// </summary>
+[Route("/recentfolders")]
 public class RecentFolderPage : ComponentBase
 {
     [Inject] private RecentFoldersViewModel RecentFoldersViewModel { get; set; } = default!;

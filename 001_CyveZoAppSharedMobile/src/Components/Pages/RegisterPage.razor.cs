@@ -7,6 +7,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages;
 /// Email sign-up screen. It has a form that calls RegisterEmail, a sent-mail dialog shown while
 /// AccountCreationInitiated is set, and an upgrade dialog that starts hidden.
 /// </summary>
+[Route("/register")]
 public class RegisterPage : ComponentBase
 {
     [Inject] private RegistrationViewModel Register { get; set; } = default!;

@@ -11,6 +11,7 @@ using CyveZo.Api.Model;
 
 namespace CyveZo.App.Shared.Mobile.Components.Pages
 {
+    [Route("/support")]
     public class SupportPage : ComponentBase
     {
         [Inject] private IJSRuntime _jsRuntime { get; set; } = default!;

@@ -20,6 +20,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
     /// Edit form for a saved card entry. It works on its own SecretCardViewModel and writes back to
     /// the shared current secret only after a successful save.
     /// </summary>
+    [Route("/editcard")]
     public class EditCardComponent : ComponentBase
     {
         private SecretCardViewModel CardViewModel;

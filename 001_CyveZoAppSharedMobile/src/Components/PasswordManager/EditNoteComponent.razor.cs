@@ -19,6 +19,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
     /// Edit form for a saved secure note. Its description and body are held in a separate view
     /// model until saved.
     /// </summary>
+    [Route("/editnote")]
     public class EditNoteComponent : ComponentBase
     {
         public SecretNoteViewModel NoteViewModel { get; set; }

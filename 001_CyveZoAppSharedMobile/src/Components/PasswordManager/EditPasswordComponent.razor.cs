@@ -17,6 +17,7 @@ using Microsoft.JSInterop;
 
 namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
 {
+    [Route("/editpassword")]
     public class EditPasswordComponent: ComponentBase
     {
 

@@ -17,6 +17,7 @@ using Microsoft.AspNetCore.Components.Routing;
 /// Form for a new card entry, built in code. Saving goes through newSecretViewModel and returns to
 /// the vault list on success.
 /// </summary>
+[Route("/AddCard")]
 public class NewCardComponent : ComponentBase
 {
     #region Private Members

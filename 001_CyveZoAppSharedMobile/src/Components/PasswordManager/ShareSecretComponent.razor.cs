@@ -19,6 +19,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
     /// visibility, lists current recipients with an unshare menu, and applies or cancels. All state
     /// lives in a ShareSecretViewModel built in OnInitialized from the injected SecretService.
     /// </summary>
+    [Route("/shareSecret")]
     public class ShareSecretComponent : ComponentBase
     {
         private ShareSecretViewModel? shareSecretViewModel;

@@ -5,7 +5,7 @@ using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.Content;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 

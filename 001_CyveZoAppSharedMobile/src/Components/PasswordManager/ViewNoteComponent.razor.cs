@@ -19,6 +19,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
     /// paid subscribers, and the share link is hidden when someone else shared the note with this
     /// user.
     /// </summary>
+    [Route("/viewnote")]
     public class ViewNoteComponent : ComponentBase
     {
         [Inject]

@@ -10,7 +10,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components.Routing;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using CyveZo.App.Shared.Mobile.Components.Shared;
 using CyveZo.App.Shared.Services.Interface;
 using Resource = CyveZo.Content.Resource;
@@ -23,6 +23,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
     /// Read-only screen for secretService.CurrentSecret as a password entry. Rendering reads
     /// CurrentSecret.Password throughout.
     /// </summary>
+    [Route("/viewpassword")]
     public class ViewPasswordComponent : ComponentBase
     {
 

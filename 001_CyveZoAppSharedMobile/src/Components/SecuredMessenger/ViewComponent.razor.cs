@@ -18,6 +18,7 @@ namespace CyveZo.App.Shared.Mobile.Components.SecuredMessenger;
 /// reply and delete buttons and a collapsible body. Nothing is rendered until Messenger has at
 /// least one child message.
 /// </summary>
+[Route("/viewmessagemobile")]
 public class ViewComponent : ComponentBase
 {
     /// <summary>

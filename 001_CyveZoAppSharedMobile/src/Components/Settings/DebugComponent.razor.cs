@@ -9,6 +9,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings;
 /// <summary>
 /// Represents a component that provides debug functionality in the application.
 /// </summary>
+[Route("/debug")]
 public class DebugComponent : ComponentBase
 {
     [Inject]

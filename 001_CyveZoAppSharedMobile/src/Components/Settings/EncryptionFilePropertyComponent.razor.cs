@@ -7,6 +7,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings;
 /// <summary>
 /// Represents a component that provides encryption file property functionality in the application.
 /// </summary>
+[Route("/fileencryptionproperty")]
 public class EncryptionFilePropertyComponent : ComponentBase
 {
     [Inject]

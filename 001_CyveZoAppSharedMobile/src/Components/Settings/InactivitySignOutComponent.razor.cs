@@ -18,6 +18,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings
     /// Settings page for choosing how many minutes of inactivity trigger automatic sign-out; a
     /// timeout of 0 is shown as "Disable".
     /// </summary>
+    [Route("/inactivitysignout")]
     public class InactivitySignOutComponent : ComponentBase
     {
         private bool ShowSetPop = false;

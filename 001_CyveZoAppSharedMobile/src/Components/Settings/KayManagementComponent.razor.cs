@@ -18,6 +18,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings
     /// Key-management page listing sharing-key and identity actions; the action rows are static
     /// markup with no handlers attached.
     /// </summary>
+    [Route("/keymanagement")]
     public class KayManagementComponent : ComponentBase
     {
         private bool ShowAccPop = false;

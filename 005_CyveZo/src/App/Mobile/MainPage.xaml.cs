@@ -8,7 +8,7 @@ using CyveZo.App.Shared.Mobile.ViewModels.UI;
 using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using CyveZo.Core.UI.ViewModel;
 using CyveZo.Mono;
 using CyveZo.Content;

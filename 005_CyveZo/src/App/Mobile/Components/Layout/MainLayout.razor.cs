@@ -11,7 +11,7 @@ using CyveZo.App.Shared.Mobile.Services;
 using CyveZo.App.Shared.Services.Interface;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Content;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Resource = CyveZo.Content.Resource;

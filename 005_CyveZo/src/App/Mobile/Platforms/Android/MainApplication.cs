@@ -35,7 +35,7 @@ namespace CyveZo.App.Mobile.Platforms.Android
             InitializeCrashLogging();
             // Type factories and platform support are set up before the MAUI app is built, so they
             // are in place when it starts.
-            Shared.Helpers.Initialize.TypeFactories();
+            Initialize.TypeFactories();
             PlatformInitializer.Initialize();
 
             return MauiProgram.CreateMauiApp();

@@ -124,7 +124,7 @@ namespace CyveZo.App.Mobile.Platforms.Android.Purchase
 
                 if (!productDetailsResult.ProductDetailsList.Any())
                 {
-                    return await GetAndroidPricingInfo(productId);
+                    return subscriptionPlans.AsReadOnly();
                 }
 
                 //Retrieve from Google Play the pricing information about Subscription value

@@ -1,0 +1,30 @@
+using System;
+using System.Threading;
+using Android.App;
+using Android.Runtime;
+using CyveZo.App.Mobile.Platforms.Android;
+
+namespace CyveZo.App.Mobile
+{
+    /// <summary>
+    /// Starts the app as a phone does: the application is created, then its launcher activity is
+    /// created, started and resumed, each on the UI thread. The app then runs until the process
+    /// is ended.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main()
+        {
+            Instrumentation instrumentation = new Instrumentation();
+            MainApplication application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            instrumentation.CallApplicationOnCreate(application);
+
+            MainActivity activity = new MainActivity();
+            instrumentation.CallActivityOnCreate(activity, null);
+            instrumentation.CallActivityOnStart(activity);
+            instrumentation.CallActivityOnResume(activity);
+
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
