@@ -1,4 +1,3 @@
-using CyveZo.Core.UI;
 using CyveZo.Common;
 
 namespace CyveZo.App.Shared.ViewModels
