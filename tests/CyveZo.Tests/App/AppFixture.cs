@@ -1,7 +1,10 @@
 using CyveZo.Abstractions;
 using CyveZo.Api;
+using CyveZo.Common;
+using CyveZo.Core.IO;
 using CyveZo.Core;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.User;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
@@ -26,6 +29,10 @@ namespace CyveZo.Tests.App
             Directory.CreateDirectory(_folder);
             RuntimeEnvironment.RegisterTypeFactories();
             Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
+            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+            TypeMap.Register.Singleton(() => new FileLocker());
+            TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new DataStore(Path.Combine(_folder, "UserProfiles.txt"))));
             TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
