@@ -1,7 +1,6 @@
 using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.CloudCore.LocalStorage;
 using CyveZo.App.Shared.Mobile.Core.LocalStorage;
-using CyveZo.App.Shared.Mobile.Utility;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels.Authentication;
 using CyveZo.App.Shared.ViewModels.FileBrowser;

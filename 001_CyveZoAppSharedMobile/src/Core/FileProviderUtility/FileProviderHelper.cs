@@ -1,9 +1,10 @@
 using System.Threading.Tasks;
 using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
-using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
 using CyveZo.Core.IO;
-using CyveZo.App.Shared.Mobile.Utility;
+using FileOperationOption = CyveZo.App.Shared.Mobile.Utility.FileOperationOption;
+using SharedFileOperationOption = CyveZo.App.Shared.Utility.FileOperationOption;
 
 namespace CyveZo.App.Shared.Mobile.Core.FileProviderUtility;
 
@@ -16,11 +17,27 @@ public static class FileProviderHelper
     public static async Task Initialize(FileProvider fileProvider, FileOperationOption fileOperation, bool hasEncryptionCapability)
     {
         FilePickerViewModel filePickerViewModel = AxCServiceProvider.GetService<FilePickerViewModel>();
+        SharedFileOperationOption operation = ToSharedOperation(fileOperation);
         if (fileProvider == FileProvider.Local)
         {
-            await LocalFileProviderHelper.Initialize(fileProvider, filePickerViewModel, fileOperation, hasEncryptionCapability);
+            await LocalFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
             return;
         }
-        await CloudFileProviderHelper.Initialize(fileProvider, filePickerViewModel, fileOperation, hasEncryptionCapability);
+        await CloudFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
+    }
+
+    /// <summary>
+    /// The file pickers know the operations by the shared names; opening a secured file is opening.
+    /// </summary>
+    private static SharedFileOperationOption ToSharedOperation(FileOperationOption fileOperation)
+    {
+        return fileOperation switch
+        {
+            FileOperationOption.OpenSecured => SharedFileOperationOption.Open,
+            FileOperationOption.Encrypt => SharedFileOperationOption.Encrypt,
+            FileOperationOption.Decrypt => SharedFileOperationOption.Decrypt,
+            FileOperationOption.ShareKey => SharedFileOperationOption.ShareKey,
+            _ => SharedFileOperationOption.None,
+        };
     }
 }
