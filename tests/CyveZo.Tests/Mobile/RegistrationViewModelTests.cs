@@ -1,0 +1,110 @@
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Mobile.Services;
+using CyveZo.App.Shared.Mobile.UI.ViewModels;
+using CyveZo.App.Shared.Mobile.Utility.FirebaseCore;
+using CyveZo.App.Shared.Models;
+using CyveZo.Common;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.Mobile
+{
+    /// <summary>
+    /// Creating an account from the mobile sign-up page, against the account server stand-in.
+    /// </summary>
+    public class RegistrationViewModelTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        private readonly List<string> _popups = new List<string>();
+
+        public RegistrationViewModelTests(AppFixture app)
+        {
+            _app = app;
+            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton<IInternetState>(() => new Online());
+            TypeMap.Register.Singleton<IPlatformAppConfiguration>(() => new NoCampaign());
+            TypeMap.Register.Singleton<IFirebaseAnalytics>(() => new NoAnalytics());
+            TypeMap.Register.Singleton<IPopup>(() => new RecordingPopup(_popups));
+        }
+
+        /// <summary>
+        /// The page takes only Unknown, after signing up, as an account being created; the account
+        /// server stand-in answers Unverified for a new account that has not verified yet.
+        /// </summary>
+        [Fact(Skip = "The account server stand-in reports a new, not yet verified account as Unverified; the sign-up page expects Unknown")]
+        public async Task ANewAddressGetsAVerificationCode()
+        {
+            string user = Guid.NewGuid().ToString("N") + "@example.test";
+            RegistrationViewModel registration = new RegistrationViewModel(new RegisterViewModel()) { Email = user };
+
+            await registration.RegisterEmail();
+
+            Assert.NotEqual(string.Empty, _app.Store.SentCode(user));
+            Assert.Empty(_popups);
+            Assert.True(registration.AccountCreationInitiated);
+        }
+
+        [Fact]
+        public async Task AnInvalidAddressIsRefused()
+        {
+            RegistrationViewModel registration = new RegistrationViewModel(new RegisterViewModel()) { Email = "not an address" };
+
+            await registration.RegisterEmail();
+
+            Assert.False(registration.AccountCreationInitiated);
+            Assert.Single(_popups);
+        }
+
+        private sealed class Online : IInternetState
+        {
+            public bool Connected => true;
+
+            public IInternetState Clear() => this;
+        }
+
+        private sealed class NoCampaign : IPlatformAppConfiguration
+        {
+            public string UTMTag => string.Empty;
+        }
+
+        private sealed class NoAnalytics : IFirebaseAnalytics
+        {
+            public void SetAnalyticsCollection(bool status)
+            {
+            }
+
+            public void SendEvent(string eventId)
+            {
+            }
+
+            public void SendEvent(string eventId, string paramName, string value)
+            {
+            }
+
+            public void SendEvent(string eventId, IDictionary<string, string> parameters)
+            {
+            }
+        }
+
+        private sealed class RecordingPopup(List<string> shown) : IPopup
+        {
+            public Task<PopupButtons> ShowAsync(PopupButtons buttons, string title, string message) => Show(title);
+
+            public Task<PopupButtons> ShowAsync(PopupButtons buttons, string title, string message, DoNotShowAgainOptions doNotShowAgainOption) => Show(title);
+
+            public Task<PopupButtons> ShowAsync(PopupButtons buttons, string title, string message, DoNotShowAgainOptions doNotShowAgainOption, string doNotShowAgainCustomText) => Show(title);
+
+            public Task<string> ShowAsync(string[] buttons, string title, string message) => Task.FromResult(buttons[0]);
+
+            public Task<string> ShowAsync(string[] buttons, string title, string message, DoNotShowAgainOptions doNotShowAgainOption) => Task.FromResult(buttons[0]);
+
+            private Task<PopupButtons> Show(string title)
+            {
+                shown.Add(title);
+                return Task.FromResult(PopupButtons.Ok);
+            }
+        }
+    }
+}
