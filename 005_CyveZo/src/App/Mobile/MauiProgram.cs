@@ -1,6 +1,12 @@
-using CyveZo.Abstractions;
+using CyveZo.App.Shared.Mobile.UI.Services;
+using CyveZo.App.Shared.Models;
+using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.Services.Interface;
 using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Shared.ViewModels.Secret;
+using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls.Hosting;
 using Microsoft.Maui.Hosting;
 
 namespace CyveZo.App.Mobile
@@ -8,9 +14,9 @@ namespace CyveZo.App.Mobile
     public static class MauiProgram
     {
         /// <summary>
-        /// Builds the MAUI app: App, its BlazorWebView, and the services the App's constructor and
-        /// the Blazor components receive. The view models come from the type map, so the pages
-        /// and the rest of the app share one instance of each.
+        /// Builds the MAUI app: App, its BlazorWebView, and the services that App's constructor and
+        /// the Blazor components receive. Each view model is one instance for the life of the app,
+        /// as MobileAppFactory registers its own.
         /// </summary>
         public static MauiApp CreateMauiApp()
         {
@@ -20,7 +26,24 @@ namespace CyveZo.App.Mobile
 #if DEBUG
             builder.Services.AddBlazorWebViewDeveloperTools();
 #endif
-            builder.Services.AddSingleton(_ => TypeResolve.New<LogOnViewModel>());
+            MobileAppFactory.RegisterSingletons(builder.Services);
+
+            builder.Services.AddSingleton<LogOnViewModel>();
+            builder.Services.AddSingleton<RegisterViewModel>();
+            builder.Services.AddSingleton<GlobalDialogViewModel>();
+            builder.Services.AddSingleton<UpgradeSubscriptionViewModel>();
+            builder.Services.AddSingleton<AccountSetupViewModel>();
+            builder.Services.AddSingleton<AboutViewModel>();
+            builder.Services.AddSingleton<AppLocalizationOptions>();
+            builder.Services.AddSingleton<IStatusAlertService, StatusAlertService>();
+            builder.Services.AddSingleton<ProgressBarService>();
+            builder.Services.AddSingleton<ProcessIndicatorService>();
+            builder.Services.AddSingleton<FileOperationProcessIndicatorService>();
+            builder.Services.AddSingleton<FilePasswordDialogViewModel>();
+            builder.Services.AddSingleton<SecretsListViewModel>();
+            builder.Services.AddSingleton<SecretCardViewModel>();
+            builder.Services.AddSingleton<ManageSecMsgrViewModel>();
+            builder.Services.AddSingleton<UserNotificationService>();
             return builder.Build();
         }
     }
