@@ -1,0 +1,18 @@
+using CyveZo.Core.Crypto;
+
+namespace CyveZo.App.Shared.Mobile
+{
+    /// <summary>
+    /// The settings the mobile app keeps for one signed-in user, beside the shared user settings;
+    /// made for each identity by the type map.
+    /// </summary>
+    public class AdditionalUserSettings
+    {
+        public AdditionalUserSettings(LogOnIdentity identity)
+        {
+            Identity = identity;
+        }
+
+        public LogOnIdentity Identity { get; }
+    }
+}
