@@ -8,11 +8,11 @@ namespace CyveZo.App.Shared.Mobile
     /// </summary>
     public class AdditionalUserSettings
     {
+        /// <summary>
+        /// Nothing is kept for a user yet beyond the shared settings.
+        /// </summary>
         public AdditionalUserSettings(LogOnIdentity identity)
         {
-            Identity = identity;
         }
-
-        public LogOnIdentity Identity { get; }
     }
 }
