@@ -1,4 +1,5 @@
 using CyveZo.App.Shared.Mobile.UI.ViewModels;
+using CyveZo.App.Shared.UI.ViewModels;
 
 namespace CyveZo.App.Shared.Mobile.Core.LocalStorage
 {
