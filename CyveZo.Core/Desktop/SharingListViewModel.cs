@@ -36,6 +36,7 @@ namespace CyveZo.Core.UI.ViewModel
             UpdateNewKeyShareStatus = new AsyncDelegateAction<object?>(o => UpdateNewKeyShareStatusAsync());
             RemoveKnownContact = new AsyncDelegateAction<IEnumerable<UserPublicKey>>(keys => { RemoveKnownContacts(keys); return Task.CompletedTask; });
             ShareFiles = new AsyncDelegateAction<object?>(o => ShareFilesAsync());
+            ShareFolders = new AsyncDelegateAction<object?>(o => ShareFilesAsync());
         }
 
         public static async Task<SharingListViewModel> CreateForFilesAsync(IEnumerable<string> files, LogOnIdentity identity)
@@ -97,6 +98,11 @@ namespace CyveZo.Core.UI.ViewModel
         public IAsyncAction RemoveKnownContact { get; }
 
         public IAsyncAction ShareFiles { get; }
+
+        /// <summary>
+        /// Shares the encrypted files of the folders the view model was made for.
+        /// </summary>
+        public IAsyncAction ShareFolders { get; }
 
         private async Task LoadAsync()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq.Expressions;
+using System.Threading.Tasks;
 
 namespace CyveZo.Core.UI.ViewModel
 {
@@ -22,6 +23,11 @@ namespace CyveZo.Core.UI.ViewModel
         public static void BindPropertyAsyncChanged<TViewModel, T>(this TViewModel viewModel, Expression<Func<TViewModel, T>> property, Action<T> action) where TViewModel : ViewModelBase
         {
             viewModel.BindPropertyAsyncChanged(PropertyName(property), action);
+        }
+
+        public static void BindPropertyAsyncChanged<TViewModel, T>(this TViewModel viewModel, Expression<Func<TViewModel, T>> property, Func<T, Task> action) where TViewModel : ViewModelBase
+        {
+            viewModel.BindPropertyChanged<T>(PropertyName(property), value => _ = action(value));
         }
 
         private static string PropertyName<TViewModel, T>(Expression<Func<TViewModel, T>> property)

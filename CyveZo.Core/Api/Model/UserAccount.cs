@@ -26,6 +26,12 @@ namespace CyveZo.Api.Model
         [JsonProperty("masterKeyPair")]
         public AccountKey? MasterKeyPair { get; set; }
 
+        /// <summary>
+        /// The account's tag for the purchase page; null when the server gives none.
+        /// </summary>
+        [JsonProperty("tag")]
+        public string? Tag { get; set; }
+
         [JsonProperty("groupMasterKeyPairs")]
         public IList<AccountKey> GroupMasterKeyPairs { get; set; } = new List<AccountKey>();
     }

@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.BackgroundWork.Jobs;
 using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.Session;
 
 namespace CyveZo.Core.UI.ViewModel
@@ -34,9 +37,212 @@ namespace CyveZo.Core.UI.ViewModel
             _statusChecker = statusChecker;
             IdentityViewModel = identityViewModel;
 
-            EncryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(files, (operation, file, identity) => operation.EncryptFile(file, identity)));
-            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(files, (operation, file, identity) => operation.DecryptFile(file, identity)));
-            OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(files, (operation, file, identity) => operation.OpenFile(file, identity)));
+            EncryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Encrypt), (operation, file, identity) => operation.EncryptFile(file, identity)));
+            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity)));
+            OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.OpenEncrypted), (operation, file, identity) => operation.OpenFile(file, identity)));
+            OpenFilesFromFolder = new AsyncDelegateAction<string>(folder => DoFilesAsync(Select(FileSelectionType.OpenEncrypted, folder), (operation, file, identity) => operation.OpenFile(file, identity)));
+            DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity)));
+            WipeFiles = new AsyncDelegateAction<IEnumerable<string>>(files => WipeFilesAsync(Selected(files, FileSelectionType.Wipe)));
+            RandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), (file, identity) => Guid.NewGuid().ToString("N").Substring(0, 12) + CyveZoFile.Extension));
+            RestoreRandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), OriginalEncryptedName));
+            IntegrityCheckFiles = new AsyncDelegateAction<IEnumerable<string>>(files => CheckFilesAsync(Selected(files, FileSelectionType.Decrypt), (file, identity) => { using (Stream encryptedIn = file.OpenRead()) { TypeResolve.New<CyveZoFile>().ReadHeader(encryptedIn); } }));
+            VerifyFiles = new AsyncDelegateAction<IEnumerable<string>>(files => CheckFilesAsync(Selected(files, FileSelectionType.Decrypt), (file, identity) => { using (Stream encryptedIn = file.OpenRead()) { TypeResolve.New<CyveZoFile>().Decrypt(encryptedIn, Stream.Null, identity); } }));
+            AsyncEncryptionUpgrade = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => Upgrade(file, identity)));
+            AddRecentFiles = new AsyncDelegateAction<IEnumerable<string>>(files => AddRecentFilesAsync(files));
+            ShowInFolder = new AsyncDelegateAction<IEnumerable<string>>(files => { foreach (string folder in (files ?? Enumerable.Empty<string>()).Select(Path.GetDirectoryName).Distinct()) { TypeResolve.New<ILauncher>().Launch(folder!); } return Task.CompletedTask; });
+        }
+
+        /// <summary>
+        /// Asks the front end to choose files (or to confirm one) for the kind of work given.
+        /// </summary>
+        public event EventHandler<FileSelectionEventArgs>? SelectingFiles;
+
+        /// <summary>
+        /// Opens encrypted files chosen starting in the folder (full name, or empty for any).
+        /// </summary>
+        public IAsyncAction OpenFilesFromFolder { get; }
+
+        /// <summary>
+        /// Decrypts the encrypted files of the folders in place until the secured folders are
+        /// encrypted again.
+        /// </summary>
+        public IAsyncAction DecryptFolders { get; }
+
+        /// <summary>
+        /// Overwrites and deletes the files, each one confirmed first.
+        /// </summary>
+        public IAsyncAction WipeFiles { get; }
+
+        /// <summary>
+        /// Gives encrypted files random names, hiding what they are.
+        /// </summary>
+        public IAsyncAction RandomRenameFiles { get; }
+
+        /// <summary>
+        /// Gives encrypted files back the name of the file they hold.
+        /// </summary>
+        public IAsyncAction RestoreRandomRenameFiles { get; }
+
+        /// <summary>
+        /// Checks that the files are encrypted files whose header can be read.
+        /// </summary>
+        public IAsyncAction IntegrityCheckFiles { get; }
+
+        /// <summary>
+        /// Checks that the files decrypt whole, their authentication code matching, as the
+        /// signed-in identity.
+        /// </summary>
+        public IAsyncAction VerifyFiles { get; }
+
+        /// <summary>
+        /// Encrypts the files again, in the current format and for the signed-in identity.
+        /// </summary>
+        public IAsyncAction AsyncEncryptionUpgrade { get; }
+
+        /// <summary>
+        /// Adds encrypted files (full names) to the recent files.
+        /// </summary>
+        public IAsyncAction AddRecentFiles { get; }
+
+        /// <summary>
+        /// Opens the folders holding the files.
+        /// </summary>
+        public IAsyncAction ShowInFolder { get; }
+
+        private IEnumerable<string> Selected(IEnumerable<string>? files, FileSelectionType selectionType)
+        {
+            List<string> given = (files ?? Enumerable.Empty<string>()).Where(file => !string.IsNullOrEmpty(file)).ToList();
+            return given.Count > 0 ? given : Select(selectionType, string.Empty);
+        }
+
+        private IEnumerable<string> Select(FileSelectionType selectionType, string startFolder)
+        {
+            FileSelectionEventArgs e = new FileSelectionEventArgs(string.IsNullOrEmpty(startFolder) ? Enumerable.Empty<string>() : new[] { startFolder }) { FileSelectionType = selectionType };
+            SelectingFiles?.Invoke(this, e);
+            if (e.Cancel || SelectingFiles == null)
+            {
+                return Enumerable.Empty<string>();
+            }
+            return e.SelectedFiles.ToList();
+        }
+
+        private static IEnumerable<string> EncryptedFilesIn(IEnumerable<string>? folders)
+        {
+            return (folders ?? Enumerable.Empty<string>()).Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder)).Where(file => !TypeResolve.New<string, IDataStore>(file).IsEncryptable).ToList();
+        }
+
+        private async Task WipeFilesAsync(IEnumerable<string> fullNames)
+        {
+            bool confirmAll = false;
+            foreach (string fullName in fullNames.ToList())
+            {
+                if (!confirmAll)
+                {
+                    FileSelectionEventArgs e = new FileSelectionEventArgs(new[] { fullName }) { FileSelectionType = FileSelectionType.WipeConfirm };
+                    SelectingFiles?.Invoke(this, e);
+                    if (e.Cancel)
+                    {
+                        return;
+                    }
+                    if (e.Skip)
+                    {
+                        continue;
+                    }
+                    confirmAll = e.ConfirmAll;
+                }
+                FileOperationContext status = TypeResolve.New<FileOperation>().WipeFile(TypeResolve.New<string, IDataStore>(fullName));
+                _statusChecker.CheckStatusAndShowMessage(status.ErrorStatus, status.FullName, status.InternalMessage);
+            }
+            await Task.CompletedTask.ConfigureAwait(false);
+        }
+
+        private Task RenameFilesAsync(IEnumerable<string> fullNames, Func<IDataStore, LogOnIdentity, string> newName)
+        {
+            return DoFilesAsync(fullNames, (operation, file, identity) =>
+            {
+                if (file.IsEncryptable)
+                {
+                    return new FileOperationContext(file.FullName, ErrorStatus.Unencryptable.ToString(), ErrorStatus.Unencryptable);
+                }
+                try
+                {
+                    string name = newName(file, identity);
+                    IDataStore renamed = file.Container.FileItemInfo(name);
+                    if (renamed.IsAvailable)
+                    {
+                        return new FileOperationContext(renamed.FullName, ErrorStatus.FileAlreadyExists.ToString(), ErrorStatus.FileAlreadyExists);
+                    }
+                    file.MoveTo(renamed.FullName);
+                    return new FileOperationContext(renamed.FullName, string.Empty, ErrorStatus.Success);
+                }
+                catch (FileOperationException foe)
+                {
+                    return new FileOperationContext(file.FullName, foe.Message, foe.ErrorStatus);
+                }
+            });
+        }
+
+        private static string OriginalEncryptedName(IDataStore file, LogOnIdentity identity)
+        {
+            using (Stream encryptedIn = file.OpenRead())
+            {
+                return Path.GetFileName(CyveZoFile.MakeCyveZoFileName(Path.GetFileName(TypeResolve.New<CyveZoFile>().Decrypt(encryptedIn, Stream.Null, identity))));
+            }
+        }
+
+        private Task CheckFilesAsync(IEnumerable<string> fullNames, Action<IDataStore, LogOnIdentity> check)
+        {
+            return DoFilesAsync(fullNames, (operation, file, identity) =>
+            {
+                try
+                {
+                    check(file, identity);
+                    return new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Success);
+                }
+                catch (Exception ex) when (ex is IOException || ex is FileOperationException)
+                {
+                    return new FileOperationContext(file.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+                }
+            });
+        }
+
+        private static FileOperationContext Upgrade(IDataStore file, LogOnIdentity identity)
+        {
+            CyveZoFile cyveZoFile = TypeResolve.New<CyveZoFile>();
+            try
+            {
+                string originalName;
+                byte[] encrypted;
+                using (Stream encryptedIn = file.OpenRead())
+                using (MemoryStream clear = new MemoryStream())
+                {
+                    originalName = cyveZoFile.Decrypt(encryptedIn, clear, identity);
+                    encrypted = cyveZoFile.Encrypt(clear.ToArray(), originalName, identity);
+                }
+                using (Stream encryptedOut = file.OpenWrite())
+                {
+                    encryptedOut.Write(encrypted, 0, encrypted.Length);
+                }
+                return new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Success);
+            }
+            catch (Exception ex) when (ex is IOException || ex is FileOperationException)
+            {
+                return new FileOperationContext(file.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+            }
+        }
+
+        private Task AddRecentFilesAsync(IEnumerable<string>? fullNames)
+        {
+            DateTime now = TypeResolve.New<INow>().Utc;
+            foreach (IDataStore file in (fullNames ?? Enumerable.Empty<string>()).Select(fullName => TypeResolve.New<string, IDataStore>(fullName)).Where(file => file.IsAvailable && !file.IsEncryptable))
+            {
+                if (_fileSystemState.FindActiveFileFromEncryptedPath(file.FullName) == null)
+                {
+                    IDataStore decrypted = Resolve.WorkFolder.FileInfo.FolderItemInfo("Decrypted").FileItemInfo(Path.GetFileNameWithoutExtension(file.Name));
+                    _fileSystemState.Add(new ActiveFile(file, decrypted, ActiveFileStatus.NotDecrypted, new ActiveFileProperties(now, file.LastWriteTimeUtc, CyveZoFile.CryptoId), false, null));
+                }
+            }
+            return Task.CompletedTask;
         }
 
         public IdentityViewModel IdentityViewModel { get; }

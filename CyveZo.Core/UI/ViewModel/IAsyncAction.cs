@@ -8,5 +8,10 @@ namespace CyveZo.Core.UI.ViewModel
     public interface IAsyncAction
     {
         Task ExecuteAsync(object? parameter);
+
+        /// <summary>
+        /// True when the command can run now.
+        /// </summary>
+        Task<bool> CanExecuteAsync(object? parameter);
     }
 }

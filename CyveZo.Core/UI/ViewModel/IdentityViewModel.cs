@@ -28,7 +28,19 @@ namespace CyveZo.Core.UI.ViewModel
 
             LogOnLogOff = new AsyncDelegateAction<object?>(o => LogOnLogOffAsync());
             AskForLogOnPassphrase = new AsyncDelegateAction<LogOnIdentity?>(identity => AskForLogOnPassphraseAsync(identity ?? LogOnIdentity.Empty));
+            LogOnAsync = new AsyncDelegateAction<object?>(o => _knownIdentities.IsLoggedOn ? Task.CompletedTask : AskForLogOnPassphraseAsync(LogOnIdentity.Empty));
+            LogOff = new AsyncDelegateAction<object?>(o => _knownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty), o => Task.FromResult(_knownIdentities.IsLoggedOn));
         }
+
+        /// <summary>
+        /// Asks for a passphrase and signs in, unless someone is signed in already.
+        /// </summary>
+        public IAsyncAction LogOnAsync { get; }
+
+        /// <summary>
+        /// Signs out; it can run only while someone is signed in.
+        /// </summary>
+        public IAsyncAction LogOff { get; }
 
         /// <summary>
         /// Asks the front end for an address and a passphrase.

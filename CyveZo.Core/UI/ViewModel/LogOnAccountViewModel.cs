@@ -25,6 +25,26 @@ namespace CyveZo.Core.UI.ViewModel
         /// </summary>
         public const int WrongPassphrase = 2;
 
+        /// <summary>
+        /// After this many wrong passphrases in a row TooManyTries is raised.
+        /// </summary>
+        private const int MaximumTries = 3;
+
+        private int _failedTries;
+
+        /// <summary>
+        /// Raised when the passphrase was wrong too many times in a row.
+        /// </summary>
+        public event EventHandler? TooManyTries;
+
+        /// <summary>
+        /// The account page where a forgotten passphrase is reset, for the address entered.
+        /// </summary>
+        public Uri PasswordResetUrl
+        {
+            get { return new UriBuilder(new Uri(Content.Properties.Resources.PasswordResetHyperLink)) { Query = "email=" + Uri.EscapeDataString(UserEmail) }.Uri; }
+        }
+
         private readonly UserSettings _userSettings;
 
         public LogOnAccountViewModel(UserSettings userSettings, string encryptedFileFullName)
@@ -100,6 +120,11 @@ namespace CyveZo.Core.UI.ViewModel
 
                 case nameof(PasswordText):
                     isValid = await IsPassphraseForAccountAsync().ConfigureAwait(false);
+                    _failedTries = isValid ? 0 : _failedTries + 1;
+                    if (_failedTries >= MaximumTries)
+                    {
+                        TooManyTries?.Invoke(this, EventArgs.Empty);
+                    }
                     break;
 
                 case nameof(EncryptedFileFullName):

@@ -23,6 +23,16 @@ namespace CyveZo.Core.UI.ViewModel
         {
             return (await _service.AccountAsync().ConfigureAwait(false)).AccountKeys;
         }
+
+        /// <summary>
+        /// Makes the passphrase that of the account. The account server takes a new password
+        /// only with a verification code sent by mail, which this dialog does not ask for, so
+        /// the change is refused here and the user is sent to the password reset instead.
+        /// </summary>
+        public Task<bool> ChangePassphraseAsync(Crypto.Passphrase passphrase)
+        {
+            return Task.FromResult(false);
+        }
     }
 
     /// <summary>
@@ -48,6 +58,26 @@ namespace CyveZo.Core.UI.ViewModel
     {
         private ManageAccountViewModel()
         {
+            ChangePassphraseAsync = new AsyncDelegateAction<string>(ChangePassphraseAsyncExecute);
+        }
+
+        /// <summary>
+        /// Called with the outcome when a change of passphrase is done.
+        /// </summary>
+        public Func<bool, Task>? ChangePasswordCompleteAsync { get; set; }
+
+        /// <summary>
+        /// Makes the text given the passphrase of the account.
+        /// </summary>
+        public IAsyncAction ChangePassphraseAsync { get; }
+
+        /// <summary>
+        /// Whether the last change of passphrase succeeded.
+        /// </summary>
+        public bool LastChangeStatus
+        {
+            get { return GetProperty<bool>(nameof(LastChangeStatus)); }
+            private set { SetProperty(nameof(LastChangeStatus), value); }
         }
 
         public IEnumerable<AccountProperties> AccountProperties
@@ -56,9 +86,21 @@ namespace CyveZo.Core.UI.ViewModel
             private set { SetProperty(nameof(AccountProperties), value); }
         }
 
+        private async Task ChangePassphraseAsyncExecute(string passphrase)
+        {
+            LastChangeStatus = await _accountStorage!.ChangePassphraseAsync(new Crypto.Passphrase(passphrase)).ConfigureAwait(false);
+            if (ChangePasswordCompleteAsync != null)
+            {
+                await ChangePasswordCompleteAsync(LastChangeStatus).ConfigureAwait(false);
+            }
+        }
+
+        private AccountStorage? _accountStorage;
+
         public static async Task<ManageAccountViewModel> CreateAsync(AccountStorage accountStorage)
         {
             ManageAccountViewModel viewModel = new ManageAccountViewModel();
+            viewModel._accountStorage = accountStorage;
             viewModel.AccountProperties = (await accountStorage.AllKeyPairsAsync().ConfigureAwait(false)).Select(key => new AccountProperties(key.User, key.Timestamp)).ToList();
             return viewModel;
         }

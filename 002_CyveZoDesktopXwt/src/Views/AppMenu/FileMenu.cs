@@ -2,7 +2,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Common;
-using CyveZo.Common.UI;
 using CyveZo.Core;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI.ViewModel;
