@@ -50,6 +50,10 @@ namespace CyveZo.DesktopXwt
         private static void RegisterTypeFactories(string workFolderPath)
         {
             Resolve.RegisterTypeFactories(workFolderPath, new List<Assembly>());
+            TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton<ICache>(() => new ItemCache());
+            TypeMap.Register.Singleton(() => new Core.IO.FileLocker());
+            TypeMap.Register.Singleton<IReport>(() => new Core.IO.Report(workFolderPath, 1000 * 1000));
 
             TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
             TypeMap.Register.Singleton<IPopup>(() => new PopupService());

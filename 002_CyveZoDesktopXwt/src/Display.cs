@@ -59,7 +59,7 @@ namespace CyveZo.DesktopXwt
         /// </summary>
         public async Task UpdateCheckPopups(bool userInitiated, DownloadVersion downloadVersion)
         {
-            if (downloadVersion == null)
+            if (downloadVersion.Version <= TypeResolve.New<IVersion>().Current)
             {
                 if (userInitiated)
                 {

@@ -43,6 +43,7 @@ namespace CyveZo.Core.UI.ViewModel
             DecryptFileEnabled = true;
             OpenEncryptedEnabled = true;
             VersionUpdateStatus = VersionUpdateStatus.NoUpdatingPossible;
+            DownloadVersion = new DownloadVersion(TypeResolve.New<IVersion>().Current, Common.UpdateLevels.None);
             SetProperty(nameof(DebugMode), DebugMode);
             BindPropertyChanged<LicenseCapabilities>(nameof(License), license =>
             {
@@ -242,9 +243,9 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
-        /// The newer version found by the last update check; null while none was found.
+        /// The newest version the last update check found; this version while none newer was found.
         /// </summary>
-        public DownloadVersion? DownloadVersion
+        public DownloadVersion DownloadVersion
         {
             get { return GetProperty<DownloadVersion>(nameof(DownloadVersion)); }
             private set { SetProperty(nameof(DownloadVersion), value); }
