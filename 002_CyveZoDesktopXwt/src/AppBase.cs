@@ -53,6 +53,7 @@ namespace CyveZo.DesktopXwt
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.Singleton(() => new Core.IO.FileLocker());
+            TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
             TypeMap.Register.Singleton<IReport>(() => new Core.IO.Report(workFolderPath, 1000 * 1000));
 
             TypeMap.Register.Singleton<IUIThread>(() => new UIThread());

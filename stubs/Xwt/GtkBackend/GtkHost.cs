@@ -45,6 +45,7 @@ namespace Xwt.GtkBackend
                 }
             }
             Gtk.Application.Init();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new XwtSynchronizationContext(Environment.CurrentManagedThreadId));
         }
 
         [DllImport("libgobject-2.0.so.0")]
