@@ -154,6 +154,8 @@ namespace CyveZo.Core.UI.ViewModel
                 {
                     return;
                 }
+                // The sign-in dialog offers the address kept in the settings.
+                Resolve.UserSettings.UserEmail = UserEmail;
                 if (SignInCommandAsync != null)
                 {
                     await SignInCommandAsync();

@@ -162,6 +162,10 @@ namespace CyveZo.Core.UI.ViewModel
 
         private bool IsPassphraseForFile()
         {
+            if (EncryptedFileFullName.Length == 0)
+            {
+                return false;
+            }
             IDataStore file = TypeResolve.New<string, IDataStore>(EncryptedFileFullName);
             if (!file.IsAvailable)
             {

@@ -40,7 +40,9 @@ namespace CyveZo.Core.UI.ViewModel
         {
             get
             {
-                return ValidateAsync(columnName).GetAwaiter().GetResult() ? string.Empty : ValidationError.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                // Waited for on the thread pool: a validation that awaits without ConfigureAwait
+                // must not need the (blocked) UI thread to go on.
+                return Task.Run(() => ValidateAsync(columnName)).GetAwaiter().GetResult() ? string.Empty : ValidationError.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
