@@ -1,0 +1,65 @@
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.DesktopXwt.Implementation;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.DesktopXwt
+{
+    /// <summary>
+    /// The main window's secured folders and wipe: a file in a secured folder is kept encrypted,
+    /// and a wipe skipped at its confirmation leaves the file.
+    /// </summary>
+    public class SecuredFolderTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public SecuredFolderTests(AppFixture app)
+        {
+            _app = app;
+            TypeMap.Register.Singleton<IVersion>(() => new DesktopVersion());
+        }
+
+        [Fact]
+        public async Task FilesInASecuredFolderAreEncryptedForTheSignedInUser()
+        {
+            var identity = new LogOnIdentity(EmailAddress.Parse("secured@example.test"), new Passphrase("secured passphrase"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Secured")).FullName;
+            File.WriteAllText(Path.Combine(folder, "first.txt"), "first");
+            var mainViewModel = new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings);
+
+            await mainViewModel.AddWatchedFolders.ExecuteAsync(new[] { folder });
+            File.WriteAllText(Path.Combine(folder, "second.txt"), "second");
+            await mainViewModel.EncryptPendingFiles.ExecuteAsync(null);
+
+            Assert.Contains(folder, mainViewModel.WatchedFolders);
+            Assert.Equal(new[] { "first-txt" + CyveZoFile.Extension, "second-txt" + CyveZoFile.Extension }, Directory.GetFiles(folder).Select(Path.GetFileName).Order());
+            Assert.False(mainViewModel.FilesArePending);
+            using (Stream stream = File.OpenRead(Path.Combine(folder, "second-txt" + CyveZoFile.Extension)))
+            {
+                Assert.True(new CyveZoFile().CanOpen(stream, identity));
+            }
+        }
+
+        [Fact]
+        public async Task AWipeSkippedAtItsConfirmationLeavesTheFile()
+        {
+            string kept = Path.Combine(_app.Folder, "kept.txt");
+            string wiped = Path.Combine(_app.Folder, "wiped.txt");
+            File.WriteAllText(kept, "kept");
+            File.WriteAllText(wiped, "wiped");
+            FileOperationViewModel viewModel = new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
+            viewModel.SelectingFiles += (sender, e) => e.Skip = e.FileSelectionType == FileSelectionType.WipeConfirm && e.SelectedFiles[0] == kept;
+
+            await viewModel.WipeFiles.ExecuteAsync(new[] { kept, wiped });
+
+            Assert.True(File.Exists(kept));
+            Assert.False(File.Exists(wiped));
+        }
+    }
+}
