@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using CyveZo.Core.IO;
 
-namespace CyveZo.Core.Runtime
+namespace CyveZo.DesktopXwt.Implementation
 {
     /// <summary>
     /// The platform families the desktop tells apart.
@@ -57,7 +57,7 @@ namespace CyveZo.Core.Runtime
             public void Add(Regex item)
             {
                 _patterns.Add(item);
-                Abstractions.TypeResolve.New<FileFilter>().AddUnencryptable(item);
+                CyveZo.Abstractions.TypeResolve.New<FileFilter>().AddUnencryptable(item);
             }
 
             public void Clear()
