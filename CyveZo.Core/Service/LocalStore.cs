@@ -17,6 +17,11 @@ namespace CyveZo.Core.Service
     /// </summary>
     internal class LocalStore<T> where T : class
     {
+        /// <summary>
+        /// Account lookups running at the same moment keep the same files: one at a time.
+        /// </summary>
+        private static readonly object _fileLock = new object();
+
         private readonly LogOnIdentity _identity;
 
         private readonly IDataStore _file;
@@ -46,11 +51,14 @@ namespace CyveZo.Core.Service
             }
 
             byte[] encrypted;
-            using (Stream stream = _file.OpenRead())
-            using (MemoryStream memory = new MemoryStream())
+            lock (_fileLock)
             {
-                stream.CopyTo(memory);
-                encrypted = memory.ToArray();
+                using (Stream stream = _file.OpenRead())
+                using (MemoryStream memory = new MemoryStream())
+                {
+                    stream.CopyTo(memory);
+                    encrypted = memory.ToArray();
+                }
             }
             try
             {
@@ -75,10 +83,13 @@ namespace CyveZo.Core.Service
 
             byte[] clear = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(value));
             byte[] encrypted = new CyveZoFile().Encrypt(clear, _file.Name, new LogOnIdentity(_identity.Passphrase));
-            _file.Container.CreateFolder();
-            using (Stream stream = _file.OpenWrite())
+            lock (_fileLock)
             {
-                stream.Write(encrypted, 0, encrypted.Length);
+                _file.Container.CreateFolder();
+                using (Stream stream = _file.OpenWrite())
+                {
+                    stream.Write(encrypted, 0, encrypted.Length);
+                }
             }
         }
     }
