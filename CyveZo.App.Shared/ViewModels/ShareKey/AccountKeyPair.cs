@@ -1,25 +1,40 @@
 using System;
+using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.Service;
+using CyveZo.Core.UI;
+using Newtonsoft.Json.Linq;
 
 namespace CyveZo.App.Shared.ViewModels.ShareKey
 {
     /// <summary>
     /// Sees to it that a signed-in account has a key pair on the account server, so that others
     /// can share with it: one is made (by the KeyPairService) and sent when the account has none.
-    /// The private key is sent only as the key pair encrypted with the user's passphrase.
+    /// The private key is sent only as the key pair encrypted with the user's passphrase. A device
+    /// without a key pair for the signed-in user takes the one on the server, so that files shared
+    /// with the user open here.
     /// </summary>
     internal static class AccountKeyPair
     {
         public static async Task EnsureOnServerAsync(LogOnIdentity identity, UserAccount account)
         {
-            if (account.AccountKeys.Count > 0 || identity.Passphrase == Passphrase.Empty)
+            if (identity.Passphrase == Passphrase.Empty)
             {
+                return;
+            }
+            if (account.AccountKeys.Count > 0)
+            {
+                if (identity.UserKeyPairs.Count == 0)
+                {
+                    await UseAsync(identity, FromAccountKey(account.AccountKeys[0], identity.Passphrase)).ConfigureAwait(false);
+                }
                 return;
             }
             UserKeyPair keyPair = new UserKeyPair(identity.UserEmail, DateTime.UtcNow, TypeResolve.New<KeyPairService>().New());
@@ -33,6 +48,26 @@ namespace CyveZo.App.Shared.ViewModels.ShareKey
             };
             await new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout).PutMyAccountKeysAsync(new[] { accountKey }).ConfigureAwait(false);
             account.AccountKeys.Add(accountKey);
+            await UseAsync(identity, keyPair).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The key pair kept on the server, opened with the passphrase it was sent with.
+        /// </summary>
+        private static UserKeyPair FromAccountKey(AccountKey accountKey, Passphrase passphrase)
+        {
+            byte[] clear = new CyveZoFile().Decrypt(Convert.FromBase64String(accountKey.PrivateEncryptedPem), new LogOnIdentity(passphrase), out _);
+            string json = Encoding.UTF8.GetString(clear);
+            JObject fields = JObject.Parse(json);
+            return new UserKeyPair(EmailAddress.Parse((string)fields["email"]!), (DateTime)fields["timestamp"]!, TypeResolve.New<IStringSerializer>().Deserialize<IAsymmetricKeyPair>(json));
+        }
+
+        private static async Task UseAsync(LogOnIdentity identity, UserKeyPair keyPair)
+        {
+            if (Resolve.KnownIdentities.DefaultEncryptionIdentity == identity)
+            {
+                await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(identity.UserKeyPairs.Concat(new[] { keyPair }), identity.Passphrase)).ConfigureAwait(false);
+            }
         }
     }
 }
