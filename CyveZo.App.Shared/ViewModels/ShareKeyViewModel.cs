@@ -118,7 +118,7 @@ namespace CyveZo.App.Shared.ViewModels
                     }
                     else
                     {
-                        ErrorMessage = Resource.EmailErrorUserNotFound;
+                        ErrorMessage = Resource.InviteUserToolPopup;
                     }
                 }
                 catch (ApiException ex)
