@@ -36,6 +36,7 @@ namespace CyveZo.Tests.App
             TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
+            TypeMap.Register.Singleton<IVersion>(() => new CyveZo.App.Windows.Services.WindowsVersion());
             TypeMap.Register.Singleton(() => new KeyPairService(0, 0, 1024));
             TypeMap.Register.Singleton<CyveZo.Core.Authenticator.Service.IMultiFactorAuthService>(() => new CyveZo.Core.Authenticator.Service.MultiFactorAuthService());
             TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(

@@ -97,6 +97,7 @@ public class Program
         TypeMap.Register.Singleton<PremiumManager>(() => new PremiumManagerWithAutoTrial());
         TypeMap.Register.Singleton(() => new KeyPairService(0, 0, TypeResolve.New<UserSettings>().AsymmetricKeyBits));
         TypeMap.Register.Singleton(() => new AboutAssembly(Assembly.GetExecutingAssembly()));
+        TypeMap.Register.Singleton<IVersion>(() => new WindowsVersion());
         TypeMap.Register.Singleton(() => new ImportedFileStorage(workFolderPath));
 
         TypeMap.Register.Singleton(() => new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
