@@ -4,7 +4,17 @@ using System.Reflection;
 using CyveZo.Abstractions;
 using CyveZo.Api;
 using System.Threading.Tasks;
+using CyveZo.App.Entitlement.Contracts;
+using CyveZo.App.Entitlement.Entitlement;
+using CyveZo.App.Entitlement.Services;
+using CyveZo.App.Shared.Desktop.Code;
 using CyveZo.App.Shared.Models;
+using CyveZo.App.Shared.Services.Interface;
+using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels.Secret;
+using CyveZo.App.Shared.ViewModels.SecuredMessenger;
+using CyveZo.Core.Authenticator.Service;
+using CyveZo.Core.UI.FileActivity;
 using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
@@ -57,6 +67,7 @@ public class Program
 
         WebApplication app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
+        _ = TypeResolve.New<FileActivityStore>();
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -111,6 +122,12 @@ public class Program
         TypeMap.Register.Singleton(() => new UserService());
         TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
+        TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
+        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
+        TypeMap.Register.New(() => new UserEntitlementService());
+        TypeMap.Register.Singleton(() => new FileActivityStore());
+        TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
     }
 
     /// <summary>
@@ -161,5 +178,23 @@ public class Program
         services.AddSingleton<Shared.ViewModels.Feedback.FeedbackViewModel>();
         services.AddSingleton<IWindowService, WindowService>();
         services.AddSingleton<Shared.Desktop.Services.Interface.ITrayService, TrayService>();
+        services.AddSingleton<SecretService>();
+        services.AddSingleton<ViewSecretViewModel>();
+        services.AddSingleton<EditSecretViewModel>();
+        services.AddSingleton<NewSecretViewModel>();
+        services.AddSingleton<SecretsListViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<IStatusAlertService>());
+        services.AddSingleton<CopyToClipboardUtility>();
+        services.AddSingleton<NewSecMsgrViewModel>();
+        services.AddSingleton<ManageSecMsgrViewModel>();
+        services.AddSingleton<PaidFeaturegateService>();
+        services.AddSingleton(_ => TypeResolve.New<IFeatureUsageProvider>());
+        services.AddTransient(_ => TypeResolve.New<UserEntitlementService>());
+        services.AddSingleton(_ => TypeResolve.New<FileActivityStore>());
+        services.AddSingleton<RecentFoldersViewModel>();
+        services.AddSingleton<SupportViewModel>();
+        services.AddSingleton<AccountSetupViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<IMultiFactorAuthService>());
+        services.AddSingleton<TextEncryptionViewModel>();
     }
 }
