@@ -9,7 +9,7 @@ using CyveZo.App.Entitlement.Entitlement;
 using CyveZo.App.Entitlement.Services;
 using CyveZo.App.Shared.Desktop.Code;
 using CyveZo.App.Shared.Models;
-using CyveZo.App.Shared.Services.Interface;
+using IStatusAlertService = CyveZo.App.Shared.Services.Interface.IStatusAlertService;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
