@@ -61,11 +61,18 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             BunitContext context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
             CyveZo.App.Windows.Program.AddServices(context.Services);
-            context.Services.AddSingleton<SecretService>();
-            context.Services.AddSingleton<IStatusAlertService, StatusAlertService>();
-            context.Services.AddSingleton<NewSecMsgrViewModel>();
-            context.Services.AddSingleton<ManageSecMsgrViewModel>();
             return context;
+        }
+
+        [Fact]
+        public async Task AFreeAccountSeesItsPasswordLimitOnThePasswordManager()
+        {
+            await SignInAsync();
+            using BunitContext context = NewContext();
+
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> page = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
+
+            page.WaitForAssertion(() => Assert.Contains("Upgrade", page.Find(".free-limit-bar .flb-upgrade").TextContent), TimeSpan.FromSeconds(20));
         }
 
         [Fact]
