@@ -1,5 +1,4 @@
 using CyveZo.App.Shared.CloudCore;
-using CyveZo.App.Shared.CloudCore.LocalStorage;
 using CyveZo.App.Shared.Mobile.Core.LocalStorage;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels.Authentication;

@@ -1,5 +1,4 @@
 using CyveZo.App.Shared.Mobile.Core.FileProviderUtility;
-using CyveZo.App.Shared.Mobile.Services.Core.FileSystemHandler;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;

@@ -29,11 +29,7 @@ namespace CyveZo.Tests.Mobile
             TypeMap.Register.Singleton<IPopup>(() => new RecordingPopup(_popups));
         }
 
-        /// <summary>
-        /// The page takes only Unknown, after signing up, as an account being created; the account
-        /// server stand-in answers Unverified for a new account that has not verified yet.
-        /// </summary>
-        [Fact(Skip = "The account server stand-in reports a new, not yet verified account as Unverified; the sign-up page expects Unknown")]
+        [Fact]
         public async Task ANewAddressGetsAVerificationCode()
         {
             string user = Guid.NewGuid().ToString("N") + "@example.test";

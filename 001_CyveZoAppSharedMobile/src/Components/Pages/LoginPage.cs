@@ -10,7 +10,6 @@ using CyveZo.Core;
 using System;
 using System.Threading.Tasks;
 using CyveZo.App.Shared.Mobile.UI.Utility;
-using CyveZo.RazorPages.Utility;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;

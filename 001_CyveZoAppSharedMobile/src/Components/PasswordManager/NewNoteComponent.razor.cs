@@ -1,7 +1,6 @@
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.Services.Interface;
-using CyveZo.App.Shared.Utilities;
 using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.Content;
 using Microsoft.AspNetCore.Components;

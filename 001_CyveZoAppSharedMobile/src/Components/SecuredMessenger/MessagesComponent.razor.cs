@@ -6,7 +6,6 @@ using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
-using CyveZo.Common.Services;
 using CyveZo.Core.SecuredMessenger;
 using CyveZo.Core.UI;
 using Microsoft.AspNetCore.Components;

@@ -1,6 +1,5 @@
 using CyveZo.App.Shared.Services.Interface;
 using CyveZo.App.Shared.Utility;
-using CyveZo.Common.Extensions;
 using CyveZo.Core.UI;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;

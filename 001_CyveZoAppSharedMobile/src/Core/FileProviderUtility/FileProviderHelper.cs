@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
+using FileProvider = CyveZo.App.Shared.CloudCore.CloudFileProviderUtility.FileProvider;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
 using CyveZo.Core.IO;

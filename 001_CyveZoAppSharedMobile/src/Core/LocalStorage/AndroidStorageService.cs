@@ -1,7 +1,7 @@
 using CyveZo.App.Shared.Mobile.UI.ViewModels;
 using System.IO;
 using System.Threading.Tasks;
-using CyveZo.App.Shared.Mobile.ViewModels.Authentication;
+using CyveZo.App.Shared.ViewModels.Authentication;
 using System;
 using CyveZo.Core.Extensions;
 using CyveZo.Core;

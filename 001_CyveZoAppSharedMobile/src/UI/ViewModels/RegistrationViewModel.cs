@@ -76,9 +76,10 @@ public class RegistrationViewModel : ViewModelBase
 
         switch (status)
         {
-            // Unknown is the only status treated as success, and the only one that sends the
+            // Unknown, or Unverified for a just signed-up account, is success and sends the
             // sign-up analytics event.
             case AccountStatus.Unknown:
+            case AccountStatus.Unverified:
                 TypeResolve.New<IFirebaseAnalytics>().SendEvent(SignupEvent);
                 return true;
 

@@ -4,7 +4,6 @@ using CyveZo.App.Shared.Mobile.UI.Services;
 using CyveZo.App.Shared.Mobile.Utility;
 using CyveZo.App.Shared.Mobile.ViewModels;
 using CyveZo.App.Shared.Mobile.ViewModels.FileBrowser;
-using CyveZo.App.Shared.Mobile.ViewModels.RecentFiles;
 using CyveZo.App.Shared.Models.Notification;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.Feedback;

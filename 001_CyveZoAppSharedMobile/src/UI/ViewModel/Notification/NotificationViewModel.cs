@@ -1,6 +1,5 @@
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.ViewModels;
-using CyveZo.Core.Notification;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using System.Collections.ObjectModel;
