@@ -87,14 +87,14 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
 
         public ObservableCollection<FileDetails> SelectedFiles
         {
-            get { return GetProperty<ObservableCollection<FileDetails>>(); }
-            set { SetProperty(value); }
+            get { return GetProperty<ObservableCollection<FileDetails>>(nameof(SelectedFiles)); }
+            set { SetProperty(nameof(SelectedFiles), value); }
         }
 
         public ObservableCollection<FileDetails> RecentFilesList
         {
-            get { return GetProperty<ObservableCollection<FileDetails>>(); }
-            set { SetProperty(value); }
+            get { return GetProperty<ObservableCollection<FileDetails>>(nameof(RecentFilesList)); }
+            set { SetProperty(nameof(RecentFilesList), value); }
         }
         public bool IsHideRecentFiles { get; set; }
     }

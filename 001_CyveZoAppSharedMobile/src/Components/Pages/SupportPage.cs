@@ -50,7 +50,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
 
             try
             {
-                this.IsWideScreen = await Utility.IsWideScreenAsync(_jsRuntime);
+                this.IsWideScreen = await UI.Utility.Utility.IsWideScreenAsync(_jsRuntime);
             }
             catch (Exception ex)
             {
@@ -268,7 +268,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
         }
         private void OpenWebPage(string url)
         {
-            Core.BrowseUtility.RedirectTo(url);
+            CyveZo.Core.BrowseUtility.RedirectTo(url);
         }
         private void ResetSupport()
         {

@@ -199,13 +199,13 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             if (secretService.CurrentSecret == null) { navigationManager.NavigateTo("/error", forceLoad: false); }
             // This must be set before the first render, because the ownership checks in
             // BuildRenderTree compare OwnerEmail against it.
-            viewSecretViewModel.UserEmail = Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
+            viewSecretViewModel.UserEmail = CyveZo.Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
             viewSecretViewModel.Secret = secretService.CurrentSecret;
             viewSecretViewModel.InitializeUserSubscription();
             // True only when the note is shared with at least one recipient and its owner is not
             // the current identity. For example, a note owned by the current user stays false even
             // with recipients, so the share link still shows.
-            IsSharedView = secretService.CurrentSecret.SharedWith != null && secretService.CurrentSecret.SharedWith.Count() > 0 && secretService.CurrentSecret.OwnerEmail != Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
+            IsSharedView = secretService.CurrentSecret.SharedWith != null && secretService.CurrentSecret.SharedWith.Count() > 0 && secretService.CurrentSecret.OwnerEmail != CyveZo.Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
 
         }
 
@@ -250,7 +250,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             bool IsSuccess = false;
             // Disposal at the end of the using block runs even if TryDeleteSecretAsync throws, so
             // the indicator covers only the delete call.
-            using (new Utility.View.ProcessIndicator())
+            using (new CyveZo.App.Shared.Utility.View.ProcessIndicator())
             {
                 IsSuccess = await viewSecretViewModel.TryDeleteSecretAsync();
             }

@@ -23,8 +23,8 @@ public class DebugComponent : ComponentBase
     /// Both values are read from user settings once, when the component is created, and are held as
     /// text for editing.
     /// </summary>
-    public string RESTAPIURL = Core.Resolve.UserSettings.RestApiBaseUrl.ToString();
-    public string TIMEOUT = Core.Resolve.UserSettings.ApiTimeout.ToString();
+    public string RESTAPIURL = CyveZo.Core.Resolve.UserSettings.RestApiBaseUrl.ToString();
+    public string TIMEOUT = CyveZo.Core.Resolve.UserSettings.ApiTimeout.ToString();
 
     /// <summary>
     /// Represents a component that provides debug functionality in the application.
@@ -162,7 +162,7 @@ public class DebugComponent : ComponentBase
         {
             try
             {
-                IsWideScreen = await Utility.IsWideScreenAsync(JSRuntime);
+                IsWideScreen = await UI.Utility.Utility.IsWideScreenAsync(JSRuntime);
             }
             catch (Exception ex)
             {

@@ -49,7 +49,6 @@ namespace CyveZo.App.Mobile
             services.AddSingleton<EditSecretViewModel>();
             services.AddSingleton<ViewSecretViewModel>();
             services.AddSingleton<NotificationViewModel>();
-            services.AddSingleton<NotificationItemViewModel>();
             services.AddSingleton<SecretServiceUtility>();
             services.AddSingleton<FeedbackViewModel>();
             services.AddSingleton<FileProvidersUserAccessInfo>();
