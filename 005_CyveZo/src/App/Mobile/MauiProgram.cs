@@ -1,3 +1,4 @@
+using CyveZo.App.Shared.Mobile.Services;
 using CyveZo.App.Shared.Mobile.UI.Services;
 using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Services;
@@ -44,6 +45,7 @@ namespace CyveZo.App.Mobile
             builder.Services.AddSingleton<SecretCardViewModel>();
             builder.Services.AddSingleton<ManageSecMsgrViewModel>();
             builder.Services.AddSingleton<UserNotificationService>();
+            builder.Services.AddSingleton<ICssService, CssService>();
             return builder.Build();
         }
     }
