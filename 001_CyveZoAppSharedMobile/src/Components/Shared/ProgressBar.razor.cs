@@ -25,7 +25,7 @@ public class ProgressBar : ComponentBase
         {
             // Utility.IsMainMenuHidden is read only at render time, so a change to it shows up
             // only on the next render.
-            if (Utility.IsMainMenuHidden)
+            if (UI.Utility.Utility.IsMainMenuHidden)
             {
                 __builder.OpenElement(0, "div");
                 __builder.AddAttribute(1, "class", "progress-circle-sec");

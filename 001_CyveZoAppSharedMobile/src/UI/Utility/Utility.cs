@@ -11,6 +11,12 @@ namespace CyveZo.App.Shared.Mobile.UI.Utility
         /// </summary>
         private const int WideScreenMinimumWidth = 768;
 
+        /// <summary>
+        /// Whether the main menu is collapsed. The phone layout has no collapsible menu, so it
+        /// stays false.
+        /// </summary>
+        public static bool IsMainMenuHidden { get; private set; }
+
         public static DeviceIdiom GetCurrentDeviceIdiom()
         {
             return DeviceInfo.Current.Idiom;
