@@ -4,7 +4,6 @@ using CyveZo.App.Shared.Mobile.UI.Services;
 using CyveZo.App.Shared.Mobile.Utility;
 using CyveZo.App.Shared.Mobile.ViewModels;
 using CyveZo.App.Shared.Mobile.ViewModels.FileBrowser;
-using CyveZo.App.Shared.Mobile.ViewModels.RecentFiles;
 using CyveZo.App.Shared.Models.Notification;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.Feedback;
@@ -50,7 +49,6 @@ namespace CyveZo.App.Mobile
             services.AddSingleton<EditSecretViewModel>();
             services.AddSingleton<ViewSecretViewModel>();
             services.AddSingleton<NotificationViewModel>();
-            services.AddSingleton<NotificationItemViewModel>();
             services.AddSingleton<SecretServiceUtility>();
             services.AddSingleton<FeedbackViewModel>();
             services.AddSingleton<FileProvidersUserAccessInfo>();
