@@ -193,6 +193,7 @@ public class Program
         services.AddTransient(_ => TypeResolve.New<UserEntitlementService>());
         services.AddSingleton(_ => TypeResolve.New<FileActivityStore>());
         services.AddSingleton<RecentFoldersViewModel>();
+        services.AddSingleton(_ => new Shared.Desktop.ViewModels.Home.ActionsViewModel(TypeResolve.New<MainViewModel>()));
         services.AddSingleton<SupportViewModel>();
         services.AddSingleton<AccountSetupViewModel>();
         services.AddSingleton(_ => TypeResolve.New<IMultiFactorAuthService>());
