@@ -83,6 +83,31 @@ namespace CyveZo.Api
         }
 
         /// <summary>
+        /// Makes the password the identity's account password; the identity's password is the old
+        /// one. True when the server took it.
+        /// </summary>
+        public Task<bool> PutMyAccountPasswordAsync(string password)
+        {
+            return _caller.SendAsync<bool>(HttpMethod.Put, "api/users/my/account/password", new { Password = password });
+        }
+
+        /// <summary>
+        /// Deletes the identity's account; true when the server did.
+        /// </summary>
+        public Task<bool> DeleteMyAccountAsync()
+        {
+            return _caller.SendAsync<bool>(HttpMethod.Delete, "api/users/my/account");
+        }
+
+        /// <summary>
+        /// Whether the subscription of the identity's account renews itself.
+        /// </summary>
+        public Task<bool> GetMyAccountAutoRenewalAsync()
+        {
+            return _caller.SendAsync<bool>(HttpMethod.Get, "api/users/my/account/autorenewal");
+        }
+
+        /// <summary>
         /// The newest public key of another user, or null when the user has no account or no key.
         /// </summary>
         public async Task<AccountKey?> GetAllAccountsOtherUserPublicKeyAsync(string userEmail)

@@ -80,6 +80,7 @@ namespace AccountServer
             app.MapBusiness();
             app.MapMultiFactor();
             app.MapSupport();
+            app.MapAccount();
 
             return app;
         }

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using CyveZo.Api;
+using CyveZo.Common;
 using CyveZo.Api.Model;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.Service;
 
 namespace CyveZo.Core.UI.ViewModel
@@ -25,13 +28,72 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
-        /// Makes the passphrase that of the account. The account server takes a new password
-        /// only with a verification code sent by mail, which this dialog does not ask for, so
-        /// the change is refused here and the user is sent to the password reset instead.
+        /// Makes the passphrase that of the signed-in account: its key pairs go to the server
+        /// encrypted with the new passphrase, then the server password is changed, then the
+        /// signed-in identity here takes the new passphrase. False when the server refuses.
         /// </summary>
-        public Task<bool> ChangePassphraseAsync(Crypto.Passphrase passphrase)
+        public async Task<bool> ChangePassphraseAsync(Crypto.Passphrase passphrase)
         {
-            return Task.FromResult(false);
+            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
+            CyveZoApiClient client = Client(identity);
+            try
+            {
+                await client.PutMyAccountKeysAsync(identity.UserKeyPairs.Select(keyPair => new AccountKey
+                {
+                    User = keyPair.UserEmail.Address,
+                    Thumbprint = keyPair.KeyPair.PublicKey.Tag,
+                    Timestamp = keyPair.Timestamp,
+                    PublicPem = keyPair.KeyPair.PublicKey.ToString(),
+                    PrivateEncryptedPem = Convert.ToBase64String(keyPair.ToArray(passphrase)),
+                }).ToList()).ConfigureAwait(false);
+                if (!await client.PutMyAccountPasswordAsync(passphrase.Text).ConfigureAwait(false))
+                {
+                    return false;
+                }
+            }
+            catch (ApiException)
+            {
+                return false;
+            }
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(identity.UserKeyPairs, passphrase)).ConfigureAwait(false);
+            return true;
+        }
+
+        /// <summary>
+        /// Whether the service's identity signs in to its account.
+        /// </summary>
+        public async Task<bool> IsIdentityValidAsync()
+        {
+            try
+            {
+                await _service.Refresh().AccountAsync().ConfigureAwait(false);
+                return true;
+            }
+            catch (UnauthorizedException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Whether the signed-in account's subscription renews itself.
+        /// </summary>
+        public Task<bool> AutoRenewalStatusAsync()
+        {
+            return Client(Resolve.KnownIdentities.DefaultEncryptionIdentity).GetMyAccountAutoRenewalAsync();
+        }
+
+        /// <summary>
+        /// Deletes the signed-in account on the server; true when it is gone.
+        /// </summary>
+        public Task<bool> DeleteUserAsync()
+        {
+            return Client(Resolve.KnownIdentities.DefaultEncryptionIdentity).DeleteMyAccountAsync();
+        }
+
+        private static CyveZoApiClient Client(LogOnIdentity identity)
+        {
+            return new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout);
         }
     }
 
