@@ -32,8 +32,8 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         }
 
         /// <summary>
-        /// Encrypts the file to its encrypted name beside it, then wipes the original. Files the
-        /// file filter keeps out are refused.
+        /// Encrypts the file to its encrypted name beside it, then wipes the original and puts the
+        /// encrypted file on the recent list. Files the file filter keeps out are refused.
         /// </summary>
         public FileOperationContext EncryptFile(IDataStore clearFile, LogOnIdentity identity, IEnumerable<UserPublicKey>? recipients = null)
         {
@@ -69,6 +69,8 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 return new FileOperationContext(clearFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
             }
             Wipe(clearFile);
+            ActiveFileProperties properties = new ActiveFileProperties(TypeResolve.New<INow>().Utc, encryptedFile.LastWriteTimeUtc, CyveZoFile.CryptoId);
+            _fileSystemState.Add(new ActiveFile(encryptedFile, clearFile, ActiveFileStatus.NotDecrypted, properties, recipients?.Any(r => !r.Email.Equals(identity.UserEmail)) ?? false, identity));
             return new FileOperationContext(encryptedFile.FullName, string.Empty, ErrorStatus.Success);
         }
 
