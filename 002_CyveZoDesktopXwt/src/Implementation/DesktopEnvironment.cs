@@ -1,5 +1,4 @@
 using System;
-using System.Net.NetworkInformation;
 
 using CyveZo.Abstractions;
 using CyveZo.Core.Runtime;
@@ -13,32 +12,6 @@ namespace CyveZo.DesktopXwt.Implementation
     public class DesktopVersion : IVersion
     {
         public Version Current => typeof(DesktopVersion).Assembly.GetName().Version;
-    }
-
-    /// <summary>
-    /// Whether a network other than the loopback one is up, asked again after Clear.
-    /// </summary>
-    public class InternetState : IInternetState
-    {
-        private bool? _connected;
-
-        public bool Connected
-        {
-            get
-            {
-                if (!_connected.HasValue)
-                {
-                    _connected = NetworkInterface.GetIsNetworkAvailable();
-                }
-                return _connected.Value;
-            }
-        }
-
-        public IInternetState Clear()
-        {
-            _connected = null;
-            return this;
-        }
     }
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System.Net.NetworkInformation;
 using CyveZo.Abstractions;
 
-namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
+namespace CyveZo.Core.Runtime
 {
     /// <summary>
     /// Whether a network is up, asked again after Clear.
