@@ -20,5 +20,13 @@ namespace CyveZo.App.Shared
         public string InvoiceEmail { get; set; } = string.Empty;
 
         public string VatNumber { get; set; } = string.Empty;
+
+        /// <summary>
+        /// A copy to edit, so the details shown stay as they are until the edit is saved.
+        /// </summary>
+        public BusinessDetails Clone()
+        {
+            return (BusinessDetails)MemberwiseClone();
+        }
     }
 }

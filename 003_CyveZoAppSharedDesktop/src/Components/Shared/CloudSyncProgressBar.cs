@@ -38,7 +38,7 @@ public class CloudSyncProgressBar : ComponentBase
         if (IsVisible)
         {
             // Compact ring mode has no context menu, so the task cannot be cancelled from here.
-            if (Utility.IsMainMenuHidden)
+            if (Data.Utility.IsMainMenuHidden)
             {
                 __builder.OpenElement(0, "div");
                 __builder.AddAttribute(1, "class", "progress-circle-sec");

@@ -75,7 +75,7 @@ public sealed class BusinessSummary
     /// <summary>
     /// The master-key owner also counts as a business administrator.
     /// </summary>
-    public bool IsBusinessAdmin => CurrentUserRole is BusinessRole.BusinessAdministrator or BusinessRole.MasterKeyOwner;
+    public bool IsBusinessAdmin => CurrentUserRole is BusinessRole.BusinessAdmin or BusinessRole.MasterKeyOwner;
     public bool IsMasterKeyOwner => CurrentUserRole == BusinessRole.MasterKeyOwner;
 
     public IReadOnlyList<BusinessAdmin> Administrators { get; init; } = Array.Empty<BusinessAdmin>();
@@ -130,17 +130,17 @@ public sealed class BusinessGroup
     public string Id { get; init; } = "";
     public string Name { get; set; } = "";
     public string Description { get; set; } = "";
-    public List<BusinessMember> Members { get; init; } = new();
+    public List<BusinessMember> Members { get; set; } = new();
 
     /// <summary>The signing admin's role within this group. Drives which
     /// management actions the UI offers (signers, administrators and the owner
     /// can manage; plain members cannot).</summary>
     public BusinessRole CurrentUserRole { get; init; }
     /// <summary>
-    /// Unlike IsBusinessAdmin on the summary, a master-key signer may also manage the group.
+    /// Unlike IsBusinessAdmin on the summary, a group admin may also manage the group.
     /// </summary>
-    public bool CanManage => CurrentUserRole is BusinessRole.BusinessAdministrator
-        or BusinessRole.MasterKeySigner or BusinessRole.MasterKeyOwner;
+    public bool CanManage => CurrentUserRole is BusinessRole.BusinessAdmin
+        or BusinessRole.GroupAdmin or BusinessRole.MasterKeyOwner;
 
     // ----- Master Key -----
 

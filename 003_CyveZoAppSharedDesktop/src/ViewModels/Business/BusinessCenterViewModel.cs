@@ -53,7 +53,7 @@ public sealed class BusinessCenterViewModel
     public string? DetailsError { get; private set; }
 
     public BusinessSummary? Summary => Data?.Summary;
-    public IReadOnlyList<BusinessGroup> Groups => Data?.Groups ?? Array.Empty<BusinessGroup>();
+    public IReadOnlyList<BusinessGroup> Groups => (IReadOnlyList<BusinessGroup>?)Data?.Groups ?? Array.Empty<BusinessGroup>();
     public BusinessGroup? SelectedGroup =>
         Groups.FirstOrDefault(g => g.Id == SelectedGroupId) ?? Groups.FirstOrDefault();
 
@@ -72,7 +72,7 @@ public sealed class BusinessCenterViewModel
         Groups.Where(g => Filter switch
         {
             GroupFilter.Enabled => g.State == MasterKeyState.Enabled,
-            GroupFilter.Pending => g.State is MasterKeyState.RequiredPending or MasterKeyState.NotSet,
+            GroupFilter.Pending => g.State is MasterKeyState.PendingApproval or MasterKeyState.ActionRequired,
             GroupFilter.Disabled => g.State == MasterKeyState.Disabled,
             _ => true,
         })
