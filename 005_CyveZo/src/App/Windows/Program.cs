@@ -16,6 +16,10 @@ using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core.Authenticator.Service;
 using CyveZo.Core.UI.FileActivity;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Business.Service;
+using CyveZo.App.Shared.Desktop.Services.Business;
+using CyveZo.App.Shared.Desktop.ViewModels.Business;
+using IBatchToastBridge = CyveZo.App.Shared.Services.Interface.IBatchToastBridge;
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
@@ -99,6 +103,7 @@ public class Program
             new CachingNotificationService(new DeviceNotificationService(new LocalNotificationService(), new ApiNotificationService(new AxNotificationApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
         TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity =>
             new CachingSecuredMessengerService(new DeviceSecuredMessengerService(new LocalSecuredMessengerService(identity, Resolve.WorkFolder.FileInfo), new ApiSecuredMessengerService(new Api.SecuredMessenger.SecureMsgrDbApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
         TypeMap.Register.New(() => new GlobalApiClient(Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New(() => new CyveZoApiClient(Resolve.KnownIdentities.DefaultEncryptionIdentity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
@@ -198,5 +203,9 @@ public class Program
         services.AddSingleton<AccountSetupViewModel>();
         services.AddSingleton(_ => TypeResolve.New<IMultiFactorAuthService>());
         services.AddSingleton<TextEncryptionViewModel>();
+        services.AddSingleton<IBusinessCenterService, BusinessCenterService>();
+        services.AddSingleton<BusinessCenterViewModel>();
+        services.AddSingleton<EncryptionOptionsService>();
+        services.AddSingleton<IBatchToastBridge, BatchToastBridge>();
     }
 }
