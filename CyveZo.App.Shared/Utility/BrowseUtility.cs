@@ -20,5 +20,14 @@ namespace CyveZo.Core
         {
             RedirectTo(string.Format(format, Resolve.UserSettings.AccountWebUrl));
         }
+
+        /// <summary>
+        /// The account web site's purchase page for the user; eff asks for the page's effective
+        /// (signed-in) form, query is appended as it is.
+        /// </summary>
+        public static void RedirectToPurchasePage(string userEmail, bool eff, string query)
+        {
+            RedirectTo(Resolve.UserSettings.AccountWebUrl.AbsoluteUri + "HomeUser/Login?" + (eff ? "eff=1&" : string.Empty) + "reqFrom=Premium&email=" + Uri.EscapeDataString(userEmail) + query);
+        }
     }
 }

@@ -263,7 +263,7 @@ public class SupportComponent : ComponentBase
         IsLoading = true;
         try
         {
-            IsWideScreen = await Utility.IsWideScreenAsync(_jsRuntime);
+            IsWideScreen = await Data.Utility.IsWideScreenAsync(_jsRuntime);
         }
         catch (Exception ex)
         {

@@ -253,7 +253,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
                 builder.AddAttribute(117, "class", "multi-actn-btn");
                 // The Downloads folder path is resolved on each click and passed to the view
                 // model, which performs the export.
-                builder.AddAttribute(118, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await TextEncryptionViewModel.ExportTextAsync(Utility.GetDownloadsFolderPath())));
+                builder.AddAttribute(118, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await TextEncryptionViewModel.ExportTextAsync(Data.Utility.GetDownloadsFolderPath())));
                 builder.AddMarkupContent(119, "<img class=\"download-ico\" alt=\"download ico\" title=\"Download encrypted text as a .txt file\" width=\"16\" height=\"16\">\r\n            ");
                 builder.AddContent(120, Resource.TextEncryptionGuideshareHead2);
                 builder.CloseElement();

@@ -124,7 +124,9 @@ public class Program
         TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
-        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());
@@ -198,5 +200,10 @@ public class Program
         services.AddSingleton<AccountSetupViewModel>();
         services.AddSingleton(_ => TypeResolve.New<IMultiFactorAuthService>());
         services.AddSingleton<TextEncryptionViewModel>();
+        services.AddSingleton<TextShareViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<GlobalDialogViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<UserPromptViewModel>());
+        services.AddSingleton<NavPageService>();
+        services.AddSingleton<FindFilesViewModel>();
     }
 }
