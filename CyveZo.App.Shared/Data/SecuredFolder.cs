@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace CyveZo.App.Shared.Data
 {
@@ -16,5 +17,10 @@ namespace CyveZo.App.Shared.Data
         /// encryption of pending files.
         /// </summary>
         public bool IsTemporarilyDecrypted { get; set; }
+
+        /// <summary>
+        /// Subfolders whose files are left as they are (folder settings).
+        /// </summary>
+        public List<string> IgnoredFolders { get; set; } = new List<string>();
     }
 }

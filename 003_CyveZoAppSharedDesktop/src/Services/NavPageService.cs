@@ -14,7 +14,7 @@ namespace CyveZo.App.Shared.Desktop.Services;
 /// </summary>
 public class NavPageService
 {
-    private static readonly NavPage Home = new NavPage { Href = "/", Label = Resource.HomeLinkLabel, Title = Resource.HomeLinkLabel, StyleClass = "account", Match = NavLinkMatch.All };
+    private static readonly NavPage Home = new NavPage { Href = "/", Label = Resource.HomeLinkLabel, Title = Resource.HomeLinkLabel, Subtitle = Resource.NavPageSubtitle, StyleClass = "account", Match = NavLinkMatch.All };
 
     public event Action? OnUpdateViewState;
 
@@ -26,13 +26,13 @@ public class NavPageService
     public IEnumerable<NavPage> SideMenuNavPages => new List<NavPage>
     {
         Home,
-        Page("/securedfolders", Resource.EncryptedFoldersToolStripMenuItemText, "scrdfldr"),
-        Page("/passwordManager", Resource.PasswordManagerLinkLabel, "scrts"),
-        Page("/securedmessenger", Resource.SecuredMessengerLinkLabel, "scrdmssngr"),
-        Page("/textencryption", Resource.TextEncryptionLinkLabel, "txtencrpt"),
-        Page("/tools", Resource.FileAndPrivacyToolsText, "tools"),
-        Page("/notification", Resource.PromptNotificationsText, "notifctn"),
-        Page("/SupportIndex", Resource.SupportPageTitle, "suprt"),
+        Page("/securedfolders", Resource.EncryptedFoldersToolStripMenuItemText, Resource.NavPageSecuredFoldersSubtitle, "scrdfldr"),
+        Page("/passwordManager", Resource.PasswordManagerLinkLabel, Resource.NavPagePasswordManagerSubtitle, "scrts"),
+        Page("/securedmessenger", Resource.SecuredMessengerLinkLabel, Resource.NavPageSecuredMessengerSubtitle, "scrdmssngr"),
+        Page("/textencryption", Resource.TextEncryptionLinkLabel, Resource.NavPageTextEncryptionSubtitle, "txtencrpt"),
+        Page("/tools", Resource.NavPageToolsLinkLabel, Resource.NavPageToolsSubtitle, "tools"),
+        Page("/notification", Resource.PromptNotificationsText, Resource.NavPageToolsNotificationsSubtitle, "notifctn"),
+        Page("/helpcenter", Resource.NavPageHelpCenterLinkLabel, Resource.NavPageHelpCenterSubtitle, "suprt"),
     };
 
     /// <summary>
@@ -47,8 +47,8 @@ public class NavPageService
         OnUpdateViewState?.Invoke();
     }
 
-    private static NavPage Page(string href, string label, string styleClass)
+    private static NavPage Page(string href, string label, string subtitle, string styleClass)
     {
-        return new NavPage { Href = href, Label = label, Title = label, StyleClass = styleClass, IsLocked = DesktopFeatureGates.IsRouteLocked(href) };
+        return new NavPage { Href = href, Label = label, Title = href == "/helpcenter" ? Resource.NavPageHelpCenterTitle : label, Subtitle = subtitle, StyleClass = styleClass, IsLocked = DesktopFeatureGates.IsRouteLocked(href) };
     }
 }

@@ -80,6 +80,30 @@ namespace CyveZo.App.Shared.Utility.View
             }
         }
 
+        /// <summary>
+        /// The subfolders of the secured folder whose files are left as they are.
+        /// </summary>
+        public IReadOnlyList<string> IgnoredFolders(string path)
+        {
+            lock (_lock)
+            {
+                return Folders.Where(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)).SelectMany(f => f.IgnoredFolders).ToList();
+            }
+        }
+
+        public void SetIgnoredFolders(string path, IEnumerable<string> ignoredFolders)
+        {
+            lock (_lock)
+            {
+                foreach (SecuredFolder folder in Folders.Where(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)))
+                {
+                    folder.IgnoredFolders = ignoredFolders.ToList();
+                }
+                Save();
+            }
+            RefreshPendingState(false);
+        }
+
         private static string StorePath
         {
             get { return Resolve.WorkFolder.FileInfo.FileItemInfo("SecuredFolders.txt").FullName; }
@@ -181,7 +205,6 @@ namespace CyveZo.App.Shared.Utility.View
 
         /// <summary>
         /// Does a context menu action on the folder last given to <see cref="SecuredContextMenu"/>.
-        /// Sharing keys and folder settings are not done here.
         /// </summary>
         public async Task OnContextMenuAction(MouseEventArgs e, SecuredFolderContextMenu action)
         {
@@ -217,6 +240,14 @@ namespace CyveZo.App.Shared.Utility.View
                 case SecuredFolderContextMenu.RemoveFolder:
                     RemoveFolder(path);
                     break;
+
+                case SecuredFolderContextMenu.ShareKeys:
+                    await TypeResolve.New<ShareKeyViewModel>().InitializeAsync(new[] { path });
+                    return;
+
+                case SecuredFolderContextMenu.Settings:
+                    TypeResolve.New<FolderSettingsViewModel>().Show(path);
+                    return;
 
                 default:
                     return;
@@ -261,14 +292,16 @@ namespace CyveZo.App.Shared.Utility.View
         /// <summary>
         /// The files of the folder and its subfolders that are still to be encrypted.
         /// </summary>
-        private static IEnumerable<IDataStore> PendingFiles(string path)
+        private IEnumerable<IDataStore> PendingFiles(string path)
         {
             if (!Directory.Exists(path))
             {
                 return Enumerable.Empty<IDataStore>();
             }
             FileFilter filter = TypeResolve.New<FileFilter>();
+            IReadOnlyList<string> ignored = IgnoredFolders(path);
             return Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+                .Where(file => !ignored.Any(folder => file.StartsWith(folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase)))
                 .Select(file => TypeResolve.New<IDataStore>(file))
                 .Where(file => filter.IsEncryptable(file))
                 .ToList();
@@ -278,7 +311,7 @@ namespace CyveZo.App.Shared.Utility.View
         /// Encrypts the pending files of the folders with the signed-in user's key, and tells the
         /// session which were encrypted. Without a signed-in user nothing is encrypted.
         /// </summary>
-        private static void EncryptPendingFiles(IEnumerable<string> paths)
+        private void EncryptPendingFiles(IEnumerable<string> paths)
         {
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
             if (identity == LogOnIdentity.Empty)

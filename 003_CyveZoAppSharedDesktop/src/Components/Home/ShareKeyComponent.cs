@@ -678,7 +678,7 @@ public class ShareKeyComponent : ComponentBase, IDisposable
 
     private void UpdateStateChanged() => InvokeAsync(StateHasChanged);
 
-    private string GetUserDisplayName(Models.ShareKeyUser user) => user.GroupName ?? user.UserEmail;
+    private string GetUserDisplayName(CyveZo.App.Shared.Models.ShareKeyUser user) => user.GroupName ?? user.UserEmail;
 
     /// <summary>
     /// Returns "?" for null, empty or whitespace-only text. Otherwise it returns the first
@@ -719,7 +719,7 @@ public class ShareKeyComponent : ComponentBase, IDisposable
         await ShareKeyViewModel.AddShareKeyUser();
     }
 
-    private void SelectSuggestion(Models.ShareKeyUser suggestion)
+    private void SelectSuggestion(CyveZo.App.Shared.Models.ShareKeyUser suggestion)
     {
         // Null group name or e-mail is passed as an empty string. The view model therefore always
         // gets two non-null values.

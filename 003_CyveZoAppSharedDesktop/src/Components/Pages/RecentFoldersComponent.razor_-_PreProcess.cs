@@ -16,16 +16,12 @@ namespace CyveZo.App.Shared.Desktop.Components.Pages
     using CyveZo.App.Shared.Desktop.Components;
     using CyveZo.App.Shared.Desktop.Models;
     using CyveZo.App.Shared.Utility.View;
-    using Microsoft.AspNetCore.Components.WebView.Maui;
     using CyveZo.App.Shared.Services;
     using CyveZo.App.Shared.Desktop.ViewModels;
-    using CyveZo.App.Shared.Desktop.Utility;
     using CyveZo.App.Shared.Desktop.Services;
-    using CyveZo.App.Shared.Desktop.Components.Layout;
     using CyveZo.App.Shared.Desktop.Components.Pages;
     using CyveZo.App.Shared.Desktop.Components.PopupDialog;
     using Microsoft.Extensions.Hosting;
-    using CyveZo.App.Shared.Desktop.Utility.View;
     using CyveZo.App.Shared.Desktop.Components.Shared;
     using CyveZo.App.Shared.Desktop.Components.Home;
     using CyveZo.App.Shared.Desktop.Components.HomePage;

@@ -126,6 +126,9 @@ public class Program
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
         TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
@@ -194,7 +197,9 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<IFeatureUsageProvider>());
         services.AddTransient(_ => TypeResolve.New<UserEntitlementService>());
         services.AddSingleton(_ => TypeResolve.New<FileActivityStore>());
-        services.AddSingleton<RecentFoldersViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<RecentFoldersViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ShareKeyViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<FolderSettingsViewModel>());
         services.AddSingleton(_ => new Shared.Desktop.ViewModels.Home.ActionsViewModel(TypeResolve.New<MainViewModel>()));
         services.AddSingleton<SupportViewModel>();
         services.AddSingleton<AccountSetupViewModel>();
