@@ -27,6 +27,14 @@ namespace CyveZo.App.Shared.ViewModels
             private set { SetProperty(nameof(SubscriptionLevel), value); }
         }
 
+        /// <summary>
+        /// True while a user is signed in.
+        /// </summary>
+        public bool IsLoggedOn
+        {
+            get { return Resolve.KnownIdentities.IsLoggedOn; }
+        }
+
         public int DaysLeft
         {
             get { return GetProperty<int>(nameof(DaysLeft)); }

@@ -44,7 +44,7 @@ namespace CyveZo.App.Shared.Desktop.Services
         /// Opens the gate dialog for the feature. The last argument is the action the caller would
         /// run once paid; every caller passes none.
         /// </summary>
-        public void ShowPaidGate(string feature, string description, string[]? perks, Action? onUnlocked)
+        public void ShowPaidGate(string feature, string description, string[]? perks, Action? onUnlocked = null)
         {
             PaidGateFeature = feature;
             PaidGateDescription = description;

@@ -7,6 +7,9 @@ using System.IO;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.Desktop.Services.Interface;
+using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Services.Interface;
+using CyveZo.App.Shared.Utility;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
@@ -132,6 +135,22 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
                 default:
                     throw new ArgumentOutOfRangeException(nameof(keyManagement));
             }
+        }
+
+        /// <summary>
+        /// The user's activity or the debug log in its own page.
+        /// </summary>
+        public void OnOpenLogViewerClicked(LogType logType)
+        {
+            AxCServiceProvider.GetService<ICustomNavigationService>().NavigateTo(logType == LogType.Activity || logType == LogType.UserActivity ? "/useractivitylog" : "/debuglog");
+        }
+
+        /// <summary>
+        /// The style class of a menu entry that cannot be used now.
+        /// </summary>
+        public string GetDisabledClass(bool isDisabled)
+        {
+            return isDisabled ? "disabled" : string.Empty;
         }
 
         private static string ExportPath(string fileName)

@@ -19,6 +19,7 @@ using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
+using ICustomNavigationService = CyveZo.App.Shared.Services.Interface.ICustomNavigationService;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
 using CyveZo.App.Windows.Services;
@@ -68,6 +69,7 @@ public class Program
         WebApplication app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
+        TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -129,6 +131,9 @@ public class Program
         TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
+        TypeMap.Register.Singleton(() => new ConfirmWipeService());
+        TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
+        TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
@@ -209,6 +214,15 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<GlobalDialogViewModel>());
         services.AddSingleton(_ => TypeResolve.New<UserPromptViewModel>());
         services.AddSingleton<NavPageService>();
+        services.AddSingleton<NavigationService>();
+        services.AddSingleton<ICustomNavigationService>(provider => provider.GetRequiredService<NavigationService>());
+        services.AddSingleton(_ => TypeResolve.New<MainViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ConfirmWipeService>());
+        services.AddSingleton(_ => TypeResolve.New<FileSelection>());
+        services.AddSingleton<InviteViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.SubActionViewModel>();
+        services.AddSingleton(_ => new CyveZo.Desktop.LogViewModel(TypeResolve.New<ILogging>()));
         services.AddSingleton<FindFilesViewModel>();
     }
 }

@@ -3,8 +3,6 @@ using CyveZo.App.Shared.Module;
 using CyveZo.App.Shared.Services.Interface;
 using CyveZo.Content;
 using CyveZo.Core;
-using CyveZo.Core.Configuration;
-using CyveZo.Core.Data;
 using CyveZo.Core.IO;
 using CyveZo.Core.Session;
 using CyveZo.Core.UI;

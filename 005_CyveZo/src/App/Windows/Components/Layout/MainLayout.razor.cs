@@ -11,8 +11,16 @@ namespace CyveZo.App.Windows.Components.Layout
         [Inject]
         private LogOnViewModel LogOnViewModel { get; set; } = default!;
 
+        [Inject]
+        private NavigationManager Navigation { get; set; } = default!;
+
+        [Inject]
+        private Services.NavigationService NavigationService { get; set; } = default!;
+
         protected override void OnInitialized()
         {
+            // Code that is not a page moves this window to its pages.
+            NavigationService.Navigator = uri => _ = InvokeAsync(() => Navigation.NavigateTo(uri));
             LogOnViewModel.OnUIStateChanged += UpdateUIState;
             base.OnInitialized();
         }
