@@ -23,6 +23,7 @@ using IBatchToastBridge = CyveZo.App.Shared.Services.Interface.IBatchToastBridge
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
+using ICustomNavigationService = CyveZo.App.Shared.Services.Interface.ICustomNavigationService;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
 using CyveZo.App.Windows.Services;
@@ -72,6 +73,7 @@ public class Program
         WebApplication app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
+        TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -131,6 +133,12 @@ public class Program
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
         TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
+        TypeMap.Register.Singleton(() => new ConfirmWipeService());
+        TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
+        TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
@@ -199,7 +207,9 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<IFeatureUsageProvider>());
         services.AddTransient(_ => TypeResolve.New<UserEntitlementService>());
         services.AddSingleton(_ => TypeResolve.New<FileActivityStore>());
-        services.AddSingleton<RecentFoldersViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<RecentFoldersViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ShareKeyViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<FolderSettingsViewModel>());
         services.AddSingleton(_ => new Shared.Desktop.ViewModels.Home.ActionsViewModel(TypeResolve.New<MainViewModel>()));
         services.AddSingleton<SupportViewModel>();
         services.AddSingleton<AccountSetupViewModel>();
@@ -213,6 +223,15 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<GlobalDialogViewModel>());
         services.AddSingleton(_ => TypeResolve.New<UserPromptViewModel>());
         services.AddSingleton<NavPageService>();
+        services.AddSingleton<NavigationService>();
+        services.AddSingleton<ICustomNavigationService>(provider => provider.GetRequiredService<NavigationService>());
+        services.AddSingleton(_ => TypeResolve.New<MainViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ConfirmWipeService>());
+        services.AddSingleton(_ => TypeResolve.New<FileSelection>());
+        services.AddSingleton<InviteViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.SubActionViewModel>();
+        services.AddSingleton(_ => new CyveZo.Desktop.LogViewModel(TypeResolve.New<ILogging>()));
         services.AddSingleton<FindFilesViewModel>();
     }
 }
