@@ -106,6 +106,9 @@ public class Program
         TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity =>
             new CachingSecuredMessengerService(new DeviceSecuredMessengerService(new LocalSecuredMessengerService(identity, Resolve.WorkFolder.FileInfo), new ApiSecuredMessengerService(new Api.SecuredMessenger.SecureMsgrDbApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
         TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
+        // The cloud drives are stand-ins: each keeps its files in a folder of the work folder.
+        TypeMap.Register.New<Shared.Providers.FileProviderItem, Shared.CloudCore.FileStorageProvider>(drive =>
+            new Shared.CloudCore.LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(workFolderPath, "CloudDrives", drive.Value.ToString())));
         TypeMap.Register.New(() => new GlobalApiClient(Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New(() => new CyveZoApiClient(Resolve.KnownIdentities.DefaultEncryptionIdentity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
@@ -217,6 +220,8 @@ public class Program
         services.AddSingleton<TextEncryptionViewModel>();
         services.AddSingleton<IBusinessCenterService, BusinessCenterService>();
         services.AddSingleton<BusinessCenterViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.FileProviderSelectionViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.CloudDriveViewModel>();
         services.AddSingleton<EncryptionOptionsService>();
         services.AddSingleton<IBatchToastBridge, BatchToastBridge>();
         services.AddSingleton<TextShareViewModel>();
