@@ -1,4 +1,6 @@
 using AccountServer;
+using Bunit;
+using CyveZo.App.Shared.Desktop.Components.Pages;
 using CyveZo.App.Shared.Desktop.Models.Business;
 using CyveZo.App.Shared.Desktop.Services.Business;
 using CyveZo.App.Shared.Desktop.ViewModels.Business;
@@ -33,12 +35,16 @@ namespace CyveZo.Tests.Business
         {
             (string admin, string member) = await AddBusinessAsync(DateTime.UtcNow.AddMonths(6));
 
-            BusinessCenterViewModel adminView = await SignInAsync(admin);
-            adminView.OpenDialog(BusinessAction.EnableMasterKey);
-            adminView.Understood = true;
-            await adminView.ConfirmDialogAsync();
-            Assert.Null(adminView.DialogError);
-            Assert.Equal(MasterKeyState.PendingApproval, adminView.SelectedGroup!.State);
+            await SignInAsync(admin);
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            IRenderedComponent<BusinessToolsComponent> tools = context.Render<BusinessToolsComponent>();
+            tools.WaitForAssertion(() => Assert.Contains("Enable master key", tools.Markup), TimeSpan.FromSeconds(10));
+            tools.FindAll("button").First(b => b.TextContent == "Enable master key").Click();
+            tools.Find(".mkd-check input").Change(true);
+            tools.Find(".mkd-actions .mkd-btn").Click();
+            tools.WaitForAssertion(() => Assert.Contains("Disable master key", tools.Markup), TimeSpan.FromSeconds(10));
 
             BusinessCenterViewModel memberView = await SignInAsync(member);
             Assert.Equal("Sales", Assert.Single(memberView.MyPendingApprovals).Name);
