@@ -222,6 +222,7 @@ public class Program
         services.AddSingleton<BusinessCenterViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Home.FileProviderSelectionViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Home.CloudDriveViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.FileBrowser.DesktopFilePickerViewModel>();
         services.AddSingleton<EncryptionOptionsService>();
         services.AddSingleton<IBatchToastBridge, BatchToastBridge>();
         services.AddSingleton<TextShareViewModel>();
