@@ -34,7 +34,7 @@ public class ActionsComponent : ComponentBase
     protected override void OnInitialized()
     {
         base.OnInitialized();
-        Utility.OnIsMainMenuHiddenChanged += UpdateState;
+        Data.Utility.OnIsMainMenuHiddenChanged += UpdateState;
         // UpdateState marshals onto the renderer, so the view model may raise this event from any
         // thread.
         homeActionModel.OnUpdateViewState += UpdateState;
@@ -295,7 +295,7 @@ public class ActionsComponent : ComponentBase
             }
             builder.CloseElement();
 
-            if (Utility.IsMainMenuHidden)
+            if (Data.Utility.IsMainMenuHidden)
             {
                 builder.OpenElement(152, "div");
                 builder.AddAttribute(153, "class", "act-box");
@@ -355,7 +355,7 @@ public class ActionsComponent : ComponentBase
 
         // The feedback and getting-started box appears only for users without a subscription and
         // only while the main menu is hidden.
-        if (Utility.IsMainMenuHidden && homeActionModel.HasNoSubscription)
+        if (Data.Utility.IsMainMenuHidden && homeActionModel.HasNoSubscription)
         {
             builder.OpenElement(185, "div");
             builder.AddAttribute(186, "class", "info-box");
@@ -577,7 +577,7 @@ public class ActionsComponent : ComponentBase
 
         // The side component is chosen by plan while the main menu is hidden: Business or Premium
         // get Suggestion, everyone else gets Subscription.
-        if (Utility.IsMainMenuHidden)
+        if (Data.Utility.IsMainMenuHidden)
         {
             if (homeActionModel.HasBusiness || homeActionModel.HasPremium)
             {

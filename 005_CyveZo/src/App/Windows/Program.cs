@@ -205,6 +205,7 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<RecentFoldersViewModel>());
         services.AddSingleton(_ => TypeResolve.New<ShareKeyViewModel>());
         services.AddSingleton(_ => TypeResolve.New<FolderSettingsViewModel>());
+        services.AddSingleton<RecentFilesViewModel>();
         services.AddSingleton(_ => new Shared.Desktop.ViewModels.Home.ActionsViewModel(TypeResolve.New<MainViewModel>()));
         services.AddSingleton<SupportViewModel>();
         services.AddSingleton<AccountSetupViewModel>();
