@@ -57,6 +57,24 @@ namespace CyveZo.Tests.Business
         }
 
         [Fact]
+        public async Task AnAdminChangesTheBusinessDetailsOnTheDashboard()
+        {
+            (string admin, _) = await AddBusinessAsync(DateTime.UtcNow.AddMonths(6));
+            await SignInAsync(admin);
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+
+            IRenderedComponent<BusinessDashboardComponent> dashboard = context.Render<BusinessDashboardComponent>();
+            dashboard.WaitForAssertion(() => Assert.Contains("2 of 5", dashboard.Find(".bc-seat-head").TextContent), TimeSpan.FromSeconds(10));
+            dashboard.FindAll("button").First(b => b.TextContent == "Edit details").Click();
+            dashboard.Find("#bc-d-name").Change("Acme Europe");
+            dashboard.Find("form").Submit();
+
+            dashboard.WaitForAssertion(() => Assert.Equal("Acme Europe", dashboard.Find(".bc-header-name").TextContent), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public async Task AFreeAccountOutsideABusinessGetsNoBusinessCenter()
         {
             string user = await _app.CreateAccountAsync(Password);
