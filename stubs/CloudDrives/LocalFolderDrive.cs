@@ -67,14 +67,21 @@ namespace CyveZo.App.Shared.CloudCore
         }
 
         /// <summary>
-        /// The encrypted file goes beside the drive's file, under its own name.
+        /// The encrypted file takes the place of the drive's file, under its own name.
         /// </summary>
         public override async Task<bool> UpdateFile(FilePickerItemViewModel fileItem, ActiveFile encryptedFile)
         {
             IDataStore encrypted = encryptedFile.EncryptedFileInfo;
-            using Stream source = encrypted.OpenRead();
-            using FileStream destination = File.Create(Path.Combine(FullPath(fileItem.ParentPath), encrypted.Name));
-            await source.CopyToAsync(destination);
+            string destination = Path.Combine(FullPath(fileItem.ParentPath), encrypted.Name);
+            using (Stream source = encrypted.OpenRead())
+            using (FileStream target = File.Create(destination))
+            {
+                await source.CopyToAsync(target);
+            }
+            if (FullPath(fileItem.FileID) != destination)
+            {
+                File.Delete(FullPath(fileItem.FileID));
+            }
             return true;
         }
 

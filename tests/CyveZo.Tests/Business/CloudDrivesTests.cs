@@ -2,7 +2,13 @@ using Bunit;
 using CyveZo.App.Shared.Desktop.Components.HomePage;
 using CyveZo.App.Shared.Desktop.Components.Pages;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.Desktop.ViewModels.Home;
+using CyveZo.App.Shared.Desktop.ViewModels.Main;
+using CyveZo.App.Shared.Utility;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.UI;
 using CyveZo.Content;
 using CyveZo.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
@@ -50,6 +56,24 @@ namespace CyveZo.Tests.Business
 
             Assert.Equal(Resource.CloudServicesText, context.Services.GetRequiredService<PaidFeaturegateService>().PaidGateFeature);
             Assert.DoesNotContain(context.Services.GetRequiredService<FileProviderSelectionViewModel>().EncryptableFileProviders, context.Services.GetRequiredService<CloudDriveViewModel>().IsConnected);
+        }
+
+        [Fact]
+        public async Task ManagingAccessAgainEncryptsTheDrivesFilesInPlace()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("drive@example.test"), new Passphrase("drive passphrase")));
+            LocalFolderDrive drive = new LocalFolderDrive("Drive", Path.Combine(_app.Folder, "ShareDrive")) { SelectedFileOperation = FileOperationOption.Encrypt };
+            File.WriteAllText(Path.Combine(_app.Folder, "ShareDrive", "offer.txt"), "offer");
+            await drive.ListFilesAsync();
+            ShareResult shared = new ShareResult { FileName = "offer.txt" };
+            drive.SharedFilesInfo.Add(shared);
+            ShareLinksViewModel links = new ShareLinksViewModel();
+            _ = links.InitializeShareLink(new[] { shared }, drive.Files, drive);
+
+            await links.OnManageAccess();
+
+            Assert.Empty(drive.SharedFilesInfo);
+            Assert.Equal(new[] { "offer-txt" + CyveZoFile.Extension }, Directory.GetFiles(Path.Combine(_app.Folder, "ShareDrive")).Select(Path.GetFileName));
         }
 
         private static BunitContext NewContext()
