@@ -1,7 +1,6 @@
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.Providers;
-using CyveZo.App.Shared.ViewModels.Authentication;
 using CyveZo.Content;
 using static CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 
@@ -9,8 +8,7 @@ namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
 
 /// <summary>
 /// The cloud drives files can be encrypted in, which of them are signed in, and the one chosen.
-/// A drive is signed in through its own sign-in page when it has one; a sign-in lasts while the
-/// program runs.
+/// A sign-in lasts while the program runs.
 /// </summary>
 public class FileProviderSelectionViewModel
 {
@@ -37,29 +35,16 @@ public class FileProviderSelectionViewModel
     public bool IsConnected(FileProviderItem provider) => _connected.Contains(provider.Value);
 
     /// <summary>
-    /// Chooses the drive, signing in first when not signed in; once signed in its top folder is
-    /// listed.
+    /// Chooses the drive; once signed in its top folder is listed.
     /// </summary>
     public async Task SubActionSelectProvider(FileProviderItem provider)
     {
         SelectedFileProvider = provider;
         FileStorageProvider drive = Drive(provider);
-        if (!IsConnected(provider))
+        // A drive without a sign-in page is signed in by choosing it.
+        if (drive.OAuth2Authenticator is null)
         {
-            if (drive.OAuth2Authenticator is not OAuth2Auth authenticator)
-            {
-                _connected.Add(provider.Value);
-            }
-            else
-            {
-                authenticator.Authorized += async code =>
-                {
-                    _connected.Add(provider.Value);
-                    await drive.ListFilesAsync();
-                    OnUpdateViewState?.Invoke();
-                };
-                await TypeResolve.New<ICloudPlatformService>().InitializeCloudAuth(authenticator);
-            }
+            _connected.Add(provider.Value);
         }
         if (IsConnected(provider))
         {
