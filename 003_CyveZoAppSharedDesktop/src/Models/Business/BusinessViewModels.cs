@@ -133,7 +133,7 @@ public sealed class BusinessGroup
     public List<BusinessMember> Members { get; set; } = new();
 
     /// <summary>The signing admin's role within this group. Drives which
-    /// management actions the UI offers (signers, administrators and the owner
+    /// management actions the UI offers (group admins, administrators and the owner
     /// can manage; plain members cannot).</summary>
     public BusinessRole CurrentUserRole { get; init; }
     /// <summary>
