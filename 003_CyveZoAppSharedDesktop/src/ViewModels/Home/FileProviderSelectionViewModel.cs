@@ -2,7 +2,6 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.Providers;
 using CyveZo.Content;
-using static CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 
 namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
 
@@ -12,17 +11,17 @@ namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
 /// </summary>
 public class FileProviderSelectionViewModel
 {
-    private readonly HashSet<FileProvider> _connected = new HashSet<FileProvider>();
+    private readonly HashSet<CloudFileProviderUtility.FileProvider> _connected = new HashSet<CloudFileProviderUtility.FileProvider>();
 
-    private readonly Dictionary<FileProvider, FileStorageProvider> _drives = new Dictionary<FileProvider, FileStorageProvider>();
+    private readonly Dictionary<CloudFileProviderUtility.FileProvider, FileStorageProvider> _drives = new Dictionary<CloudFileProviderUtility.FileProvider, FileStorageProvider>();
 
     public event Action? OnUpdateViewState;
 
     public IList<FileProviderItem> EncryptableFileProviders { get; } = new List<FileProviderItem>
     {
-        new FileProviderItem(Resource.KnownFolderNameGoogleDrive, FileProvider.GoogleDrive, "Icon-googledrive"),
-        new FileProviderItem(Resource.KnownFolderNameDropbox, FileProvider.DropBox, "Icon-dropbox"),
-        new FileProviderItem(Resource.KnownFolderNameOneDrive, FileProvider.OneDrive, "Icon-onedrive"),
+        new FileProviderItem(Resource.KnownFolderNameGoogleDrive, CloudFileProviderUtility.FileProvider.GoogleDrive, "Icon-googledrive"),
+        new FileProviderItem(Resource.KnownFolderNameDropbox, CloudFileProviderUtility.FileProvider.DropBox, "Icon-dropbox"),
+        new FileProviderItem(Resource.KnownFolderNameOneDrive, CloudFileProviderUtility.FileProvider.OneDrive, "Icon-onedrive"),
     };
 
     public FileProviderItem? SelectedFileProvider { get; private set; }
