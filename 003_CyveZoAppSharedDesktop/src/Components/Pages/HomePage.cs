@@ -1,3 +1,5 @@
+using CyveZo.App.Shared.Desktop.ViewModels.Home;
+using CyveZo.App.Shared.Utility.View;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 
@@ -5,10 +7,17 @@ namespace CyveZo.App.Shared.Desktop.Components.Pages;
 
 /// <summary>
 /// The signed-in user's start screen: the user's profile and its menu, the file actions and the
-/// recent files.
+/// recent files. The recent files are read anew when a file action is done, as an action may
+/// change a file without changing the recent list.
 /// </summary>
-public class HomePage : ComponentBase
+public class HomePage : ComponentBase, IDisposable
 {
+    [Inject]
+    private ActionsViewModel ActionsViewModel { get; set; } = default!;
+
+    [Inject]
+    private RecentFilesViewModel RecentFilesViewModel { get; set; } = default!;
+
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenElement(0, "div");
@@ -20,5 +29,15 @@ public class HomePage : ComponentBase
         builder.OpenComponent<Home.RecentFilesComponent>(4);
         builder.CloseComponent();
         builder.CloseElement();
+    }
+
+    protected override void OnInitialized()
+    {
+        ActionsViewModel.OnUpdateViewState += RecentFilesViewModel.Refresh;
+    }
+
+    public void Dispose()
+    {
+        ActionsViewModel.OnUpdateViewState -= RecentFilesViewModel.Refresh;
     }
 }
