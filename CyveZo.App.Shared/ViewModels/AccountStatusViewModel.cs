@@ -28,6 +28,14 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
+        /// The plan's name.
+        /// </summary>
+        public string Subscription
+        {
+            get { return SubscriptionLevel.ToString(); }
+        }
+
+        /// <summary>
         /// True while a user is signed in.
         /// </summary>
         public bool IsLoggedOn

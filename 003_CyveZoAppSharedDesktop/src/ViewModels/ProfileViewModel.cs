@@ -137,6 +137,64 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
             }
         }
 
+        public event Action? OnUpdateViewState;
+
+        public bool IsUserActivityEnabled => AxCServiceProvider.GetService<Main.AppSettingsViewModel>().EnableUserActivity;
+
+        public bool FindFileEnabled => AxCServiceProvider.GetService<Main.AppSettingsViewModel>().EnableFindFiles;
+
+        /// <summary>
+        /// The end of the plan as the days left tell it; empty when the server tells none.
+        /// </summary>
+        public string ValidFormatted => Account.DaysLeft > 0 ? DateTime.Today.AddDays(Account.DaysLeft).ToShortDateString() : string.Empty;
+
+        public void UpgradeSubscription()
+        {
+            AxCServiceProvider.GetService<ICustomNavigationService>().NavigateTo("/planAndPay");
+        }
+
+        /// <summary>
+        /// The passphrase is changed on the account web site.
+        /// </summary>
+        public void ChangePassphraseMenuItem_Click(EventArgs e)
+        {
+            BrowseUtility.RedirectToAccountWebUrl(Resource.PasswordResetHyperLink);
+        }
+
+        public void RedirectToMyCyveZoIDPage()
+        {
+            BrowseUtility.RedirectToAccountWebUrl("{0}Home/Index");
+        }
+
+        public void ViewHelpMenuItemClick()
+        {
+            AxCServiceProvider.GetService<ICustomNavigationService>().NavigateTo("/helpcenter");
+        }
+
+        public async Task SignOut()
+        {
+            if (_logOnViewModel.IsLoggedOn)
+            {
+                await _logOnViewModel.FileOperationViewModel.IdentityViewModel.LogOnLogOff.ExecuteAsync(null);
+            }
+            OnUpdateViewState?.Invoke();
+        }
+
+        /// <summary>
+        /// Forgets every setting and signs out; the program starts again at the sign-in.
+        /// </summary>
+        public async Task ClearAllSettingsAndRestartAsync()
+        {
+            Resolve.UserSettings.Clear();
+            await SignOut();
+        }
+
+        public async Task ExitMenuItem_Click(EventArgs e)
+        {
+            await SignOut();
+            TypeResolve.New<IUIThread>().ExitApplication();
+        }
+
         /// <summary>
         /// The user's activity or the debug log in its own page.
         /// </summary>

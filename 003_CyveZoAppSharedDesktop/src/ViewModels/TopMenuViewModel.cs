@@ -3,6 +3,10 @@ using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.UI.ViewModel;
+using CyveZo.Abstractions;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using Microsoft.AspNetCore.Components.Web;
 
 namespace CyveZo.App.Shared.Desktop.ViewModels
 {
@@ -40,6 +44,46 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
         {
             get { return GetProperty<string>(nameof(SelectedLanguageImageUrl)); }
             set { SetProperty(nameof(SelectedLanguageImageUrl), value); }
+        }
+
+        /// <summary>
+        /// True when the last check found a newer version.
+        /// </summary>
+        public bool ShowUpdate
+        {
+            get { return GetProperty<bool>(nameof(ShowUpdate)); }
+            private set { SetProperty(nameof(ShowUpdate), value); }
+        }
+
+        /// <summary>
+        /// This version, and the newer one when there is one.
+        /// </summary>
+        public string VersionHoverText
+        {
+            get { return GetProperty<string>(nameof(VersionHoverText)) ?? string.Empty; }
+            private set { SetProperty(nameof(VersionHoverText), value); }
+        }
+
+        public void Initialize()
+        {
+            UpdateVersionState();
+        }
+
+        /// <summary>
+        /// Asks for a newer version.
+        /// </summary>
+        public async Task CheckCyveZoVersionAsync(MouseEventArgs e)
+        {
+            await TypeResolve.New<MainViewModel>().CyveZoUpdateCheck.ExecuteAsync(null);
+            UpdateVersionState();
+        }
+
+        private void UpdateVersionState()
+        {
+            MainViewModel mainViewModel = TypeResolve.New<MainViewModel>();
+            string current = TypeResolve.New<IVersion>().Current.ToString();
+            ShowUpdate = mainViewModel.VersionUpdateStatus == VersionUpdateStatus.UpdateAvailable;
+            VersionHoverText = ShowUpdate && mainViewModel.DownloadVersion != null ? current + " -> " + mainViewModel.DownloadVersion.Version : current;
         }
 
         /// <summary>

@@ -236,11 +236,33 @@ public class AppSettingsViewModel
     }
 
     /// <summary>
-    /// The vault has no settings of its own on this desktop: the plan's page tells of it.
+    /// Opens or closes the vault's settings: the folder of the vault.
     /// </summary>
     public void ToggleVaultSettings()
     {
-        ShowUpgradePopup();
+        ShowVaultSettings = !ShowVaultSettings;
+        VaultFolder = TypeResolve.New<ISettingsStore>().Read("AppSettings." + nameof(VaultFolder));
+        ErrorMessage = string.Empty;
+        Changed();
+    }
+
+    public bool ShowVaultSettings { get; private set; }
+
+    public string VaultFolder { get; set; } = string.Empty;
+
+    /// <summary>
+    /// Keeps the vault's folder when it exists.
+    /// </summary>
+    public void SaveVaultSettings()
+    {
+        if (!System.IO.Directory.Exists(VaultFolder))
+        {
+            ErrorMessage = Resource.InvalidVaultFolderErrorMessage;
+            Changed();
+            return;
+        }
+        TypeResolve.New<ISettingsStore>().Write("AppSettings." + nameof(VaultFolder), VaultFolder);
+        ToggleVaultSettings();
     }
 
     public Task OnInactivityContextMenu(int timeout, EventArgs e)

@@ -225,6 +225,9 @@ public class Program
         services.AddSingleton<InviteViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Home.SubActionViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.HeaderComponentViewModel>();
+        services.AddTransient(provider => provider.GetRequiredService<UserNotificationService>().NotificationModel);
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel>();
         services.AddSingleton(_ => new CyveZo.Desktop.LogViewModel(TypeResolve.New<ILogging>()));
         services.AddSingleton<FindFilesViewModel>();
     }
