@@ -1,0 +1,93 @@
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.ViewModels.Home;
+using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Windows.Services;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.Files
+{
+    /// <summary>
+    /// The home screen's file actions with the Windows head's file dialog stand-in, and the files
+    /// they leave on the recent files and find files lists.
+    /// </summary>
+    [Collection("App")]
+    public class FileActionsTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public FileActionsTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+            TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
+        }
+
+        [Fact]
+        public async Task EncryptingAFileChosenInTheFileDialogPutsItOnTheRecentFiles()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("actions@example.test"), new Passphrase("actions passphrase")));
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Actions")).FullName, "report.txt");
+            File.WriteAllText(clear, "report");
+            FileSelection dialog = TypeResolve.New<FileSelection>();
+
+            Task encrypting = new ActionsViewModel(TypeResolve.New<MainViewModel>()).SecureFile(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+            await WaitForAsync(() => dialog.Request != null);
+            dialog.Answer(clear);
+            await encrypting;
+
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            Assert.True(File.Exists(encrypted));
+            RecentFilesViewModel recent = new RecentFilesViewModel(TypeResolve.New<LogOnViewModel>());
+            recent.OnInitialized();
+            Assert.Contains(recent.RecentFilesList, file => file.FilePath == encrypted && file.Algorithm == "AES-256");
+        }
+
+        [Fact]
+        public async Task CancellingTheFileDialogEncryptsNothing()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("cancel@example.test"), new Passphrase("cancel passphrase")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Cancel")).FullName;
+            File.WriteAllText(Path.Combine(folder, "kept.txt"), "kept");
+            FileSelection dialog = TypeResolve.New<FileSelection>();
+
+            Task encrypting = new ActionsViewModel(TypeResolve.New<MainViewModel>()).SecureFile(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+            await WaitForAsync(() => dialog.Request != null);
+            dialog.Cancel();
+            await encrypting;
+
+            Assert.Equal(new[] { "kept.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void FindFilesMatchesThePathIgnoringCase()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Find")).FullName;
+            File.WriteAllText(Path.Combine(folder, "Budget-xlsx" + CyveZoFile.Extension), "x");
+            File.WriteAllText(Path.Combine(folder, "notes-txt" + CyveZoFile.Extension), "x");
+            RecentFoldersViewModel folders = TypeResolve.New<RecentFoldersViewModel>();
+            File.WriteAllText(Resolve.WorkFolder.FileInfo.FileItemInfo("SecuredFolders.txt").FullName, "[{\"Path\":" + System.Text.Json.JsonSerializer.Serialize(folder) + "}]");
+            folders.Initialize();
+            FindFilesViewModel find = new FindFilesViewModel(TypeResolve.New<LogOnViewModel>(), folders);
+
+            find.LoadSecuredFilesList();
+            find.FilterSecuredFiles("BUDGET");
+
+            Assert.Equal(new[] { "Budget-xlsx" + CyveZoFile.Extension }, find.FindFilesList.Select(file => Path.GetFileName(file.FilePath)));
+        }
+
+        private static async Task WaitForAsync(Func<bool> condition)
+        {
+            for (int i = 0; i < 200 && !condition(); i++)
+            {
+                await Task.Delay(50);
+            }
+            Assert.True(condition());
+        }
+    }
+}

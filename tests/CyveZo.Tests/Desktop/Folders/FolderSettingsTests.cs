@@ -1,0 +1,64 @@
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Session;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.Folders
+{
+    /// <summary>
+    /// A secured folder's settings: subfolders left out of its encryption.
+    /// </summary>
+    [Collection("App")]
+    public class FolderSettingsTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public FolderSettingsTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        [Fact]
+        public async Task FilesOfAnExcludedSubfolderStayPlainWhenPendingFilesAreEncrypted()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(new Passphrase("folder settings")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Secured")).FullName;
+            string excluded = Directory.CreateDirectory(Path.Combine(folder, "Build")).FullName;
+            RecentFoldersViewModel folders = TypeResolve.New<RecentFoldersViewModel>();
+            await folders.EncryptDroppedFolders(new[] { folder });
+            FolderSettingsViewModel settings = TypeResolve.New<FolderSettingsViewModel>();
+            settings.Show(folder);
+            settings.FoldersInput = excluded;
+            settings.AddIgnoredFolder();
+            settings.ApplyFolderSettings();
+            File.WriteAllText(Path.Combine(excluded, "output.log"), "log");
+            File.WriteAllText(Path.Combine(folder, "secret.txt"), "secret");
+
+            await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.EncryptPendingFiles));
+
+            Assert.True(File.Exists(Path.Combine(excluded, "output.log")));
+            Assert.False(File.Exists(Path.Combine(folder, "secret.txt")));
+            Assert.False(TypeResolve.New<LogOnViewModel>().FolderSettingsDialog.IsVisible);
+        }
+
+        [Fact]
+        public void AFolderOutsideTheSecuredFolderCannotBeExcluded()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Inside")).FullName;
+            string outside = Directory.CreateDirectory(Path.Combine(_app.Folder, "Outside")).FullName;
+            FolderSettingsViewModel settings = TypeResolve.New<FolderSettingsViewModel>();
+            settings.Show(folder);
+            settings.FoldersInput = outside;
+
+            settings.AddIgnoredFolder();
+
+            Assert.Empty(settings.IgnoredFoldersList);
+            Assert.False(settings.HasFolderChanges);
+        }
+    }
+}

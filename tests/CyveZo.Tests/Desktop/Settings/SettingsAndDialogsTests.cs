@@ -1,0 +1,100 @@
+using Bunit;
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.Components.Pages;
+using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Desktop.ViewModels.Main;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.Settings
+{
+    /// <summary>
+    /// The settings, the tools page and the window's questions, with the Windows head's services.
+    /// </summary>
+    [Collection("App")]
+    public class SettingsAndDialogsTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public SettingsAndDialogsTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        [Fact]
+        public void TheOptionsKeepAValidAccountServerAddressAndRefuseAnInvalidOne()
+        {
+            using ServiceProvider services = Services();
+            AppSettingsViewModel settings = services.GetRequiredService<AppSettingsViewModel>();
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+            settings.OpenOptions();
+
+            settings.RestApiBaseUrlInput = "not an address";
+            settings.SetOptionsToolStripMenuItem_Click(EventArgs.Empty);
+            Assert.True(settings.ShowOptions);
+            Assert.Equal(_app.BaseUrl, Resolve.UserSettings.RestApiBaseUrl);
+
+            settings.RestApiBaseUrlInput = "http://127.0.0.1:5999/";
+            settings.SetOptionsToolStripMenuItem_Click(EventArgs.Empty);
+            Assert.False(settings.ShowOptions);
+            Assert.Equal(new Uri("http://127.0.0.1:5999/"), Resolve.UserSettings.RestApiBaseUrl);
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+        }
+
+        [Fact]
+        public void TheToolsSearchKeepsOnlyTheToolsThatMatch()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            IRenderedComponent<ToolsComponent> tools = context.Render<ToolsComponent>();
+
+            tools.Find(".tools-search-input").Input("AnonymousRename");
+
+            Assert.Equal(new[] { "AnonymousRenameMenuText" }, tools.FindAll(".tc-name").Select(name => name.TextContent));
+        }
+
+        [Fact]
+        public async Task ANamedChoiceIsAnsweredWithTheActionTheUserChose()
+        {
+            IPopup popup = TypeResolve.New<IPopup>();
+            LogOnViewModel logOn = TypeResolve.New<LogOnViewModel>();
+
+            Task<string> asking = popup.ShowAsync(new[] { "Keep", "Discard" }, "Title", "Question");
+            Assert.True(logOn.UserPromptDialog.IsVisible);
+            UserPromptViewModel prompt = TypeResolve.New<UserPromptViewModel>();
+            prompt.PageResult = CyveZo.App.Shared.Utility.DialogResult.Cancel;
+            logOn.UserPromptDialog.Close();
+
+            Assert.Equal("Discard", await asking);
+        }
+
+        [Fact]
+        public async Task AGuardedOperationDoesNotStartWhileAnotherRuns()
+        {
+            OperationGuard guard = new OperationGuard();
+            TaskCompletionSource first = new TaskCompletionSource();
+            int runs = 0;
+
+            Task running = guard.RunAsync(() => { runs++; return first.Task; }, () => Task.CompletedTask);
+            await guard.RunAsync(() => { runs++; return Task.CompletedTask; }, () => Task.CompletedTask);
+            first.SetResult();
+            await running;
+
+            Assert.Equal(1, runs);
+            Assert.False(guard.IsProcessing);
+        }
+
+        private static ServiceProvider Services()
+        {
+            ServiceCollection services = new ServiceCollection();
+            CyveZo.App.Windows.Program.AddServices(services);
+            return services.BuildServiceProvider();
+        }
+    }
+}
