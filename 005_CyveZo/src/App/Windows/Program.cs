@@ -139,6 +139,8 @@ public class Program
         TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
+        TypeMap.Register.New<ILauncher>(() => new Launcher());
+        TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
         TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
@@ -238,6 +240,9 @@ public class Program
         services.AddSingleton<InviteViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>();
         services.AddSingleton<Shared.Desktop.ViewModels.Home.SubActionViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.HeaderComponentViewModel>();
+        services.AddTransient(provider => provider.GetRequiredService<UserNotificationService>().NotificationModel);
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel>();
         services.AddSingleton(_ => new CyveZo.Desktop.LogViewModel(TypeResolve.New<ILogging>()));
         services.AddSingleton<FindFilesViewModel>();
     }
