@@ -26,5 +26,13 @@ namespace CyveZo.Api
         {
             return _caller.SendAsync<IList<UserNotificationApiModel>>(HttpMethod.Get, "api/notifications");
         }
+
+        /// <summary>
+        /// Deletes the identity's notification; its id is its CreatedUtc in ticks.
+        /// </summary>
+        public async Task DeleteNotificationAsync(long id)
+        {
+            await _caller.SendAsync(HttpMethod.Delete, "api/notifications/" + id.ToString(System.Globalization.CultureInfo.InvariantCulture));
+        }
     }
 }

@@ -22,8 +22,8 @@ namespace CyveZo.Mono
 
         /// <summary>
         /// Registers the factories of the platform: files and folders of the local file system,
-        /// the clock, and the algorithms of System.Security.Cryptography. A head registers its own
-        /// afterwards where it differs.
+        /// the clock, the shell's open (browser, launcher), and the algorithms of
+        /// System.Security.Cryptography. A head registers its own afterwards where it differs.
         /// </summary>
         public static void RegisterTypeFactories()
         {
@@ -35,6 +35,7 @@ namespace CyveZo.Mono
             TypeMap.Register.New<INow>(() => new Now());
             TypeMap.Register.Singleton<IEmailParser>(() => new EmailParser());
             TypeMap.Register.Singleton<IBrowser>(() => new Browser());
+            TypeMap.Register.New<Core.Runtime.ILauncher>(() => new Core.Runtime.ShellLauncher());
 
             TypeMap.Register.New<Abstractions.Algorithm.CyveZoHMACSHA1>(() => PortableFactory.CyveZoHMACSHA1());
             TypeMap.Register.New<Abstractions.Algorithm.HMACSHA512>(() => new Cryptography.HMACSHA512Wrapper(new System.Security.Cryptography.HMACSHA512()));

@@ -30,12 +30,7 @@ namespace AccountServer
                 {
                     return Results.Unauthorized();
                 }
-                // The address is left as one never verified: no password, no keys, no sign-in.
-                account.Status = AccountStore.StatusUnverified;
-                account.PasswordHash = string.Empty;
-                account.PasswordSalt = string.Empty;
-                account.Code = string.Empty;
-                account.Keys.Clear();
+                store.DeleteAccount(account);
                 return Results.Ok(true);
             });
             app.MapGet("/api/users/my/account/autorenewal", (HttpRequest request, AccountStore store) =>

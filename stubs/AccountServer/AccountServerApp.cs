@@ -75,8 +75,17 @@ namespace AccountServer
                     ? store.MarkRead(account, id) ? Results.Ok() : Results.NotFound()
                     : Results.Unauthorized());
 
+            app.MapDelete("/api/securemessenger/messages/{id:guid}", (Guid id, HttpRequest request, AccountStore store) =>
+                SignedIn(request, store) is AccountRecord account
+                    ? store.DeleteMessage(account, id) ? Results.Ok() : Results.NotFound()
+                    : Results.Unauthorized());
+
             app.MapGet("/api/notifications", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Notifications(account)) : Results.Unauthorized());
+            app.MapDelete("/api/notifications/{id:long}", (long id, HttpRequest request, AccountStore store) =>
+                SignedIn(request, store) is AccountRecord account
+                    ? store.DeleteNotification(account, id) ? Results.Ok() : Results.NotFound()
+                    : Results.Unauthorized());
             app.MapBusiness();
             app.MapMultiFactor();
             app.MapSupport();

@@ -90,6 +90,11 @@ namespace AccountServer
         public DateTime VisibleUntil { get; set; } = DateTime.MaxValue;
 
         public DateTime CreatedUtc { get; set; }
+
+        /// <summary>
+        /// The users (sender or receivers) who took the message off their lists.
+        /// </summary>
+        public List<string> DeletedBy { get; set; } = new List<string>();
     }
 
     public class ReceiverRecord

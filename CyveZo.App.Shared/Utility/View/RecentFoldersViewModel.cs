@@ -13,23 +13,27 @@ using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Session;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
-using Newtonsoft.Json;
 
 namespace CyveZo.App.Shared.Utility.View
 {
     /// <summary>
     /// The secured folders: folders whose files are kept encrypted with the signed-in user's key.
-    /// The list is kept in SecuredFolders.txt in the work folder. A file put into a secured folder
-    /// is pending until the pending files are encrypted: on a request of the session to encrypt
-    /// pending files, on a folder's Encrypt action, or when a folder is added.
+    /// They are the engine's secured (watched) folders of <see cref="MainViewModel"/>, in the
+    /// order they were added; a folder decrypted for a while is marked so here only, until its
+    /// files are encrypted again. A file put into a secured folder is pending until the pending
+    /// files are encrypted: on a request of the session to encrypt pending files, on a folder's
+    /// Encrypt action, when a folder is added, or by the engine (cleanup, sign-in).
     /// </summary>
     public class RecentFoldersViewModel
     {
         private readonly object _lock = new object();
 
-        private List<SecuredFolder>? _folders;
+        private readonly MainViewModel _mainViewModel = TypeResolve.New<MainViewModel>();
+
+        private readonly HashSet<string> _temporarilyDecrypted = new HashSet<string>(StringComparer.Ordinal);
 
         private bool _sortByContent;
 
@@ -62,7 +66,7 @@ namespace CyveZo.App.Shared.Utility.View
         public bool AreFoldersPending { get; private set; }
 
         /// <summary>
-        /// The secured folders, by the date they were added or by their path.
+        /// The secured folders, in the order they were added or by their path.
         /// </summary>
         public IEnumerable<SecuredFolder> RecentFoldersList
         {
@@ -71,41 +75,20 @@ namespace CyveZo.App.Shared.Utility.View
                 List<SecuredFolder> folders;
                 lock (_lock)
                 {
-                    folders = Folders.ToList();
+                    folders = _mainViewModel.WatchedFolders.Select(path => new SecuredFolder { Path = path, IsTemporarilyDecrypted = _temporarilyDecrypted.Contains(path) }).ToList();
                 }
                 IEnumerable<SecuredFolder> sorted = _sortByContent
                     ? folders.OrderBy(f => f.Path, StringComparer.OrdinalIgnoreCase)
-                    : folders.OrderBy(f => f.AddedUtc);
+                    : folders;
                 return _newestFirst && !_sortByContent ? sorted.Reverse() : sorted;
             }
         }
 
-        private static string StorePath
-        {
-            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("SecuredFolders.txt").FullName; }
-        }
-
-        private List<SecuredFolder> Folders
-        {
-            get
-            {
-                if (_folders is null)
-                {
-                    _folders = File.Exists(StorePath) ? JsonConvert.DeserializeObject<List<SecuredFolder>>(File.ReadAllText(StorePath)) ?? new List<SecuredFolder>() : new List<SecuredFolder>();
-                }
-                return _folders;
-            }
-        }
-
         /// <summary>
-        /// Reads the list and its pending state anew.
+        /// Reads the pending state anew.
         /// </summary>
         public void Initialize()
         {
-            lock (_lock)
-            {
-                _folders = null;
-            }
             RefreshPendingState(false);
         }
 
@@ -117,6 +100,10 @@ namespace CyveZo.App.Shared.Utility.View
             if (encryptPending)
             {
                 EncryptPendingFiles(RecentFoldersList.Where(f => !f.IsTemporarilyDecrypted).Select(f => f.Path));
+            }
+            lock (_lock)
+            {
+                _temporarilyDecrypted.RemoveWhere(path => !PendingFiles(path).Any());
             }
             AreFoldersPending = RecentFoldersList.Where(f => !f.IsTemporarilyDecrypted).Any(f => PendingFiles(f.Path).Any());
             OnUpdateViewState?.Invoke();
@@ -210,12 +197,12 @@ namespace CyveZo.App.Shared.Utility.View
                 case SecuredFolderContextMenu.Decrypt:
                 case SecuredFolderContextMenu.DecryptPermenantly:
                     await Task.Run(() => DecryptFiles(path));
-                    RemoveFolder(path);
+                    await RemoveFolderAsync(path);
                     break;
 
                 case SecuredFolderContextMenu.Remove:
                 case SecuredFolderContextMenu.RemoveFolder:
-                    RemoveFolder(path);
+                    await RemoveFolderAsync(path);
                     break;
 
                 default:
@@ -227,24 +214,13 @@ namespace CyveZo.App.Shared.Utility.View
 
         private async Task AddFoldersAsync(IEnumerable<string> paths)
         {
-            List<string> added = new List<string>();
-            lock (_lock)
-            {
-                foreach (string path in paths)
-                {
-                    if (Folders.Any(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)))
-                    {
-                        continue;
-                    }
-                    Folders.Add(new SecuredFolder { Path = path, AddedUtc = TypeResolve.New<INow>().Utc });
-                    added.Add(path);
-                }
-                Save();
-            }
+            List<string> added = paths.Select(path => Path.GetFullPath(path)).Distinct(StringComparer.OrdinalIgnoreCase)
+                .Where(path => !_mainViewModel.WatchedFolders.Contains(path, StringComparer.OrdinalIgnoreCase)).ToList();
             if (added.Count == 0)
             {
                 return;
             }
+            await _mainViewModel.AddWatchedFolders.ExecuteAsync(added);
             await Task.Run(() => EncryptPendingFiles(added));
             await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange, added));
             RefreshPendingState(false);
@@ -326,26 +302,24 @@ namespace CyveZo.App.Shared.Utility.View
         {
             lock (_lock)
             {
-                foreach (SecuredFolder folder in Folders.Where(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase)))
+                if (isTemporarilyDecrypted)
                 {
-                    folder.IsTemporarilyDecrypted = isTemporarilyDecrypted;
+                    _temporarilyDecrypted.Add(path);
                 }
-                Save();
+                else
+                {
+                    _temporarilyDecrypted.Remove(path);
+                }
             }
         }
 
-        private void RemoveFolder(string path)
+        private Task RemoveFolderAsync(string path)
         {
             lock (_lock)
             {
-                Folders.RemoveAll(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase));
-                Save();
+                _temporarilyDecrypted.Remove(path);
             }
-        }
-
-        private void Save()
-        {
-            File.WriteAllText(StorePath, JsonConvert.SerializeObject(Folders, Formatting.Indented));
+            return _mainViewModel.RemoveWatchedFolders.ExecuteAsync(new[] { path });
         }
     }
 }

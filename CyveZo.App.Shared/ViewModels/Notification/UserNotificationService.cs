@@ -16,11 +16,6 @@ namespace CyveZo.App.Shared.Services
     public class UserNotificationService : ViewModelBase
     {
         /// <summary>
-        /// Deleted on this device: the account server keeps no deletions of notifications.
-        /// </summary>
-        private readonly HashSet<long> _deleted = new HashSet<long>();
-
-        /// <summary>
         /// A new model after each load, so a screen holding the last one keeps it whole.
         /// </summary>
         public NotificationViewModel NotificationModel { get; private set; } = new NotificationViewModel();
@@ -42,7 +37,7 @@ namespace CyveZo.App.Shared.Services
                 IList<UserNotificationApiModel> notifications = await TypeResolve.New<LogOnIdentity, INotificationService>(identity).NotificationsAsync();
                 NotificationModel = new NotificationViewModel
                 {
-                    Notifications = notifications.Select(n => new NotificationItemViewModel(n)).Where(n => !_deleted.Contains(n.Id)).ToList(),
+                    Notifications = notifications.Select(n => new NotificationItemViewModel(n)).ToList(),
                 };
             }
             catch (OfflineApiException)
@@ -52,12 +47,14 @@ namespace CyveZo.App.Shared.Services
             UpdateViewState();
         }
 
-        public Task DeleteNotificationAsync(long id)
+        /// <summary>
+        /// Deletes the notification on the account server, and from the list.
+        /// </summary>
+        public async Task DeleteNotificationAsync(long id)
         {
-            _deleted.Add(id);
+            await TypeResolve.New<LogOnIdentity, INotificationService>(Resolve.KnownIdentities.DefaultEncryptionIdentity).DeleteNotificationAsync(id);
             NotificationModel = new NotificationViewModel { Notifications = NotificationModel.Notifications.Where(n => n.Id != id).ToList() };
             UpdateViewState();
-            return Task.CompletedTask;
         }
     }
 }

@@ -19,11 +19,6 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         private const int PageSize = 20;
 
         /// <summary>
-        /// Deleted on this device: the account server keeps no deletions of messages.
-        /// </summary>
-        private readonly HashSet<Guid> _deleted = new HashSet<Guid>();
-
-        /// <summary>
         /// Marked unread on this device: the account server keeps no unread marks.
         /// </summary>
         private readonly HashSet<Guid> _markedUnread = new HashSet<Guid>();
@@ -160,18 +155,17 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         }
 
         /// <summary>
-        /// Removes the message from the messenger on this device; when it was the thread's last,
+        /// Deletes the message from the signed-in user's messages; when it was the thread's last,
         /// the thread closes.
         /// </summary>
-        public Task DeleteMessageById(Guid messageId, Guid parentId, SecureMsgrFilterTab tab)
+        public async Task DeleteMessageById(Guid messageId, Guid parentId, SecureMsgrFilterTab tab)
         {
-            Delete(messageId);
+            await DeleteAsync(messageId);
             if (Messenger.ChildMessages.Count == 0)
             {
                 SelectedMessageId = Guid.Empty;
             }
             UpdateViewState();
-            return Task.CompletedTask;
         }
 
         public void SelectMessagesForActions(SecuredMessage message)
@@ -213,7 +207,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                 switch (action)
                 {
                     case "delete":
-                        Delete(message.Id);
+                        await DeleteAsync(message.Id);
                         break;
 
                     case "read":
@@ -229,9 +223,10 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             UpdateViewState();
         }
 
-        private void Delete(Guid messageId)
+        private async Task DeleteAsync(Guid messageId)
         {
-            _deleted.Add(messageId);
+            await Service().DeleteMessageAsync(messageId);
+            _service = null;
             Messenger.Messages.RemoveAll(m => m.Id == messageId);
             Messenger.ChildMessages.RemoveAll(m => m.Id == messageId);
         }
@@ -270,15 +265,14 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         }
 
         /// <summary>
-        /// The tab's messages, opened, but those deleted on this device and, for a receiver, those
-        /// to be seen once and already read.
+        /// The tab's messages, opened, but, for a receiver, those to be seen once and already read.
         /// </summary>
         private async Task<List<SecuredMessage>> MessagesAsync(SecureMsgrFilterTab tab)
         {
             LogOnIdentity identity = Identity;
             IList<SecuredMessageApiModel> messages = await Service().MessagesAsync(tab == SecureMsgrFilterTab.Unread ? SecureMsgrFilterTab.Inbox : tab);
             List<SecuredMessage> opened = new List<SecuredMessage>();
-            foreach (SecuredMessageApiModel message in messages.Where(m => !_deleted.Contains(m.Id)))
+            foreach (SecuredMessageApiModel message in messages)
             {
                 SecuredMessage securedMessage = MessagePayload.Open(message, identity);
                 SecuredMessageReceiver? me = Me(securedMessage);

@@ -44,5 +44,13 @@ namespace CyveZo.Api.SecuredMessenger
         {
             await _caller.SendAsync(HttpMethod.Put, "api/securemessenger/messages/" + id.ToString("D") + "/read");
         }
+
+        /// <summary>
+        /// Takes a sent or received message off the identity's lists.
+        /// </summary>
+        public async Task DeleteMessageAsync(Guid id)
+        {
+            await _caller.SendAsync(HttpMethod.Delete, "api/securemessenger/messages/" + id.ToString("D"));
+        }
     }
 }

@@ -23,5 +23,10 @@ namespace CyveZo.Core.Service.Secrets
         {
             return _apiClient.GetNotificationsAsync();
         }
+
+        public Task DeleteNotificationAsync(long id)
+        {
+            return _apiClient.DeleteNotificationAsync(id);
+        }
     }
 }

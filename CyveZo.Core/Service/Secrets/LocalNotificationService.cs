@@ -14,5 +14,13 @@ namespace CyveZo.Core.Service.Secrets
         {
             return Task.FromResult<IList<UserNotificationApiModel>>(new List<UserNotificationApiModel>());
         }
+
+        /// <summary>
+        /// There is none here to delete.
+        /// </summary>
+        public Task DeleteNotificationAsync(long id)
+        {
+            return Task.CompletedTask;
+        }
     }
 }

@@ -32,5 +32,10 @@ namespace CyveZo.Core.Service.SecuredMessenger
         {
             return _apiClient.PutMessageReadAsync(messageId);
         }
+
+        public Task DeleteMessageAsync(Guid messageId)
+        {
+            return _apiClient.DeleteMessageAsync(messageId);
+        }
     }
 }

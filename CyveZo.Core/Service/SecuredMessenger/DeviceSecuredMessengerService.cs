@@ -50,5 +50,14 @@ namespace CyveZo.Core.Service.SecuredMessenger
                 await _localService.MarkAsReadAsync(messageId).ConfigureAwait(false);
             }, () => _localService.MarkAsReadAsync(messageId));
         }
+
+        public Task DeleteMessageAsync(Guid messageId)
+        {
+            return OnlineOrLocal.CallAsync(async () =>
+            {
+                await _remoteService.DeleteMessageAsync(messageId).ConfigureAwait(false);
+                await _localService.DeleteMessageAsync(messageId).ConfigureAwait(false);
+            }, () => _localService.DeleteMessageAsync(messageId));
+        }
     }
 }

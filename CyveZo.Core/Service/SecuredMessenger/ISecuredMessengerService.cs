@@ -25,5 +25,10 @@ namespace CyveZo.Core.Service.SecuredMessenger
         Task<IList<SecuredMessageApiModel>> MessagesAsync(SecureMsgrFilterTab tab);
 
         Task MarkAsReadAsync(Guid messageId);
+
+        /// <summary>
+        /// Takes a sent or received message off the identity's lists.
+        /// </summary>
+        Task DeleteMessageAsync(Guid messageId);
     }
 }

@@ -68,6 +68,16 @@ namespace CyveZo.Core.Service.SecuredMessenger
             return Task.CompletedTask;
         }
 
+        public Task DeleteMessageAsync(Guid messageId)
+        {
+            List<SecuredMessageApiModel> messages = _store.Load() ?? new List<SecuredMessageApiModel>();
+            if (messages.RemoveAll(m => m.Id == messageId) > 0)
+            {
+                _store.Save(messages);
+            }
+            return Task.CompletedTask;
+        }
+
         /// <summary>
         /// Keeps the messages as the account server gave them, in place of those kept with the
         /// same Id.

@@ -32,5 +32,10 @@ namespace CyveZo.Core.Service.SecuredMessenger
         {
             return Task.FromException(OnlineOrLocal.NoServer());
         }
+
+        public Task DeleteMessageAsync(Guid messageId)
+        {
+            return Task.FromException(OnlineOrLocal.NoServer());
+        }
     }
 }

@@ -8,7 +8,8 @@ using CyveZo.Common;
 namespace CyveZo.Core.Service.UserNotification
 {
     /// <summary>
-    /// Keeps the notifications of another notification service in the cache for this instance.
+    /// Keeps the notifications of another notification service in the cache for this instance,
+    /// and forgets them after a deletion.
     /// </summary>
     public class CachingNotificationService : INotificationService
     {
@@ -26,6 +27,18 @@ namespace CyveZo.Core.Service.UserNotification
         public Task<IList<UserNotificationApiModel>> NotificationsAsync()
         {
             return _cache.GetItemAsync(_key, () => _service.NotificationsAsync());
+        }
+
+        public async Task DeleteNotificationAsync(long id)
+        {
+            try
+            {
+                await _service.DeleteNotificationAsync(id).ConfigureAwait(false);
+            }
+            finally
+            {
+                _cache.RemoveItem(_key);
+            }
         }
     }
 }

@@ -25,5 +25,10 @@ namespace CyveZo.Core.Service.UserNotification
         {
             return OnlineOrLocal.CallAsync(() => _remoteService.NotificationsAsync(), () => _localService.NotificationsAsync());
         }
+
+        public Task DeleteNotificationAsync(long id)
+        {
+            return OnlineOrLocal.CallAsync(() => _remoteService.DeleteNotificationAsync(id), () => _localService.DeleteNotificationAsync(id));
+        }
     }
 }

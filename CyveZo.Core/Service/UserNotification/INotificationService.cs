@@ -14,5 +14,10 @@ namespace CyveZo.Core.Service.UserNotification
         /// Newest first.
         /// </summary>
         Task<IList<UserNotificationApiModel>> NotificationsAsync();
+
+        /// <summary>
+        /// Deletes the notification for good; its id is its CreatedUtc in ticks.
+        /// </summary>
+        Task DeleteNotificationAsync(long id);
     }
 }

@@ -21,5 +21,10 @@ namespace CyveZo.Core.Service.UserNotification
         {
             return Task.FromException<IList<UserNotificationApiModel>>(OnlineOrLocal.NoServer());
         }
+
+        public Task DeleteNotificationAsync(long id)
+        {
+            return Task.FromException(OnlineOrLocal.NoServer());
+        }
     }
 }
