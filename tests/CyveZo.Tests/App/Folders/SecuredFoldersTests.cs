@@ -4,6 +4,7 @@ using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Session;
+using CyveZo.Core.UI.ViewModel;
 using Xunit;
 
 namespace CyveZo.Tests.App.Folders
@@ -15,6 +16,7 @@ namespace CyveZo.Tests.App.Folders
         public SecuredFoldersTests(AppFixture app)
         {
             Directory.CreateDirectory(_folder);
+            TypeMap.Register.Singleton(() => new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings));
         }
 
         public void Dispose()

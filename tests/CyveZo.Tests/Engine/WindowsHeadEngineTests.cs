@@ -1,0 +1,65 @@
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.Session;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.Engine
+{
+    /// <summary>
+    /// The engine as the Windows head registers it: its launcher, and one store of secured folders.
+    /// </summary>
+    [Collection("App")]
+    public class WindowsHeadEngineTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public WindowsHeadEngineTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        [Fact]
+        public async Task ALaunchedProgramIsWatchedUntilItExits()
+        {
+            string program = Path.Combine(_app.Folder, "viewer.sh");
+            File.WriteAllText(program, "#!/bin/sh\nsleep 1\n");
+            File.SetUnixFileMode(program, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            TaskCompletionSource<string> exited = new TaskCompletionSource<string>();
+            Resolve.SessionNotify.AddCommand(notification =>
+            {
+                if (notification.NotificationType == SessionNotificationType.ProcessExit)
+                {
+                    exited.TrySetResult(notification.FullNames.Single());
+                }
+                return Task.CompletedTask;
+            });
+
+            ILauncher launcher = TypeResolve.New<ILauncher>();
+            launcher.Launch(program);
+            Assert.True(launcher.WasStarted);
+            TypeResolve.New<ProcessMonitor>().Watch(launcher);
+
+            Assert.Equal(program, await exited.Task.WaitAsync(TimeSpan.FromSeconds(20)));
+        }
+
+        [Fact]
+        public async Task AFolderSecuredInEitherViewIsTheOtherViewsAndKept()
+        {
+            string viaApp = Directory.CreateDirectory(Path.Combine(_app.Folder, "ViaApp")).FullName;
+            string viaEngine = Directory.CreateDirectory(Path.Combine(_app.Folder, "ViaEngine")).FullName;
+            RecentFoldersViewModel folders = new RecentFoldersViewModel(new LogOnViewModel());
+
+            await folders.EncryptDroppedFolders(new[] { viaApp });
+            await TypeResolve.New<MainViewModel>().AddWatchedFolders.ExecuteAsync(new[] { viaEngine });
+
+            Assert.Equal(new[] { viaApp, viaEngine }, new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings).WatchedFolders);
+            Assert.Equal(new[] { viaEngine, viaApp }, folders.RecentFoldersList.Select(f => f.Path));
+        }
+    }
+}
