@@ -75,6 +75,10 @@ namespace AccountServer
                     ? store.MarkRead(account, id) ? Results.Ok() : Results.NotFound()
                     : Results.Unauthorized());
 
+            app.MapPut("/api/securemessenger/messages/{id:guid}/unread", (Guid id, HttpRequest request, AccountStore store) =>
+                SignedIn(request, store) is AccountRecord account
+                    ? store.MarkUnread(account, id) ? Results.Ok() : Results.NotFound()
+                    : Results.Unauthorized());
             app.MapDelete("/api/securemessenger/messages/{id:guid}", (Guid id, HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account
                     ? store.DeleteMessage(account, id) ? Results.Ok() : Results.NotFound()

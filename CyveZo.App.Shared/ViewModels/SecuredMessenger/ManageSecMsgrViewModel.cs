@@ -18,11 +18,6 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
     {
         private const int PageSize = 20;
 
-        /// <summary>
-        /// Marked unread on this device: the account server keeps no unread marks.
-        /// </summary>
-        private readonly HashSet<Guid> _markedUnread = new HashSet<Guid>();
-
         private ISecuredMessengerService? _service;
 
         private LogOnIdentity? _serviceIdentity;
@@ -215,7 +210,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                         break;
 
                     case "unread":
-                        MarkAsUnread(message);
+                        await MarkAsUnreadAsync(message);
                         break;
                 }
                 message.IsSelected = false;
@@ -233,7 +228,6 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
 
         private async Task MarkAsReadAsync(SecuredMessage message)
         {
-            _markedUnread.Remove(message.Id);
             SecuredMessageReceiver? me = Me(message);
             if (me == null || me.Read != DateTime.MinValue)
             {
@@ -245,13 +239,14 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             _service = null;
         }
 
-        private void MarkAsUnread(SecuredMessage message)
+        private async Task MarkAsUnreadAsync(SecuredMessage message)
         {
             SecuredMessageReceiver? me = Me(message);
             if (me != null)
             {
+                await Service().MarkAsUnreadAsync(message.Id);
                 me.Read = DateTime.MinValue;
-                _markedUnread.Add(message.Id);
+                _service = null;
             }
         }
 
@@ -276,12 +271,8 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             {
                 SecuredMessage securedMessage = MessagePayload.Open(message, identity);
                 SecuredMessageReceiver? me = Me(securedMessage);
-                if (me != null && _markedUnread.Contains(message.Id))
-                {
-                    me.Read = DateTime.MinValue;
-                }
                 bool readByMe = me != null && me.Read != DateTime.MinValue;
-                if ((tab == SecureMsgrFilterTab.Unread && readByMe) || (securedMessage.Message.Visibility == SecureMsgrVisibility.Once && readByMe && !_markedUnread.Contains(message.Id)))
+                if ((tab == SecureMsgrFilterTab.Unread && readByMe) || (securedMessage.Message.Visibility == SecureMsgrVisibility.Once && readByMe))
                 {
                     continue;
                 }

@@ -46,6 +46,14 @@ namespace CyveZo.Api.SecuredMessenger
         }
 
         /// <summary>
+        /// Marks a received message as not read by the identity.
+        /// </summary>
+        public async Task PutMessageUnreadAsync(Guid id)
+        {
+            await _caller.SendAsync(HttpMethod.Put, "api/securemessenger/messages/" + id.ToString("D") + "/unread");
+        }
+
+        /// <summary>
         /// Takes a sent or received message off the identity's lists.
         /// </summary>
         public async Task DeleteMessageAsync(Guid id)

@@ -11,7 +11,7 @@ namespace CyveZo.Core.Service.Secrets
 {
     /// <summary>
     /// Keeps the message lists of another messenger service in the cache for this instance, and
-    /// forgets them after a message is sent, read or deleted.
+    /// forgets them after a message is sent, marked or deleted.
     /// </summary>
     public class CachingSecuredMessengerService : ISecuredMessengerService
     {
@@ -48,6 +48,18 @@ namespace CyveZo.Core.Service.Secrets
             try
             {
                 await _service.MarkAsReadAsync(messageId).ConfigureAwait(false);
+            }
+            finally
+            {
+                _cache.RemoveItem(_key);
+            }
+        }
+
+        public async Task MarkAsUnreadAsync(Guid messageId)
+        {
+            try
+            {
+                await _service.MarkAsUnreadAsync(messageId).ConfigureAwait(false);
             }
             finally
             {

@@ -33,6 +33,11 @@ namespace CyveZo.Core.Service.SecuredMessenger
             return _apiClient.PutMessageReadAsync(messageId);
         }
 
+        public Task MarkAsUnreadAsync(Guid messageId)
+        {
+            return _apiClient.PutMessageUnreadAsync(messageId);
+        }
+
         public Task DeleteMessageAsync(Guid messageId)
         {
             return _apiClient.DeleteMessageAsync(messageId);

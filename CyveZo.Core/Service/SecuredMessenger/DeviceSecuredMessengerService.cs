@@ -51,6 +51,15 @@ namespace CyveZo.Core.Service.SecuredMessenger
             }, () => _localService.MarkAsReadAsync(messageId));
         }
 
+        public Task MarkAsUnreadAsync(Guid messageId)
+        {
+            return OnlineOrLocal.CallAsync(async () =>
+            {
+                await _remoteService.MarkAsUnreadAsync(messageId).ConfigureAwait(false);
+                await _localService.MarkAsUnreadAsync(messageId).ConfigureAwait(false);
+            }, () => _localService.MarkAsUnreadAsync(messageId));
+        }
+
         public Task DeleteMessageAsync(Guid messageId)
         {
             return OnlineOrLocal.CallAsync(async () =>

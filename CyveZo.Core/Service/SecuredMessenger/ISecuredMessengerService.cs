@@ -26,6 +26,8 @@ namespace CyveZo.Core.Service.SecuredMessenger
 
         Task MarkAsReadAsync(Guid messageId);
 
+        Task MarkAsUnreadAsync(Guid messageId);
+
         /// <summary>
         /// Takes a sent or received message off the identity's lists.
         /// </summary>

@@ -68,6 +68,18 @@ namespace CyveZo.Core.Service.SecuredMessenger
             return Task.CompletedTask;
         }
 
+        public Task MarkAsUnreadAsync(Guid messageId)
+        {
+            List<SecuredMessageApiModel> messages = _store.Load() ?? new List<SecuredMessageApiModel>();
+            MessageReceiverApiModel? receiver = messages.Where(m => m.Id == messageId).SelectMany(m => m.ReceiverList).FirstOrDefault(r => IsUser(r.User, _identity.UserEmail.Address));
+            if (receiver != null && receiver.ReadUtc != DateTime.MinValue)
+            {
+                receiver.ReadUtc = DateTime.MinValue;
+                _store.Save(messages);
+            }
+            return Task.CompletedTask;
+        }
+
         public Task DeleteMessageAsync(Guid messageId)
         {
             List<SecuredMessageApiModel> messages = _store.Load() ?? new List<SecuredMessageApiModel>();

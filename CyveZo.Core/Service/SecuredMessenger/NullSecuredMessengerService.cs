@@ -33,6 +33,11 @@ namespace CyveZo.Core.Service.SecuredMessenger
             return Task.FromException(OnlineOrLocal.NoServer());
         }
 
+        public Task MarkAsUnreadAsync(Guid messageId)
+        {
+            return Task.FromException(OnlineOrLocal.NoServer());
+        }
+
         public Task DeleteMessageAsync(Guid messageId)
         {
             return Task.FromException(OnlineOrLocal.NoServer());

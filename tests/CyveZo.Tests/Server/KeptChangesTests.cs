@@ -18,16 +18,16 @@ using Xunit;
 namespace CyveZo.Tests.Server
 {
     /// <summary>
-    /// What a user deletes on the account server stand-in stays deleted.
+    /// What a user deletes or marks on the account server stand-in is kept.
     /// </summary>
     [Collection("App")]
-    public class DeletionTests : IClassFixture<AppFixture>
+    public class KeptChangesTests : IClassFixture<AppFixture>
     {
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
 
         private readonly AppFixture _app;
 
-        public DeletionTests(AppFixture app)
+        public KeptChangesTests(AppFixture app)
         {
             _app = app;
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
@@ -66,6 +66,20 @@ namespace CyveZo.Tests.Server
 
             Assert.Empty(await TypeResolve.New<LogOnIdentity, ISecuredMessengerService>(receiverIdentity).MessagesAsync(SecureMsgrFilterTab.Inbox));
             Assert.Single(await new SecureMsgrDbApiClient(new RestIdentity(sender, "pw"), _app.BaseUrl, Timeout).GetMessagesAsync(SecureMsgrFilterTab.Sent));
+        }
+
+        [Fact]
+        public async Task AMessageReadAndMarkedUnreadIsUnreadOnTheServer()
+        {
+            string sender = await _app.CreateAccountAsync("pw");
+            string receiver = await _app.CreateAccountAsync("pw");
+            MessageRecord sent = _app.Store.SendMessage(_app.Store.SignIn(sender, "pw")!, new MessageRecord { TheMessage = "hello", ReceiverList = { new ReceiverRecord { User = receiver } } })!;
+            ISecuredMessengerService messenger = TypeResolve.New<LogOnIdentity, ISecuredMessengerService>(new LogOnIdentity(EmailAddress.Parse(receiver), new Passphrase("pw")));
+            await messenger.MarkAsReadAsync(sent.Id);
+
+            await messenger.MarkAsUnreadAsync(sent.Id);
+
+            Assert.Single(await new SecureMsgrDbApiClient(new RestIdentity(receiver, "pw"), _app.BaseUrl, Timeout).GetMessagesAsync(SecureMsgrFilterTab.Unread));
         }
 
         [Fact]
