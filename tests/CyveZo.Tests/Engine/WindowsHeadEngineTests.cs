@@ -27,9 +27,7 @@ namespace CyveZo.Tests.Engine
         [Fact]
         public async Task ALaunchedProgramIsWatchedUntilItExits()
         {
-            string program = Path.Combine(_app.Folder, "viewer.sh");
-            File.WriteAllText(program, "#!/bin/sh\nsleep 1\n");
-            File.SetUnixFileMode(program, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            string program = "/usr/bin/true";
             TaskCompletionSource<string> exited = new TaskCompletionSource<string>();
             Resolve.SessionNotify.AddCommand(notification =>
             {
