@@ -62,6 +62,7 @@ namespace CyveZo.DesktopXwt
             TypeMap.Register.Singleton<IDataItemSelection>(() => new FileFolderSelection());
             TypeMap.Register.Singleton<IApplicationService>(() => new XwtApplicationService());
             TypeMap.Register.Singleton<IProgressBackground>(() => new ExtendedProgressBackground());
+            TypeMap.Register.Singleton<IKnownFolderImageProvider>(() => new KnownFolderImageProvider());
             TypeMap.Register.Singleton<IKnownFoldersDiscovery>(() => new KnownFoldersDiscovery());
             TypeMap.Register.Singleton<IFileExplorer>(() => new FileExplorer());
             TypeMap.Register.Singleton<IVersion>(() => new DesktopVersion());

@@ -4,7 +4,7 @@ using CyveZo.Abstractions;
 using CyveZo.Core.IO;
 using CyveZo.Core.UI.ViewModel;
 
-namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
+namespace CyveZo.Core.Runtime
 {
     /// <summary>
     /// The image shown beside a known folder.
