@@ -57,5 +57,13 @@ namespace CyveZo.App.Shared.CloudCore
         public abstract Task<string> MoveFile(FilePickerItemViewModel fileItem, string fileName, IDataStore fileInfo);
 
         public abstract Task<bool> DeleteFileAsync(string fullFileName, FilePickerItemViewModel fileItem, string encryptedFilePathForOverWrite, string newFileId = "", bool rename = false);
+
+        /// <summary>
+        /// Overwrites the local file at the path and deletes it, as the engine wipes a file.
+        /// </summary>
+        protected static void WipeLocalFile(string fullFileName)
+        {
+            CyveZo.Core.BackgroundWork.Jobs.FileOperation.Wipe(CyveZo.Abstractions.TypeResolve.New<IDataStore>(fullFileName));
+        }
     }
 }

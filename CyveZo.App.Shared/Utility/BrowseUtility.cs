@@ -29,5 +29,13 @@ namespace CyveZo.Core
         {
             RedirectTo(Resolve.UserSettings.AccountWebUrl.AbsoluteUri + "HomeUser/Login?" + (eff ? "eff=1&" : string.Empty) + "reqFrom=Premium&email=" + Uri.EscapeDataString(userEmail) + query);
         }
+
+        /// <summary>
+        /// The account web site's page of the signed-in user's account (the user's ID).
+        /// </summary>
+        public static void RedirectToMyCyveZoIDPage()
+        {
+            RedirectTo(Resolve.UserSettings.AccountWebUrl.AbsoluteUri + "HomeUser/Login?reqFrom=MyAccount&email=" + Uri.EscapeDataString(Resolve.UserSettings.UserEmail));
+        }
     }
 }

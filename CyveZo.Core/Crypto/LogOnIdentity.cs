@@ -50,6 +50,11 @@ namespace CyveZo.Core.Crypto
         public IReadOnlyList<UserKeyPair> UserKeyPairs { get; }
 
         /// <summary>
+        /// The key pairs of the business groups the user is in, copied from the account.
+        /// </summary>
+        public IList<CyveZo.Api.Model.AccountKey> GroupMasterKeyPairs { get; set; } = new List<CyveZo.Api.Model.AccountKey>();
+
+        /// <summary>
         /// The key pair new files are encrypted for, or <see cref="UserKeyPair.Empty"/> when the
         /// identity has none.
         /// </summary>

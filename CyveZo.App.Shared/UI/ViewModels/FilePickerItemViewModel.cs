@@ -3,8 +3,9 @@ using CyveZo.Core.IO;
 namespace CyveZo.App.Shared.UI.ViewModels;
 
 /// <summary>
-/// Adds no members to FilePickerItemModel.
+/// A file of the picker's list, with its tick.
 /// </summary>
 public class FilePickerItemViewModel : FilePickerItemModel
 {
+    public bool IsSelected { get; set; }
 }

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using FileProvider = CyveZo.App.Shared.CloudCore.CloudFileProviderUtility.FileProvider;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
 using CyveZo.Core.IO;
@@ -9,8 +8,8 @@ using SharedFileOperationOption = CyveZo.App.Shared.Utility.FileOperationOption;
 namespace CyveZo.App.Shared.Mobile.Core.FileProviderUtility;
 
 /// <summary>
-/// Starts picking files for an operation from the chosen place: the device's own storage, or a
-/// cloud drive.
+/// Starts picking files for an operation from the chosen place: the device's own storage (the
+/// only place the phone offers besides the app's own files, see FileProviderSelectionViewModel).
 /// </summary>
 public static class FileProviderHelper
 {
@@ -18,12 +17,7 @@ public static class FileProviderHelper
     {
         FilePickerViewModel filePickerViewModel = AxCServiceProvider.GetService<FilePickerViewModel>();
         SharedFileOperationOption operation = ToSharedOperation(fileOperation);
-        if (fileProvider == FileProvider.Local)
-        {
-            await LocalFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
-            return;
-        }
-        await CloudFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
+        await LocalFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
     }
 
     /// <summary>

@@ -11,5 +11,11 @@ namespace CyveZo.Core.Runtime
         NoPremium,
         CanTryPremium,
         OfflineNoPremium,
+        /// <summary>
+        /// The phone's names for a plan that runs, and for a run-out plan whose master key the
+        /// business gave; the account server tells no end date, so PlanInformation sets neither.
+        /// </summary>
+        NotExpired,
+        Expired_MasterKeyProvided,
     }
 }

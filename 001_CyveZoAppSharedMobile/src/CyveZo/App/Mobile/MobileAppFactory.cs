@@ -18,6 +18,9 @@ using CyveZo.Core.UI.ViewModel;
 using Microsoft.Extensions.DependencyInjection;
 using CyveZo.App.Shared.Mobile.Providers;
 using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.Providers;
+using CyveZo.App.Shared.Utility.View;
+using CyveZo.App.Shared.ViewModels.FileBrowser;
 
 namespace CyveZo.App.Mobile
 {
