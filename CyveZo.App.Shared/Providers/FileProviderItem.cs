@@ -1,4 +1,4 @@
-using static CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
+using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 
 namespace CyveZo.App.Shared.Providers;
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using CyveZo.App.Shared.Services.Interface;
 
 namespace CyveZo.App.Shared.Mobile.Services
 {

@@ -5,6 +5,7 @@ using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.Services.Interface;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.Secret;
+using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Hosting;

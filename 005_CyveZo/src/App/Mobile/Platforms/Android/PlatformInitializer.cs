@@ -52,7 +52,7 @@ public class PlatformInitializer
         // Registered with New, so each resolve gets a fresh launcher; the Singleton registrations
         // share one instance.
         TypeMap.Register.New<ILauncher>(() => new AndroidLauncher());
-        TypeMap.Register.Singleton<IInternetState>(() => new InternetState());
+        TypeMap.Register.Singleton<IInternetState>(() => new Implementation.InternetState());
         TypeMap.Register.New<string, IFileWatcher>((path) => new Implementation.FileWatcher());
 
         TypeMap.Register.New<IMarketLauncher>(() => new AndroidMarketLauncher());

@@ -1,4 +1,5 @@
 using CyveZo.App.Shared.Mobile.Utility.FirebaseCore;
+using Microsoft.Maui.ApplicationModel;
 using Firebase.Analytics;
 
 namespace CyveZo.App.Mobile.Platforms.Android.Implementation

@@ -3,8 +3,6 @@ using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 using CyveZo.App.Shared.Mobile.Core.Purchase;
 using CyveZo.App.Shared.Utility;
 using CyveZo.Content;
-using CyveZo.Core.Configuration.Settings;
-using CyveZo.Core.Configuration;
 using CyveZo.Core.UI;
 using CyveZo.Abstractions;
 using Google.Apis.AndroidPublisher.v3;

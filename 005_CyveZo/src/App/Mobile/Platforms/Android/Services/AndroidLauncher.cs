@@ -50,7 +50,7 @@ public sealed class AndroidLauncher : CyveZo.Core.Runtime.ILauncher
 
         Java.IO.File launchFile = new Java.IO.File(path);
         launchFile.SetReadOnly();
-        var uri = FileProvider.GetUriForFile(global::Android.App.Application.Context, $"{(global::Android.App.Application.Context.PackageName)}.provider", launchFile);
+        var uri = AndroidX.Core.Content.FileProvider.GetUriForFile(global::Android.App.Application.Context, $"{(global::Android.App.Application.Context.PackageName)}.provider", launchFile);
 
         intent.SetDataAndType(uri, contentType ?? "*/*");
         intent.AddFlags(ActivityFlags.GrantReadUriPermission);
