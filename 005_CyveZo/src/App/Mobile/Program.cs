@@ -15,6 +15,8 @@ namespace CyveZo.App.Mobile
     {
         public static void Main()
         {
+            // A phone gives every app its files folder (MyDocuments); here it is made under HOME.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
             Instrumentation instrumentation = new Instrumentation();
             MainApplication application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             instrumentation.CallApplicationOnCreate(application);
