@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Components;
 
 namespace CyveZo.App.Shared.Mobile.Services;
 
-public class BlazorNavigationService : INavigationService
+public class BlazorNavigationService : INavigationService, CyveZo.App.Shared.Services.Interface.ICustomNavigationService
 {
     private NavigationManager? _navigationManager;
     /// <summary>

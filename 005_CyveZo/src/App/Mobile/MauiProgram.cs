@@ -29,6 +29,8 @@ namespace CyveZo.App.Mobile
             builder.Services.AddBlazorWebViewDeveloperTools();
 #endif
             MobileAppFactory.RegisterSingletons(builder.Services);
+            // MainLayout and the file picker reach the one navigation service by its shared name.
+            builder.Services.AddSingleton<ICustomNavigationService>(services => (ICustomNavigationService)services.GetRequiredService<INavigationService>());
 
             builder.Services.AddSingleton<LogOnViewModel>();
             builder.Services.AddSingleton<RegisterViewModel>();
@@ -44,7 +46,10 @@ namespace CyveZo.App.Mobile
             builder.Services.AddSingleton<FilePasswordDialogViewModel>();
             builder.Services.AddSingleton<SecretsListViewModel>();
             builder.Services.AddSingleton<SecretCardViewModel>();
+            builder.Services.AddSingleton<NewSecMsgrViewModel>();
             builder.Services.AddSingleton<ManageSecMsgrViewModel>();
+            // the file picker's share-key view model is the phone's share-key screen's
+            builder.Services.AddSingleton<ShareKeyViewModel>(services => services.GetRequiredService<CyveZo.App.Shared.Mobile.ViewModels.ShareKeysViewModel>());
             builder.Services.AddSingleton<UserNotificationService>();
             builder.Services.AddSingleton<ICssService, CssService>();
             return builder.Build();
