@@ -140,7 +140,9 @@ namespace Xwt.GtkBackend
         public string Text
         {
             get { return _multiLine ? TextView.Buffer.Text : Entry.Text; }
-            set { if (_multiLine) { TextView.Buffer.Text = value; } else { Entry.Text = value; } }
+            // As a one-line GTK entry does, the same text again changes nothing (replacing the
+            // buffer's text would empty it first and tell of two changes).
+            set { if (_multiLine) { if (TextView.Buffer.Text != value) { TextView.Buffer.Text = value; } } else { Entry.Text = value; } }
         }
 
         public string PlaceholderText
