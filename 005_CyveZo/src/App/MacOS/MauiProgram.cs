@@ -3,6 +3,7 @@ using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.Shared.Desktop.Services.Interface;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.FileActivity;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Hosting;
 using Microsoft.Maui.Hosting;
@@ -15,7 +16,8 @@ public static class MauiProgram
     /// <summary>
     /// Builds the MAUI app over the registered engine: its window shows the desktop pages (the
     /// desktop program's Routes and layout) in a BlazorWebView, with the desktop program's
-    /// services and the Mac's own tray; file work runs in the background, and the sign-in starts.
+    /// services and the Mac's own tray; file work runs in the background, file activity is listed,
+    /// and the sign-in starts.
     /// </summary>
     public static MauiApp CreateMauiApp()
     {
@@ -31,6 +33,7 @@ public static class MauiProgram
 
         MauiApp app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
+        _ = TypeResolve.New<FileActivityStore>();
         TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
         WindowsProgram.StartSignIn();
         return app;
