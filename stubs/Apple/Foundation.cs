@@ -69,7 +69,7 @@ namespace Foundation
         {
         }
 
-        internal NSDictionary(NSObject key, NSObject value)
+        public NSDictionary(NSObject key, NSObject value)
         {
             _values[key] = value;
         }

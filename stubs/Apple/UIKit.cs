@@ -1,5 +1,11 @@
 // Stands in for Apple's UIKit: the application, its delegate, view controllers, document pickers, drag and drop and
 // menus. Nothing is shown: a presented view controller is dismissed at once, as if the user closed it.
+// - A document picker answers with the paths in the variable UIDOCUMENTPICKER_PATHS (separated by the system's path
+//   separator, ':' here), read each time a picker is presented: a folder picker takes the folders among them, a file
+//   picker the files (only the first unless it allows many). Nothing fitting, or the variable unset: cancelled.
+// - A drop is delivered to the view that last took a drop interaction (the window's) by UIDropInteraction.DropFiles,
+//   or by a person: each line typed on the app's standard input that names existing files or folders (separated as
+//   above) is dropped, as if dragged onto the window from Finder.
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Foundation;
@@ -59,6 +65,14 @@ namespace UIKit
                     appDelegate.FinishedLaunching(SharedApplication, launchOptions);
                 }
             }).GetAwaiter().GetResult();
+            while (Console.ReadLine() is string line)
+            {
+                string[] paths = line.Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+                if (paths.Length > 0 && paths.All(p => File.Exists(p) || Directory.Exists(p)))
+                {
+                    UIDropInteraction.DropFiles(paths);
+                }
+            }
             Thread.Sleep(Timeout.Infinite);
         }
     }
@@ -126,12 +140,17 @@ namespace UIKit
 
         public UIPresentationController? PresentationController { get; } = new();
 
-        /// <summary>No screen: the presented controller is dismissed at once.</summary>
+        /// <summary>No screen: the presented controller answers as it can without one, then is dismissed.</summary>
         public void PresentViewController(UIViewController viewControllerToPresent, bool animated, Action? completionHandler)
         {
             completionHandler?.Invoke();
+            viewControllerToPresent.AnswerWithoutScreen();
             UIPresentationController? presentation = viewControllerToPresent.PresentationController;
             presentation?.Delegate?.DidDismiss(presentation);
+        }
+
+        internal virtual void AnswerWithoutScreen()
+        {
         }
     }
 
@@ -146,6 +165,23 @@ namespace UIKit
         public bool AllowsMultipleSelection { get; set; }
 
         public UIDocumentPickerDelegate? Delegate { get; set; }
+
+        /// <summary>Picks the fitting paths of UIDOCUMENTPICKER_PATHS, or cancels (see the top of this file).</summary>
+        internal override void AnswerWithoutScreen()
+        {
+            bool folders = allowedUtis.Contains("public.folder");
+            string[] paths = (Environment.GetEnvironmentVariable("UIDOCUMENTPICKER_PATHS") ?? "")
+                .Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
+                .Where(p => folders ? Directory.Exists(p) : File.Exists(p))
+                .Take(AllowsMultipleSelection ? int.MaxValue : 1)
+                .ToArray();
+            if (paths.Length == 0)
+            {
+                Delegate?.WasCancelled(this);
+                return;
+            }
+            Delegate?.DidPickDocument(this, paths.Select(NSUrl.FromFilename).ToArray());
+        }
     }
 
     public class UIDocumentPickerDelegate : NSObject
@@ -175,9 +211,13 @@ namespace UIKit
     {
         public bool UserInteractionEnabled { get; set; }
 
-        /// <summary>No drag or drop reaches a view here.</summary>
+        /// <summary>A drop interaction added last takes the drops of <see cref="UIDropInteraction.DropFiles"/>.</summary>
         public void AddInteraction(IUIInteraction interaction)
         {
+            if (interaction is UIDropInteraction drop)
+            {
+                UIDropInteraction.Window = drop;
+            }
         }
     }
 
@@ -228,5 +268,42 @@ namespace UIKit
 
     public class UIDropInteraction(UIDropInteractionDelegate dropDelegate) : NSObject, IUIInteraction
     {
+        internal static UIDropInteraction? Window { get; set; }
+
+        private UIDropInteractionDelegate Target { get; } = dropDelegate;
+
+        /// <summary>
+        /// Stand-in only: drags the files or folders onto the window's drop interaction and lets go, on the UI
+        /// thread, as the system does: the delegate is asked whether it takes the session; if it does, it is told
+        /// the session entered, asked for a proposal, given the drop, and told the session ended. False when no
+        /// view takes drops or the delegate refused the session.
+        /// </summary>
+        public static bool DropFiles(params string[] paths)
+        {
+            if (Window is not UIDropInteraction interaction)
+            {
+                return false;
+            }
+            UIDropInteractionDelegate target = interaction.Target;
+            IUIDropSession session = new DropSession(paths.Select(p => new UIDragItem(new NSItemProvider(NSUrl.FromFilename(p)))).ToArray());
+            bool taken = false;
+            StandInDispatcherProvider.Dispatcher.DispatchAsync(() =>
+            {
+                taken = target.CanHandleSession(interaction, session);
+                if (taken)
+                {
+                    target.SessionDidEnter(interaction, session);
+                    target.SessionDidUpdate(interaction, session);
+                    target.PerformDrop(interaction, session);
+                    target.SessionDidEnd(interaction, session);
+                }
+            }).GetAwaiter().GetResult();
+            return taken;
+        }
+
+        private sealed class DropSession(UIDragItem[] items) : IUIDropSession
+        {
+            public UIDragItem[] Items { get; } = items;
+        }
     }
 }

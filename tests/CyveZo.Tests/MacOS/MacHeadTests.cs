@@ -1,20 +1,26 @@
 using CyveZo.Abstractions;
 using CyveZo.App.MacOS;
+using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.Utility;
 using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Foundation;
-using Microsoft.Maui.Hosting;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.StandIns;
 using UIKit;
 using Xunit;
 
 namespace CyveZo.Tests.MacOS
 {
     /// <summary>
-    /// The Mac head as it starts: its app delegate registers the engine and builds the MAUI app.
+    /// The Mac head as it starts: the system tells its app delegate that launching has finished,
+    /// on the UI thread; the delegate registers the engine, builds the MAUI app and opens the
+    /// window.
     /// </summary>
     public class MacHeadTests : IClassFixture<AppFixture>, IDisposable
     {
@@ -31,46 +37,128 @@ namespace CyveZo.Tests.MacOS
             Directory.CreateDirectory(appFolder);
             File.WriteAllText(Path.Combine(appFolder, "UserSettings.txt"), "{\"RestApiBaseUrl\":\"" + _app.BaseUrl + "\"}");
             Environment.SetEnvironmentVariable("HOME", _testHome);
+            Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", "http://127.0.0.1:0");
         }
 
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("HOME", _home);
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", null);
+            Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", null);
             Directory.Delete(_testHome, true);
         }
 
-        private sealed class StartingAppDelegate : AppDelegate
+        private static AppDelegate Launch(NSDictionary? launchOptions = null)
         {
-            public MauiApp Start() => CreateMauiApp();
+            AppDelegate appDelegate = new AppDelegate();
+            StandInDispatcherProvider.Dispatcher.DispatchAsync(() => appDelegate.FinishedLaunching(UIApplication.SharedApplication, launchOptions)).GetAwaiter().GetResult();
+            return appDelegate;
         }
 
-        private sealed class DropSession(params string[] paths) : IUIDropSession
+        private static async Task SignInAsync(string user)
         {
-            public UIDragItem[] Items { get; } = paths.Select(p => new UIDragItem(new NSItemProvider(NSUrl.FromFilename(p)))).ToArray();
-        }
-
-        [Fact]
-        public async Task AFileDroppedOnTheWindowIsEncryptedForTheUserWhoSignsInAtTheStart()
-        {
-            string user = await _app.CreateAccountAsync("pw");
-            string clear = Path.Combine(_testHome, "dropped.txt");
-            File.WriteAllText(clear, "secret text");
-
-            new StartingAppDelegate().Start();
             LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
             await WaitUntil(() => logOn.IsVisible);
             logOn.LogOnAccountModel.UserEmail = user;
             logOn.LogOnAccountModel.PasswordText = "pw";
             logOn.PageResult = DialogResult.OK;
             await WaitUntil(() => logOn.IsLoggedOn);
+        }
 
-            MainPage page = new MainPage();
-            page.DropHandler.PerformDrop(new UIDropInteraction(page.DropHandler), new DropSession(clear));
+        private string ClearFile(string name)
+        {
+            string clear = Path.Combine(_testHome, name);
+            File.WriteAllText(clear, "secret text");
+            return clear;
+        }
+
+        private static async Task AssertEncryptedForSignedInUser(string clear)
+        {
             await WaitUntil(() => File.Exists(CyveZoFile.MakeCyveZoFileName(clear)) && !File.Exists(clear));
             TypeResolve.New<IProgressBackground>().WaitForIdle();
-
             byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(CyveZoFile.MakeCyveZoFileName(clear)), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
             Assert.Equal("secret text", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Fact]
+        public async Task AFileHandedOverAtLaunchIsOpenedOnceTheUserSignsIn()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string encrypted = Path.Combine(_testHome, "handed.axx");
+            File.WriteAllBytes(encrypted, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes("secret text"), "handed.txt", new LogOnIdentity(new Passphrase("pw"))));
+
+            Launch(new NSDictionary(UIApplication.LaunchOptionsUrlKey, NSUrl.FromFilename(encrypted)));
+            OpeningLauncher launcher = new OpeningLauncher();
+            TypeMap.Register.New<ILauncher>(() => launcher);
+            await SignInAsync(user);
+
+            await WaitUntil(() => launcher.Path != null);
+            Assert.Equal("handed.txt", Path.GetFileName(launcher.Path));
+            Assert.Equal("secret text", File.ReadAllText(launcher.Path));
+        }
+
+        /// <summary>
+        /// Takes the decrypted file in place of the program that would show it.
+        /// </summary>
+        private sealed class OpeningLauncher : ILauncher
+        {
+            public event EventHandler? Exited;
+
+            public string Path { get; private set; } = null!;
+
+            public void Launch(string path) => Path = path;
+
+            public bool HasExited => false;
+
+            public bool WasStarted => Path != null;
+
+            public string Name => "viewer";
+
+            public void Dispose() => Exited?.Invoke(this, EventArgs.Empty);
+        }
+
+        [Fact]
+        public async Task AFileDroppedOnTheWindowIsEncryptedForTheSignedInUserAndRefusedBeforeTheSignIn()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string clear = ClearFile("dropped.txt");
+
+            Launch();
+            Assert.False(UIDropInteraction.DropFiles(clear));
+            await SignInAsync(user);
+            Assert.True(UIDropInteraction.DropFiles(clear));
+
+            await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task TheDockShortcutToEncryptEncryptsTheFileChosenInThePicker()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string clear = ClearFile("picked.txt");
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", clear);
+
+            AppDelegate appDelegate = Launch();
+            appDelegate.PerformActionForShortcutItem(UIApplication.SharedApplication, new UIApplicationShortcutItem("net.cyvezo.app.shortcut.encrypt", "Encrypt File", null, null, null), _ => { });
+            await SignInAsync(user);
+
+            await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task AfterASignOutTheAuthenticationIsAwaitedAgain()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            Launch();
+            RootAuthenticationViewModel authentication = TypeResolve.New<RootAuthenticationViewModel>();
+            Task firstSignIn = authentication.WhenAuthenticated();
+            await SignInAsync(user);
+            await firstSignIn.WaitAsync(TimeSpan.FromSeconds(30));
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+
+            Assert.False(authentication.IsAuthenticated);
+            Assert.False(authentication.WhenAuthenticated().IsCompleted);
         }
 
         private static async Task WaitUntil(Func<bool> condition)

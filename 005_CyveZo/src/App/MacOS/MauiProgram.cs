@@ -4,6 +4,7 @@ using CyveZo.App.Shared.Desktop.Services.Interface;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.FileActivity;
+using CyveZo.Core.UI.ViewModel;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Hosting;
 using Microsoft.Maui.Hosting;
@@ -16,8 +17,8 @@ public static class MauiProgram
     /// <summary>
     /// Builds the MAUI app over the registered engine: its window shows the desktop pages (the
     /// desktop program's Routes and layout) in a BlazorWebView, with the desktop program's
-    /// services and the Mac's own tray; file work runs in the background, file activity is listed,
-    /// and the sign-in starts.
+    /// services and the Mac's own tray; file work runs in the background, its files are chosen in
+    /// the Mac's pickers, file activity is listed, and the sign-in starts.
     /// </summary>
     public static MauiApp CreateMauiApp()
     {
@@ -35,6 +36,7 @@ public static class MauiProgram
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
         TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
+        TypeResolve.New<FileOperationViewModel>().SelectingFiles += (_, e) => TypeResolve.New<IDataItemSelection>().HandleSelection(e).GetAwaiter().GetResult();
         WindowsProgram.StartSignIn();
         return app;
     }
