@@ -16,9 +16,14 @@ using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core.Authenticator.Service;
 using CyveZo.Core.UI.FileActivity;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Business.Service;
+using CyveZo.App.Shared.Desktop.Services.Business;
+using CyveZo.App.Shared.Desktop.ViewModels.Business;
+using IBatchToastBridge = CyveZo.App.Shared.Services.Interface.IBatchToastBridge;
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
+using ICustomNavigationService = CyveZo.App.Shared.Services.Interface.ICustomNavigationService;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Components;
 using CyveZo.App.Windows.Services;
@@ -68,6 +73,7 @@ public class Program
         WebApplication app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
+        TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -99,6 +105,10 @@ public class Program
             new CachingNotificationService(new DeviceNotificationService(new LocalNotificationService(), new ApiNotificationService(new AxNotificationApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
         TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity =>
             new CachingSecuredMessengerService(new DeviceSecuredMessengerService(new LocalSecuredMessengerService(identity, Resolve.WorkFolder.FileInfo), new ApiSecuredMessengerService(new Api.SecuredMessenger.SecureMsgrDbApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
+        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
+        // The cloud drives are stand-ins: each keeps its files in a folder of the work folder.
+        TypeMap.Register.New<Shared.Providers.FileProviderItem, Shared.CloudCore.FileStorageProvider>(drive =>
+            new Shared.CloudCore.LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(workFolderPath, "CloudDrives", drive.Value.ToString())));
         TypeMap.Register.New(() => new GlobalApiClient(Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New(() => new CyveZoApiClient(Resolve.KnownIdentities.DefaultEncryptionIdentity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
@@ -124,7 +134,15 @@ public class Program
         TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
-        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
+        TypeMap.Register.Singleton(() => new ConfirmWipeService());
+        TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
+        TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
+        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());
@@ -192,11 +210,35 @@ public class Program
         services.AddSingleton(_ => TypeResolve.New<IFeatureUsageProvider>());
         services.AddTransient(_ => TypeResolve.New<UserEntitlementService>());
         services.AddSingleton(_ => TypeResolve.New<FileActivityStore>());
-        services.AddSingleton<RecentFoldersViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<RecentFoldersViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ShareKeyViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<FolderSettingsViewModel>());
+        services.AddSingleton<RecentFilesViewModel>();
         services.AddSingleton(_ => new Shared.Desktop.ViewModels.Home.ActionsViewModel(TypeResolve.New<MainViewModel>()));
         services.AddSingleton<SupportViewModel>();
         services.AddSingleton<AccountSetupViewModel>();
         services.AddSingleton(_ => TypeResolve.New<IMultiFactorAuthService>());
         services.AddSingleton<TextEncryptionViewModel>();
+        services.AddSingleton<IBusinessCenterService, BusinessCenterService>();
+        services.AddSingleton<BusinessCenterViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.FileProviderSelectionViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.CloudDriveViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.FileBrowser.DesktopFilePickerViewModel>();
+        services.AddSingleton<EncryptionOptionsService>();
+        services.AddSingleton<IBatchToastBridge, BatchToastBridge>();
+        services.AddSingleton<TextShareViewModel>();
+        services.AddSingleton(_ => TypeResolve.New<GlobalDialogViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<UserPromptViewModel>());
+        services.AddSingleton<NavPageService>();
+        services.AddSingleton<NavigationService>();
+        services.AddSingleton<ICustomNavigationService>(provider => provider.GetRequiredService<NavigationService>());
+        services.AddSingleton(_ => TypeResolve.New<MainViewModel>());
+        services.AddSingleton(_ => TypeResolve.New<ConfirmWipeService>());
+        services.AddSingleton(_ => TypeResolve.New<FileSelection>());
+        services.AddSingleton<InviteViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Home.SubActionViewModel>();
+        services.AddSingleton(_ => new CyveZo.Desktop.LogViewModel(TypeResolve.New<ILogging>()));
+        services.AddSingleton<FindFilesViewModel>();
     }
 }
