@@ -1,3 +1,4 @@
+using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Desktop.ViewModels.Home;
 using CyveZo.App.Shared.Utility.View;
 using Microsoft.AspNetCore.Components;

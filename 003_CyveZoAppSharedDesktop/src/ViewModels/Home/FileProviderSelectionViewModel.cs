@@ -3,7 +3,7 @@ using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.Providers;
 using CyveZo.App.Shared.ViewModels.Authentication;
 using CyveZo.Content;
-using static CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
+using CyveZo.App.Shared.CloudCore.CloudFileProviderUtility;
 
 namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
 

@@ -35,7 +35,9 @@ public static class SharedFactory
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
         TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
-        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());

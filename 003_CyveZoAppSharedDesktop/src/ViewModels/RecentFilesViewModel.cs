@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Utility;
+using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.Runtime;
@@ -14,7 +16,7 @@ using CyveZo.Core.UI.ViewModel;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 
-namespace CyveZo.App.Shared.Utility.View
+namespace CyveZo.App.Shared.Desktop.ViewModels
 {
     /// <summary>
     /// The recent files of the home screen: the encrypted files on the session's recent list,
