@@ -10,17 +10,10 @@ namespace CyveZo.App.Shared.Data
     {
         public string Path { get; set; } = string.Empty;
 
-        public DateTime AddedUtc { get; set; }
-
         /// <summary>
         /// The folder's files were decrypted for a while; they are encrypted again on the next
         /// encryption of pending files.
         /// </summary>
         public bool IsTemporarilyDecrypted { get; set; }
-
-        /// <summary>
-        /// Subfolders whose files are left as they are (folder settings).
-        /// </summary>
-        public List<string> IgnoredFolders { get; set; } = new List<string>();
     }
 }

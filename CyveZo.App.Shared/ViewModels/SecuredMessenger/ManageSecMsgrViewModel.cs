@@ -18,16 +18,6 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
     {
         private const int PageSize = 20;
 
-        /// <summary>
-        /// Deleted on this device: the account server keeps no deletions of messages.
-        /// </summary>
-        private readonly HashSet<Guid> _deleted = new HashSet<Guid>();
-
-        /// <summary>
-        /// Marked unread on this device: the account server keeps no unread marks.
-        /// </summary>
-        private readonly HashSet<Guid> _markedUnread = new HashSet<Guid>();
-
         private ISecuredMessengerService? _service;
 
         private LogOnIdentity? _serviceIdentity;
@@ -160,18 +150,17 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         }
 
         /// <summary>
-        /// Removes the message from the messenger on this device; when it was the thread's last,
+        /// Deletes the message from the signed-in user's messages; when it was the thread's last,
         /// the thread closes.
         /// </summary>
-        public Task DeleteMessageById(Guid messageId, Guid parentId, SecureMsgrFilterTab tab)
+        public async Task DeleteMessageById(Guid messageId, Guid parentId, SecureMsgrFilterTab tab)
         {
-            Delete(messageId);
+            await DeleteAsync(messageId);
             if (Messenger.ChildMessages.Count == 0)
             {
                 SelectedMessageId = Guid.Empty;
             }
             UpdateViewState();
-            return Task.CompletedTask;
         }
 
         public void SelectMessagesForActions(SecuredMessage message)
@@ -213,7 +202,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                 switch (action)
                 {
                     case "delete":
-                        Delete(message.Id);
+                        await DeleteAsync(message.Id);
                         break;
 
                     case "read":
@@ -221,7 +210,7 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                         break;
 
                     case "unread":
-                        MarkAsUnread(message);
+                        await MarkAsUnreadAsync(message);
                         break;
                 }
                 message.IsSelected = false;
@@ -229,16 +218,16 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             UpdateViewState();
         }
 
-        private void Delete(Guid messageId)
+        private async Task DeleteAsync(Guid messageId)
         {
-            _deleted.Add(messageId);
+            await Service().DeleteMessageAsync(messageId);
+            _service = null;
             Messenger.Messages.RemoveAll(m => m.Id == messageId);
             Messenger.ChildMessages.RemoveAll(m => m.Id == messageId);
         }
 
         private async Task MarkAsReadAsync(SecuredMessage message)
         {
-            _markedUnread.Remove(message.Id);
             SecuredMessageReceiver? me = Me(message);
             if (me == null || me.Read != DateTime.MinValue)
             {
@@ -250,13 +239,14 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             _service = null;
         }
 
-        private void MarkAsUnread(SecuredMessage message)
+        private async Task MarkAsUnreadAsync(SecuredMessage message)
         {
             SecuredMessageReceiver? me = Me(message);
             if (me != null)
             {
+                await Service().MarkAsUnreadAsync(message.Id);
                 me.Read = DateTime.MinValue;
-                _markedUnread.Add(message.Id);
+                _service = null;
             }
         }
 
@@ -270,24 +260,19 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
         }
 
         /// <summary>
-        /// The tab's messages, opened, but those deleted on this device and, for a receiver, those
-        /// to be seen once and already read.
+        /// The tab's messages, opened, but, for a receiver, those to be seen once and already read.
         /// </summary>
         private async Task<List<SecuredMessage>> MessagesAsync(SecureMsgrFilterTab tab)
         {
             LogOnIdentity identity = Identity;
             IList<SecuredMessageApiModel> messages = await Service().MessagesAsync(tab == SecureMsgrFilterTab.Unread ? SecureMsgrFilterTab.Inbox : tab);
             List<SecuredMessage> opened = new List<SecuredMessage>();
-            foreach (SecuredMessageApiModel message in messages.Where(m => !_deleted.Contains(m.Id)))
+            foreach (SecuredMessageApiModel message in messages)
             {
                 SecuredMessage securedMessage = MessagePayload.Open(message, identity);
                 SecuredMessageReceiver? me = Me(securedMessage);
-                if (me != null && _markedUnread.Contains(message.Id))
-                {
-                    me.Read = DateTime.MinValue;
-                }
                 bool readByMe = me != null && me.Read != DateTime.MinValue;
-                if ((tab == SecureMsgrFilterTab.Unread && readByMe) || (securedMessage.Message.Visibility == SecureMsgrVisibility.Once && readByMe && !_markedUnread.Contains(message.Id)))
+                if ((tab == SecureMsgrFilterTab.Unread && readByMe) || (securedMessage.Message.Visibility == SecureMsgrVisibility.Once && readByMe))
                 {
                     continue;
                 }

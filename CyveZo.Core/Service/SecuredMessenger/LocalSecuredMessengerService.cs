@@ -68,6 +68,28 @@ namespace CyveZo.Core.Service.SecuredMessenger
             return Task.CompletedTask;
         }
 
+        public Task MarkAsUnreadAsync(Guid messageId)
+        {
+            List<SecuredMessageApiModel> messages = _store.Load() ?? new List<SecuredMessageApiModel>();
+            MessageReceiverApiModel? receiver = messages.Where(m => m.Id == messageId).SelectMany(m => m.ReceiverList).FirstOrDefault(r => IsUser(r.User, _identity.UserEmail.Address));
+            if (receiver != null && receiver.ReadUtc != DateTime.MinValue)
+            {
+                receiver.ReadUtc = DateTime.MinValue;
+                _store.Save(messages);
+            }
+            return Task.CompletedTask;
+        }
+
+        public Task DeleteMessageAsync(Guid messageId)
+        {
+            List<SecuredMessageApiModel> messages = _store.Load() ?? new List<SecuredMessageApiModel>();
+            if (messages.RemoveAll(m => m.Id == messageId) > 0)
+            {
+                _store.Save(messages);
+            }
+            return Task.CompletedTask;
+        }
+
         /// <summary>
         /// Keeps the messages as the account server gave them, in place of those kept with the
         /// same Id.
