@@ -1,4 +1,5 @@
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Desktop.ViewModels.Home;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
