@@ -1,15 +1,20 @@
 using CyveZo.Abstractions;
 using CyveZo.App.MacOS;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
+using CyveZo.Api;
+using CyveZo.Api.Model.Secret;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.Utility;
+using CyveZo.App.Shared.Utility.View;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Foundation;
+using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.StandIns;
 using UIKit;
@@ -68,6 +73,7 @@ namespace CyveZo.Tests.MacOS
         private string ClearFile(string name)
         {
             string clear = Path.Combine(_testHome, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(clear)!);
             File.WriteAllText(clear, "secret text");
             return clear;
         }
@@ -146,6 +152,20 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
+        public async Task AFolderChosenInThePickerBecomesASecuredFolder()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string clear = ClearFile(Path.Combine("folder", "inside.txt"));
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", Path.GetDirectoryName(clear));
+
+            Launch();
+            await SignInAsync(user);
+            await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
+
+            await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
         public async Task AfterASignOutTheAuthenticationIsAwaitedAgain()
         {
             string user = await _app.CreateAccountAsync("pw");
@@ -159,6 +179,24 @@ namespace CyveZo.Tests.MacOS
 
             Assert.False(authentication.IsAuthenticated);
             Assert.False(authentication.WhenAuthenticated().IsCompleted);
+        }
+
+        [Fact]
+        public async Task TheSignedInUserIsNotifiedOfASecretSharedWithThem()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string sharer = await _app.CreateAccountAsync("pw");
+            AxSecretsApiClient sharerClient = new AxSecretsApiClient(new RestIdentity(sharer, "pw"), _app.BaseUrl, TimeSpan.FromSeconds(20));
+            Guid secret = Guid.NewGuid();
+            await sharerClient.PutSecretAsync(new SecretApiModel { SecretGuid = secret, EncryptedSecret = "sealed" });
+            await sharerClient.PostSecretShareAsync(secret, new SecretShareApiModel { User = user, EncryptedSecret = "sealed for you" });
+
+            Launch();
+            await SignInAsync(user);
+            UserNotificationService notifications = AxCServiceProvider.GetService<UserNotificationService>();
+            await notifications.LoadNotificationListAsync();
+
+            Assert.Contains(notifications.NotificationModel.Notifications, n => n.Content.Contains(sharer));
         }
 
         private static async Task WaitUntil(Func<bool> condition)

@@ -2,11 +2,18 @@ using CyveZo.Abstractions;
 using CyveZo.App.Entitlement.Contracts;
 using CyveZo.App.Entitlement.Entitlement;
 using CyveZo.App.Entitlement.Services;
+using CyveZo.App.Shared.Business.Service;
+using CyveZo.App.Shared.CloudCore;
+using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Models;
+using CyveZo.App.Shared.Providers;
 using CyveZo.App.Shared.Services;
+using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Services;
+using CyveZo.Core;
 using CyveZo.Core.Authenticator.Service;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.FileActivity;
@@ -17,8 +24,10 @@ namespace CyveZo.App.MacOS;
 
 /// <summary>
 /// The app layer's factories, over the engine's: the sign-in (with its second factor) and the
-/// user's view models, the UI thread, alerts and popups of the desktop pages, feature usage and
-/// the file activity list.
+/// user's view models, the UI thread, alerts, dialogs and popups of the desktop pages, secured
+/// folders and key sharing, the business service, the cloud drives (stand-ins keeping their files
+/// in the work folder), feature usage and the file activity list. The desktop program's file
+/// dialog is registered for its page, but files are chosen in the Mac's pickers.
 /// </summary>
 public static class SharedFactory
 {
@@ -35,7 +44,17 @@ public static class SharedFactory
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
         TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
-        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
+        TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
+        TypeMap.Register.Singleton(() => new ConfirmWipeService());
+        TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
+        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
+        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
+        TypeMap.Register.New<FileProviderItem, FileStorageProvider>(drive =>
+            new LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(Resolve.WorkFolder.FileInfo.FullName, "CloudDrives", drive.Value.ToString())));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());

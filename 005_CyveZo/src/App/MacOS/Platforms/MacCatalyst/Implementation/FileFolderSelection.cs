@@ -168,6 +168,7 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
                     await HandleWipeConfirm(e);
                     break;
                 case FileSelectionType.Folder:
+                case FileSelectionType.ChooseFolder:
                     await HandleFolderSelection(e);
                     break;
                 // Every type not listed above is handled as an open-files pick.
