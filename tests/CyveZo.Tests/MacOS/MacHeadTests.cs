@@ -1,5 +1,7 @@
+using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.MacOS;
+using CyveZo.App.Windows.Components.Pages;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
@@ -124,14 +126,18 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
-        public async Task AFileDroppedOnTheWindowIsEncryptedForTheSignedInUserAndRefusedBeforeTheSignIn()
+        public async Task AFileDroppedOnTheHomePageIsEncryptedForTheSignedInUserAndRefusedBeforeTheSignIn()
         {
             string user = await _app.CreateAccountAsync("pw");
             string clear = ClearFile("dropped.txt");
 
-            Launch();
+            AppDelegate appDelegate = Launch();
             Assert.False(UIDropInteraction.DropFiles(clear));
             await SignInAsync(user);
+            using BunitContext page = new BunitContext();
+            page.JSInterop.Mode = JSRuntimeMode.Loose;
+            page.Services.AddFallbackServiceProvider(appDelegate.Services);
+            page.Render<IndexPage>().WaitForElement(".home-page", TimeSpan.FromSeconds(20));
             Assert.True(UIDropInteraction.DropFiles(clear));
 
             await AssertEncryptedForSignedInUser(clear);

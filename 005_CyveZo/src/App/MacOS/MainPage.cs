@@ -1,6 +1,7 @@
 using System.Linq;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Services;
 using CyveZo.App.Windows.Components;
 using Microsoft.AspNetCore.Components.WebView.Maui;
 using Microsoft.Maui.Controls;
@@ -9,8 +10,9 @@ namespace CyveZo.App.MacOS;
 
 /// <summary>
 /// The window's page: the desktop pages in a BlazorWebView, under an overlay shown while files
-/// are dragged over it. Dropped files are encrypted; a file handed over at launch is opened once
-/// the page is up.
+/// are dragged over it. Files dropped while someone is signed in go to the page shown (the home
+/// page encrypts files, the secured folders page secures folders); a file handed over at launch
+/// is opened once the page is up.
 /// </summary>
 public class MainPage : ContentPage
 {
@@ -22,7 +24,7 @@ public class MainPage : ContentPage
         Content = new Grid { Children = { webView, overlay } };
         DropHandler = new DropHandler(new UIKit.UIView(), overlay,
             () => AxCServiceProvider.LogOnViewModel?.IsLoggedOn == true,
-            files => _ = AxCServiceProvider.LogOnViewModel.FileOperationViewModel.EncryptFiles.ExecuteAsync(files.Where(f => f != null).ToList()));
+            files => AxCServiceProvider.GetService<FileDropService>().Drop(files.Where(f => f != null).ToList()));
     }
 
     public DropHandler DropHandler { get; }
