@@ -398,7 +398,7 @@ namespace CyveZo.App.Shared.ViewModels
                 UserAccount account = await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).AccountAsync().ConfigureAwait(false);
                 if (!IsOffline)
                 {
-                    await ShareKey.AccountKeyPair.EnsureOnServerAsync(Identity, account).ConfigureAwait(false);
+                    await AccountKeyPair.EnsureOnServerAsync(Identity, account).ConfigureAwait(false);
                 }
                 return account.SubscriptionLevel;
             }

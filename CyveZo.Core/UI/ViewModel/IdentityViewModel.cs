@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Service;
 using CyveZo.Core.Session;
 
 namespace CyveZo.Core.UI.ViewModel
@@ -95,7 +96,7 @@ namespace CyveZo.Core.UI.ViewModel
                 return;
             }
 
-            LogOnIdentity = new LogOnIdentity(email, e.Passphrase);
+            LogOnIdentity = await AccountKeyPair.WithKeyPairAsync(new LogOnIdentity(email, e.Passphrase)).ConfigureAwait(false);
             _userSettings.UserEmail = email.Address;
             await _knownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity).ConfigureAwait(false);
         }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model;
+using CyveZo.Common;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
@@ -12,7 +13,7 @@ using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using Newtonsoft.Json.Linq;
 
-namespace CyveZo.App.Shared.ViewModels.ShareKey
+namespace CyveZo.Core.Service
 {
     /// <summary>
     /// Sees to it that a signed-in account has a key pair on the account server, so that others
@@ -21,7 +22,7 @@ namespace CyveZo.App.Shared.ViewModels.ShareKey
     /// without a key pair for the signed-in user takes the one on the server, so that files shared
     /// with the user open here.
     /// </summary>
-    internal static class AccountKeyPair
+    public static class AccountKeyPair
     {
         public static async Task EnsureOnServerAsync(LogOnIdentity identity, UserAccount account)
         {
@@ -37,6 +38,38 @@ namespace CyveZo.App.Shared.ViewModels.ShareKey
                 }
                 return;
             }
+            UserKeyPair keyPair = await SendNewAsync(identity, account).ConfigureAwait(false);
+            await UseAsync(identity, keyPair).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The identity as it signs in to its account: with the account's key pair, the one on the
+        /// server or, when the account has none, a new one made and sent. Without the account
+        /// server, the identity as it is.
+        /// </summary>
+        public static async Task<LogOnIdentity> WithKeyPairAsync(LogOnIdentity identity)
+        {
+            if (identity.Passphrase == Passphrase.Empty || identity.UserKeyPairs.Count > 0 || TypeResolve.New<CyveZoOnlineState>().IsOffline)
+            {
+                return identity;
+            }
+            try
+            {
+                UserAccount account = await TypeResolve.New<LogOnIdentity, IAccountService>(identity).AccountAsync().ConfigureAwait(false);
+                UserKeyPair keyPair = account.AccountKeys.Count > 0 ? FromAccountKey(account.AccountKeys[0], identity.Passphrase) : await SendNewAsync(identity, account).ConfigureAwait(false);
+                return new LogOnIdentity(new[] { keyPair }, identity.Passphrase);
+            }
+            catch (ApiException)
+            {
+                return identity;
+            }
+        }
+
+        /// <summary>
+        /// A new key pair for the account, sent to the server encrypted with the passphrase.
+        /// </summary>
+        private static async Task<UserKeyPair> SendNewAsync(LogOnIdentity identity, UserAccount account)
+        {
             UserKeyPair keyPair = new UserKeyPair(identity.UserEmail, DateTime.UtcNow, TypeResolve.New<KeyPairService>().New());
             AccountKey accountKey = new AccountKey
             {
@@ -48,7 +81,7 @@ namespace CyveZo.App.Shared.ViewModels.ShareKey
             };
             await new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout).PutMyAccountKeysAsync(new[] { accountKey }).ConfigureAwait(false);
             account.AccountKeys.Add(accountKey);
-            await UseAsync(identity, keyPair).ConfigureAwait(false);
+            return keyPair;
         }
 
         /// <summary>
