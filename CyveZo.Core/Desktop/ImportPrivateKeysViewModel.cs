@@ -15,7 +15,8 @@ namespace CyveZo.Core.UI.ViewModel
 {
     /// <summary>
     /// Imports a key pair exported to a file (UserKeyPair.ToArray): the file is opened with the
-    /// password it was exported under, and the key pair becomes one of the signed-in user's.
+    /// password it was exported under, and the key pair becomes one of the signed-in user's, or,
+    /// when no one is signed in, signs its user in.
     /// </summary>
     public class ImportPrivateKeysViewModel : ViewModelBase
     {
@@ -97,6 +98,12 @@ namespace CyveZo.Core.UI.ViewModel
             }
 
             LogOnIdentity identity = _knownIdentities.DefaultEncryptionIdentity;
+            // Signed out (the desktop offers the import only then), the key pair signs in with
+            // the password it was opened with.
+            if (identity == LogOnIdentity.Empty)
+            {
+                identity = new LogOnIdentity(keyPair.UserEmail, new Passphrase(PasswordText));
+            }
             if (keyPair.UserEmail != identity.UserEmail)
             {
                 Error = "The key pair is " + keyPair.UserEmail.Address + "'s, not " + identity.UserEmail.Address + "'s.";

@@ -319,8 +319,8 @@ namespace CyveZo.Core.UI.ViewModel
                 case SessionNotificationType.UserLoggedOn:
                 case SessionNotificationType.UserLoggedOff:
                 case SessionNotificationType.PremiumFeaturesUpdated:
-                    await UpdateLicenseAsync().ConfigureAwait(false);
                     LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
+                    await UpdateLicenseAsync().ConfigureAwait(false);
                     if (notification.NotificationType == SessionNotificationType.UserLoggedOn)
                     {
                         await EncryptPendingFilesAsync().ConfigureAwait(false);
