@@ -75,8 +75,14 @@ namespace Xwt
             Gtk.Application.Run();
         }
 
+        /// <summary>
+        /// True once Exit was asked for: a dialog's loop that ends then ends the loops outside it.
+        /// </summary>
+        internal static bool Exiting { get; private set; }
+
         public static void Exit()
         {
+            Exiting = true;
             Gtk.Application.Quit();
         }
 

@@ -96,7 +96,9 @@ namespace CyveZo.Core.UI.ViewModel
                 return;
             }
 
-            LogOnIdentity = await AccountKeyPair.WithKeyPairAsync(new LogOnIdentity(email, e.Passphrase)).ConfigureAwait(false);
+            // Continues where the sign-in was asked for (the user interface thread), which those
+            // told of the sign-in may need.
+            LogOnIdentity = await AccountKeyPair.WithKeyPairAsync(new LogOnIdentity(email, e.Passphrase));
             _userSettings.UserEmail = email.Address;
             await _knownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity).ConfigureAwait(false);
         }

@@ -319,11 +319,13 @@ namespace CyveZo.Core.UI.ViewModel
                 case SessionNotificationType.UserLoggedOn:
                 case SessionNotificationType.UserLoggedOff:
                 case SessionNotificationType.PremiumFeaturesUpdated:
+                    // Without ConfigureAwait(false): the views bound to these properties are told
+                    // where the session changed, on the user interface thread.
                     LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
-                    await UpdateLicenseAsync().ConfigureAwait(false);
+                    await UpdateLicenseAsync();
                     if (notification.NotificationType == SessionNotificationType.UserLoggedOn)
                     {
-                        await EncryptPendingFilesAsync().ConfigureAwait(false);
+                        await EncryptPendingFilesAsync();
                     }
                     break;
             }
@@ -334,7 +336,7 @@ namespace CyveZo.Core.UI.ViewModel
             LicensePolicy policy = TypeResolve.New<LicensePolicy>();
             if (!(policy is IForcedFreeLicensePolicy))
             {
-                await policy.RefreshAsync(Resolve.KnownIdentities.DefaultEncryptionIdentity).ConfigureAwait(false);
+                await policy.RefreshAsync(Resolve.KnownIdentities.DefaultEncryptionIdentity);
             }
             License = policy.Capabilities;
         }

@@ -144,6 +144,10 @@ namespace Xwt.GtkBackend
             _running = true;
             Gtk.Application.Run();
             Window.Hide();
+            if (Xwt.Application.Exiting)
+            {
+                Gtk.Application.Quit();
+            }
         }
 
         public virtual void EndLoop()

@@ -10,7 +10,8 @@ namespace CyveZo.DesktopXwt.XwtBackend.Gtk3
     /// <summary>
     /// GTK 3 tray element: a status icon whose left click activates the first menu item and whose
     /// right click pops the menu up. A notification is a small undecorated window in the screen's
-    /// top right corner, closed after a while or by a click.
+    /// top right corner, closed after a while or by a click. The title is escaped for the markup
+    /// in .NET: GtkSharp's GLib.Markup.EscapeText hands GLib a wrong length and crashes it.
     /// </summary>
     public class GtkStatusBarElementBackend : IStatusBarElementBackend
     {
@@ -60,7 +61,7 @@ namespace CyveZo.DesktopXwt.XwtBackend.Gtk3
             _statusIcon.TooltipText = title;
             var window = new Gtk.Window(Gtk.WindowType.Popup) { Title = title, BorderWidth = 12 };
             var box = new Gtk.Box(Gtk.Orientation.Vertical, 6);
-            box.PackStart(new Gtk.Label { Markup = "<b>" + GLib.Markup.EscapeText(title ?? string.Empty) + "</b>", Xalign = 0f }, false, false, 0);
+            box.PackStart(new Gtk.Label { Markup = "<b>" + System.Security.SecurityElement.Escape(title ?? string.Empty) + "</b>", Xalign = 0f }, false, false, 0);
             box.PackStart(new Gtk.Label(text ?? string.Empty) { Xalign = 0f, LineWrap = true, MaxWidthChars = 50 }, false, false, 0);
             var eventBox = new Gtk.EventBox();
             eventBox.Add(box);
