@@ -131,3 +131,27 @@ window.axcFirebase = {
 window.getWindowWidth = function () {
     return window.innerWidth;
 };
+
+// The home's context menus (recent files, secured folders): a right click on a row opens its
+// menu at the pointer, any click closes it.
+document.addEventListener("contextmenu", function (event) {
+    var target = event.target.closest ? event.target.closest(".context-menu-target, .recent-folder-action-cls") : null;
+    if (!target) {
+        return;
+    }
+    var menu = document.getElementById(target.classList.contains("context-menu-target") ? "homeContextMenu" : "securedContextMenu");
+    if (!menu) {
+        return;
+    }
+    event.preventDefault();
+    menu.style.display = "block";
+    menu.style.position = "fixed";
+    menu.style.left = event.clientX + "px";
+    menu.style.top = event.clientY + "px";
+});
+document.addEventListener("click", function () {
+    ["homeContextMenu", "securedContextMenu"].forEach(function (id) {
+        var menu = document.getElementById(id);
+        if (menu) { menu.style.display = "none"; }
+    });
+});
