@@ -108,7 +108,7 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
                 case KeyManagement.ImportPublicKey:
                 case KeyManagement.ImportFriendsPublicKey:
                     IDataStore file = await TypeResolve.New<IFilePicker>().ChooseFileAsync();
-                    if (!file.IsAvailable)
+                    if (file == null || !file.IsAvailable)
                     {
                         return;
                     }

@@ -136,6 +136,7 @@ public class Program
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
         TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
+        TypeMap.Register.Singleton<Shared.Desktop.Services.Interface.IFilePicker>(() => TypeResolve.New<FileSelection>());
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());

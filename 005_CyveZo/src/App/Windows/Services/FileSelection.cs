@@ -4,16 +4,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using CyveZo.Abstractions;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Desktop.Services.Interface;
+using CyveZo.Core.IO;
 using CyveZo.Core.UI;
 
 /// <summary>
 /// Stands in for the Windows open, save and folder dialogs, which a page in a browser cannot
 /// show: the window's FileSelectionDialog asks for the paths on this machine, one a line. The
 /// question before a file is wiped goes to the ConfirmWipeDialog. The file operations ask from
-/// their own thread and wait for the answer.
+/// their own thread and wait for the answer. As the file picker it answers the file chosen, or
+/// null when none was.
 /// </summary>
-public class FileSelection : IDataItemSelection
+public class FileSelection : IDataItemSelection, IFilePicker
 {
     private readonly ConfirmWipeService confirmWipeService;
 
@@ -42,6 +46,21 @@ public class FileSelection : IDataItemSelection
         answered = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
         OnChange?.Invoke();
         return answered.Task;
+    }
+
+    public Task<IDataStore> ChooseFileAsync()
+    {
+        return ChooseFileAsync(new FilePickerParameters());
+    }
+
+    public async Task<IDataStore> ChooseFileAsync(FilePickerParameters parameters)
+    {
+        FileSelectionEventArgs e = new FileSelectionEventArgs(Array.Empty<string>())
+        {
+            FileSelectionType = parameters.Filter == FilePickerFilter.CyveZoFiles ? FileSelectionType.Decrypt : FileSelectionType.AllPossible,
+        };
+        await HandleSelection(e);
+        return e.Cancel || e.SelectedFiles.Count == 0 ? null! : TypeResolve.New<string, IDataStore>(e.SelectedFiles[0]);
     }
 
     /// <summary>
