@@ -10,7 +10,22 @@ namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
 /// </summary>
 public class SubActionViewModel
 {
+    public SubActionViewModel()
+        : this(new FileProviderSelectionViewModel())
+    {
+    }
+
+    public SubActionViewModel(FileProviderSelectionViewModel fileProviderViewModel)
+    {
+        FileProviderViewModel = fileProviderViewModel;
+    }
+
     public event Action? OnUpdateViewState;
+
+    /// <summary>
+    /// The cloud drives, shared with the home page's cloud services card.
+    /// </summary>
+    public FileProviderSelectionViewModel FileProviderViewModel { get; }
 
     public Task EncryptionUpgrade(EventArgs e)
     {
