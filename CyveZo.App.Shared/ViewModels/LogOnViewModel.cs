@@ -232,6 +232,8 @@ namespace CyveZo.App.Shared.ViewModels
 
         public CommonDialogService FolderSettingsDialog { get; } = new CommonDialogService();
 
+        public CommonDialogService RenewSubscriptionDialog { get; } = new CommonDialogService();
+
         public CommonDialogService AdvancedOptionsDialog { get; } = new CommonDialogService();
 
         /// <summary>

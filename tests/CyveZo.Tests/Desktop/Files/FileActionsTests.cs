@@ -18,7 +18,7 @@ namespace CyveZo.Tests.Desktop.Files
     /// they leave on the recent files and find files lists.
     /// </summary>
     [Collection("App")]
-    public class FileActionsTests : IClassFixture<AppFixture>
+    public class FileActionsTests : IClassFixture<AppFixture>, IAsyncLifetime
     {
         private readonly AppFixture _app;
 
@@ -28,6 +28,13 @@ namespace CyveZo.Tests.Desktop.Files
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
             TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
         }
+
+        public Task InitializeAsync() => Task.CompletedTask;
+
+        /// <summary>
+        /// Signs out, as the other tests of the collection start signed out.
+        /// </summary>
+        public Task DisposeAsync() => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
 
         [Fact]
         public async Task EncryptingAFileChosenInTheFileDialogPutsItOnTheRecentFiles()
@@ -66,15 +73,13 @@ namespace CyveZo.Tests.Desktop.Files
         }
 
         [Fact]
-        public void FindFilesMatchesThePathIgnoringCase()
+        public async Task FindFilesMatchesThePathIgnoringCase()
         {
             string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Find")).FullName;
             File.WriteAllText(Path.Combine(folder, "Budget-xlsx" + CyveZoFile.Extension), "x");
             File.WriteAllText(Path.Combine(folder, "notes-txt" + CyveZoFile.Extension), "x");
-            RecentFoldersViewModel folders = TypeResolve.New<RecentFoldersViewModel>();
-            File.WriteAllText(Resolve.WorkFolder.FileInfo.FileItemInfo("SecuredFolders.txt").FullName, "[{\"Path\":" + System.Text.Json.JsonSerializer.Serialize(folder) + "}]");
-            folders.Initialize();
-            FindFilesViewModel find = new FindFilesViewModel(TypeResolve.New<LogOnViewModel>(), folders);
+            await TypeResolve.New<MainViewModel>().AddWatchedFolders.ExecuteAsync(new[] { folder });
+            FindFilesViewModel find = new FindFilesViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>());
 
             find.LoadSecuredFilesList();
             find.FilterSecuredFiles("BUDGET");

@@ -13,7 +13,7 @@ namespace CyveZo.Tests.Desktop.Folders
     /// A secured folder's settings: subfolders left out of its encryption.
     /// </summary>
     [Collection("App")]
-    public class FolderSettingsTests : IClassFixture<AppFixture>
+    public class FolderSettingsTests : IClassFixture<AppFixture>, IAsyncLifetime
     {
         private readonly AppFixture _app;
 
@@ -22,6 +22,13 @@ namespace CyveZo.Tests.Desktop.Folders
             _app = app;
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
         }
+
+        public Task InitializeAsync() => Task.CompletedTask;
+
+        /// <summary>
+        /// Signs out, as the other tests of the collection start signed out.
+        /// </summary>
+        public Task DisposeAsync() => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
 
         [Fact]
         public async Task FilesOfAnExcludedSubfolderStayPlainWhenPendingFilesAreEncrypted()
