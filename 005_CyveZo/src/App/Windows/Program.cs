@@ -139,7 +139,6 @@ public class Program
         TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
-        TypeMap.Register.New<ILauncher>(() => new Launcher());
         TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
