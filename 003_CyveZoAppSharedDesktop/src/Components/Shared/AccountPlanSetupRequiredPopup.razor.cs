@@ -1,13 +1,9 @@
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Entitlement.Entitlement;
-using CyveZo.App.Shared.Desktop.Utilities;
 using CyveZo.Abstractions;
 using CyveZo.Api.Account.GetAccount;
-using CyveZo.Core.Model;
-using CyveZo.Core.UI.ViewModel.PlanAndPay;
 using CyveZo.App.Shared.Services;
-using CyveZo.Common.Await;
 using CyveZo.Desktop;
 using Microsoft.AspNetCore.Components;
 using System;
