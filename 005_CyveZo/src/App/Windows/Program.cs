@@ -140,6 +140,7 @@ public class Program
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
         TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.New(() => new Shared.ViewModels.AccountStatusViewModel());
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
         TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
