@@ -139,11 +139,12 @@ public class Program
         TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
-        TypeMap.Register.New<ILauncher>(() => new Launcher());
         TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.New(() => new Shared.ViewModels.AccountStatusViewModel());
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
         TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
+        TypeMap.Register.Singleton<Shared.Desktop.Services.Interface.IFilePicker>(() => TypeResolve.New<FileSelection>());
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
