@@ -19,14 +19,13 @@ using CyveZo.Core.UI;
 using CyveZo.Core.UI.FileActivity;
 using CyveZo.Core.UI.ViewModel;
 using IStatusAlertService = CyveZo.App.Shared.Services.Interface.IStatusAlertService;
+using WindowsProgram = CyveZo.App.Windows.Program;
 
 namespace CyveZo.App.MacOS;
 
 /// <summary>
-/// The app layer's factories, over the engine's: the sign-in (with its second factor) and the
-/// user's view models, the UI thread, alerts, dialogs and popups of the desktop pages, secured
-/// folders and key sharing, the business service, the cloud drives (stand-ins keeping their files
-/// in the work folder), feature usage and the file activity list. The desktop program's file
+/// The app layer's factories, over the engine's: the UI thread, then those the desktop program
+/// registers (<see cref="WindowsProgram.RegisterAppLayerFactories"/>). The desktop program's file
 /// dialog is registered for its page, but files are chosen in the Mac's pickers.
 /// </summary>
 public static class SharedFactory
@@ -34,29 +33,6 @@ public static class SharedFactory
     public static void RegisterTypeFactories()
     {
         TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
-        TypeMap.Register.Singleton(() => new LogOnViewModel
-        {
-            MainViewModel = TypeResolve.New<MainViewModel>(),
-            FileOperationViewModel = TypeResolve.New<FileOperationViewModel>(),
-        });
-        TypeMap.Register.Singleton(() => new RegisterViewModel());
-        TypeMap.Register.Singleton(() => new UserService());
-        TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
-        TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
-        TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
-        TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
-        TypeMap.Register.Singleton(() => new UserPromptViewModel(TypeResolve.New<LogOnViewModel>()));
-        TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
-        TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
-        TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
-        TypeMap.Register.Singleton(() => new ConfirmWipeService());
-        TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
-        TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
-        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
-        TypeMap.Register.New<FileProviderItem, FileStorageProvider>(drive =>
-            new LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(Resolve.WorkFolder.FileInfo.FullName, "CloudDrives", drive.Value.ToString())));
-        TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
-        TypeMap.Register.New(() => new UserEntitlementService());
-        TypeMap.Register.Singleton(() => new FileActivityStore());
+        WindowsProgram.RegisterAppLayerFactories();
     }
 }

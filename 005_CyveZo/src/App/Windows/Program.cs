@@ -105,10 +105,6 @@ public class Program
             new CachingNotificationService(new DeviceNotificationService(new LocalNotificationService(), new ApiNotificationService(new AxNotificationApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
         TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity =>
             new CachingSecuredMessengerService(new DeviceSecuredMessengerService(new LocalSecuredMessengerService(identity, Resolve.WorkFolder.FileInfo), new ApiSecuredMessengerService(new Api.SecuredMessenger.SecureMsgrDbApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout)))));
-        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
-        // The cloud drives are stand-ins: each keeps its files in a folder of the work folder.
-        TypeMap.Register.New<Shared.Providers.FileProviderItem, Shared.CloudCore.FileStorageProvider>(drive =>
-            new Shared.CloudCore.LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(workFolderPath, "CloudDrives", drive.Value.ToString())));
         TypeMap.Register.New(() => new GlobalApiClient(Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New(() => new CyveZoApiClient(Resolve.KnownIdentities.DefaultEncryptionIdentity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout));
         TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
@@ -124,6 +120,22 @@ public class Program
         TypeMap.Register.Singleton(() => new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
         TypeMap.Register.Singleton(() => new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), TypeResolve.New<IdentityViewModel>()));
         TypeMap.Register.Singleton(() => new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings));
+        RegisterAppLayerFactories();
+        TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
+        TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
+        TypeMap.Register.New(() => new Shared.ViewModels.AccountStatusViewModel());
+        TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
+        TypeMap.Register.Singleton<Shared.Desktop.Services.Interface.IFilePicker>(() => TypeResolve.New<FileSelection>());
+    }
+
+    /// <summary>
+    /// The app layer's factories that the desktop heads share: the sign-in (with its second
+    /// factor), alerts, dialogs and popups of the desktop pages, secured folders and key sharing,
+    /// the file dialog, the business service, the cloud drives (stand-ins: each keeps its files in
+    /// a folder of the work folder), feature usage and the file activity list.
+    /// </summary>
+    public static void RegisterAppLayerFactories()
+    {
         TypeMap.Register.Singleton(() => new LogOnViewModel
         {
             MainViewModel = TypeResolve.New<MainViewModel>(),
@@ -131,7 +143,6 @@ public class Program
         });
         TypeMap.Register.Singleton(() => new RegisterViewModel());
         TypeMap.Register.Singleton(() => new UserService());
-        TypeMap.Register.Singleton(() => new PasswordStrengthEvaluator(100, 8));
         TypeMap.Register.Singleton(() => new LogOnService(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RegisterViewModel>(), TypeResolve.New<MainViewModel>()));
         TypeMap.Register.Singleton<IStatusAlertService>(() => new StatusAlertService());
         TypeMap.Register.Singleton(() => new GlobalDialogViewModel(TypeResolve.New<LogOnViewModel>()));
@@ -139,17 +150,16 @@ public class Program
         TypeMap.Register.Singleton(() => new RecentFoldersViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new ShareKeyViewModel(TypeResolve.New<LogOnViewModel>()));
         TypeMap.Register.Singleton(() => new FolderSettingsViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()));
-        TypeMap.Register.Singleton<IBrowser>(() => new Browser(TypeResolve.New<IStatusAlertService>()));
-        TypeMap.Register.New(() => new Shared.ViewModels.AccountStatusViewModel());
         TypeMap.Register.Singleton(() => new ConfirmWipeService());
         TypeMap.Register.Singleton(() => new FileSelection(TypeResolve.New<ConfirmWipeService>()));
-        TypeMap.Register.Singleton<IDataItemSelection>(() => TypeResolve.New<FileSelection>());
-        TypeMap.Register.Singleton<Shared.Desktop.Services.Interface.IFilePicker>(() => TypeResolve.New<FileSelection>());
         TypeMap.Register.Singleton<IPopup>(() => new Popup(TypeResolve.New<GlobalDialogViewModel>(), TypeResolve.New<UserPromptViewModel>()));
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());
         TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
+        TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
+        TypeMap.Register.New<Shared.Providers.FileProviderItem, Shared.CloudCore.FileStorageProvider>(drive =>
+            new Shared.CloudCore.LocalFolderDrive(drive.Name ?? drive.Value.ToString(), Path.Combine(Resolve.WorkFolder.FileInfo.FullName, "CloudDrives", drive.Value.ToString())));
     }
 
     /// <summary>
