@@ -53,11 +53,14 @@ namespace Microsoft.Maui
             base.OnResume();
             _window?.Resumed();
             _window?.Activated();
+            // The window's page is on screen now, as the platform's page host tells it.
+            (_window as Microsoft.Maui.Controls.Window)?.Page?.SendAppearing();
         }
 
         protected internal override void OnPause()
         {
             base.OnPause();
+            (_window as Microsoft.Maui.Controls.Window)?.Page?.SendDisappearing();
             _window?.Deactivated();
         }
 
