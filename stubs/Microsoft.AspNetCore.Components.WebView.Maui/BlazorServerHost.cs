@@ -61,7 +61,14 @@ internal sealed class BlazorServerHost(BlazorWebView view, IServiceProvider maui
         builder.WebHost.UseStaticWebAssets();
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         bool detailedErrors = mauiServices.GetService<BlazorWebViewDeveloperTools>() != null;
-        builder.Services.AddRazorComponents().AddInteractiveServerComponents(options => options.DetailedErrors = detailedErrors);
+        // A WebView is the app's one page for the app's life and always answers its scripts: a page
+        // whose browser went away keeps waiting for it rather than cancelling the app's script calls.
+        builder.Services.AddRazorComponents().AddInteractiveServerComponents(options =>
+        {
+            options.DetailedErrors = detailedErrors;
+            options.JSInteropDefaultCallTimeout = Timeout.InfiniteTimeSpan;
+            options.DisconnectedCircuitRetentionPeriod = TimeSpan.FromDays(24);
+        });
         builder.Services.AddSingleton(services => HostPageDocument.Load(
             services.GetRequiredService<IWebHostEnvironment>().WebRootFileProvider, Path.GetFileName(hostPage), view.RootComponents));
         builder.Services.AddSingleton<IHostLifetime, AppLifetime>();
