@@ -56,22 +56,7 @@ function toggleClass() {
     });
 }
 
-// A press held for half a second is a long press.
-var longPressTimer = null;
-function startLongPress(dotNetRef) {
-    cancelLongPress();
-    longPressTimer = setTimeout(function () {
-        longPressTimer = null;
-        dotNetRef.invokeMethodAsync("HandleLongPress");
-    }, 500);
-}
-
-function cancelLongPress() {
-    if (longPressTimer) {
-        clearTimeout(longPressTimer);
-        longPressTimer = null;
-    }
-}
+// The long press (startLongPress, cancelLongPress) comes with the messages list's own script.
 
 // A swipe to the left slides a notification aside.
 function addSwipeHandlersToNotifications() {
