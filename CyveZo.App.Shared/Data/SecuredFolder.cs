@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace CyveZo.App.Shared.Data
 {
@@ -8,8 +9,6 @@ namespace CyveZo.App.Shared.Data
     public class SecuredFolder
     {
         public string Path { get; set; } = string.Empty;
-
-        public DateTime AddedUtc { get; set; }
 
         /// <summary>
         /// The folder's files were decrypted for a while; they are encrypted again on the next

@@ -16,6 +16,7 @@ using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
+using Newtonsoft.Json;
 
 namespace CyveZo.App.Shared.Utility.View
 {
@@ -81,6 +82,50 @@ namespace CyveZo.App.Shared.Utility.View
                     ? folders.OrderBy(f => f.Path, StringComparer.OrdinalIgnoreCase)
                     : folders;
                 return _newestFirst && !_sortByContent ? sorted.Reverse() : sorted;
+            }
+        }
+
+        /// <summary>
+        /// The subfolders of the secured folder whose files are left as they are.
+        /// </summary>
+        public IReadOnlyList<string> IgnoredFolders(string path)
+        {
+            lock (_lock)
+            {
+                return IgnoredFoldersStore.TryGetValue(path, out List<string>? ignored) ? ignored.ToList() : new List<string>();
+            }
+        }
+
+        public void SetIgnoredFolders(string path, IEnumerable<string> ignoredFolders)
+        {
+            lock (_lock)
+            {
+                IgnoredFoldersStore[path] = ignoredFolders.ToList();
+                File.WriteAllText(StorePath, JsonConvert.SerializeObject(IgnoredFoldersStore, Formatting.Indented));
+            }
+            RefreshPendingState(false);
+        }
+
+        private static string StorePath
+        {
+            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("FolderSettings.txt").FullName; }
+        }
+
+        private Dictionary<string, List<string>>? _ignoredFolders;
+
+        /// <summary>
+        /// The folder settings: each secured folder's ignored subfolders, kept beside the engine's watched folders.
+        /// </summary>
+        private Dictionary<string, List<string>> IgnoredFoldersStore
+        {
+            get
+            {
+                if (_ignoredFolders is null)
+                {
+                    Dictionary<string, List<string>>? stored = File.Exists(StorePath) ? JsonConvert.DeserializeObject<Dictionary<string, List<string>>>(File.ReadAllText(StorePath)) : null;
+                    _ignoredFolders = new Dictionary<string, List<string>>(stored ?? new Dictionary<string, List<string>>(), StringComparer.OrdinalIgnoreCase);
+                }
+                return _ignoredFolders;
             }
         }
 
@@ -168,7 +213,6 @@ namespace CyveZo.App.Shared.Utility.View
 
         /// <summary>
         /// Does a context menu action on the folder last given to <see cref="SecuredContextMenu"/>.
-        /// Sharing keys and folder settings are not done here.
         /// </summary>
         public async Task OnContextMenuAction(MouseEventArgs e, SecuredFolderContextMenu action)
         {
@@ -205,6 +249,14 @@ namespace CyveZo.App.Shared.Utility.View
                     await RemoveFolderAsync(path);
                     break;
 
+                case SecuredFolderContextMenu.ShareKeys:
+                    await TypeResolve.New<ShareKeyViewModel>().InitializeAsync(new[] { path });
+                    return;
+
+                case SecuredFolderContextMenu.Settings:
+                    TypeResolve.New<FolderSettingsViewModel>().Show(path);
+                    return;
+
                 default:
                     return;
             }
@@ -237,14 +289,16 @@ namespace CyveZo.App.Shared.Utility.View
         /// <summary>
         /// The files of the folder and its subfolders that are still to be encrypted.
         /// </summary>
-        private static IEnumerable<IDataStore> PendingFiles(string path)
+        private IEnumerable<IDataStore> PendingFiles(string path)
         {
             if (!Directory.Exists(path))
             {
                 return Enumerable.Empty<IDataStore>();
             }
             FileFilter filter = TypeResolve.New<FileFilter>();
+            IReadOnlyList<string> ignored = IgnoredFolders(path);
             return Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+                .Where(file => !ignored.Any(folder => file.StartsWith(folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase)))
                 .Select(file => TypeResolve.New<IDataStore>(file))
                 .Where(file => filter.IsEncryptable(file))
                 .ToList();
@@ -254,7 +308,7 @@ namespace CyveZo.App.Shared.Utility.View
         /// Encrypts the pending files of the folders with the signed-in user's key, and tells the
         /// session which were encrypted. Without a signed-in user nothing is encrypted.
         /// </summary>
-        private static void EncryptPendingFiles(IEnumerable<string> paths)
+        private void EncryptPendingFiles(IEnumerable<string> paths)
         {
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
             if (identity == LogOnIdentity.Empty)
