@@ -27,8 +27,6 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
     {
         private readonly IDictionary<string, object> _parameters;
 
-        private readonly ICustomNavigationService? _navigationService;
-
         public SecureFilesViewModel()
             : this(false, new Dictionary<string, object>(), null)
         {
@@ -36,12 +34,12 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
 
         /// <summary>
         /// The parameters carry the picked files under "FilePickerItemViewModel" and the place
-        /// they come from under "FileStorageProvider".
+        /// they come from under "FileStorageProvider". The file picker is a popup of the home
+        /// screen, which stays where it is: the plan and the navigation are not needed here.
         /// </summary>
         public SecureFilesViewModel(bool hasPaidSubscription, IDictionary<string, object> parameters, ICustomNavigationService? navigationService)
         {
             _parameters = parameters;
-            _navigationService = navigationService;
             AddFileCommand = new Command(async () => await AddFileAsync());
             OpenFileCommand = new Command<FileDetails>(async file => await OpenFileAsync(file));
         }
@@ -90,7 +88,7 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
 
         /// <summary>
         /// Runs the operation the picker was opened for on the picked files (their ids are their
-        /// paths on the device), then returns to the home screen.
+        /// paths on the device).
         /// </summary>
         public async Task TriggerFileOperationProcess()
         {
@@ -112,7 +110,6 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
                     await FileOperations.OpenFiles.ExecuteAsync(paths);
                     break;
             }
-            _navigationService?.NavigateTo("/");
         }
     }
 }

@@ -15,6 +15,15 @@ namespace CyveZo.App.Mobile
     {
         public static void Main()
         {
+            Start();
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>
+        /// Creates the application, then creates, starts and resumes its launcher activity.
+        /// </summary>
+        public static MainActivity Start()
+        {
             // A phone gives every app its files folder (MyDocuments); here it is made under HOME.
             System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
             Instrumentation instrumentation = new Instrumentation();
@@ -25,8 +34,7 @@ namespace CyveZo.App.Mobile
             instrumentation.CallActivityOnCreate(activity, null);
             instrumentation.CallActivityOnStart(activity);
             instrumentation.CallActivityOnResume(activity);
-
-            Thread.Sleep(Timeout.Infinite);
+            return activity;
         }
     }
 }

@@ -1,0 +1,112 @@
+using CyveZo.Abstractions;
+using CyveZo.App.Mobile;
+using CyveZo.App.Mobile.Platforms.Android.Services;
+using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Mobile.Core.Purchase;
+using CyveZo.App.Shared.Mobile.UI.Services;
+using CyveZo.App.Shared.Mobile.ViewModels;
+using CyveZo.App.Shared.Utility;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Shared.ViewModels.FileBrowser;
+using CyveZo.Core;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Xunit;
+using FileOperationOption = CyveZo.App.Shared.Mobile.Utility.FileOperationOption;
+using ProviderName = CyveZo.App.Shared.CloudCore.CloudFileProviderUtility.FileProvider;
+
+namespace CyveZo.Tests.Mobile
+{
+    /// <summary>
+    /// The Android head as a phone starts it (MainApplication, then MainActivity), with its home in
+    /// a folder of its own and the account server stand-in as its server.
+    /// </summary>
+    public class AndroidHeadTests : IClassFixture<AppFixture>, IDisposable
+    {
+        private readonly AppFixture _app;
+
+        private readonly string? _home = Environment.GetEnvironmentVariable("HOME");
+
+        private readonly string _testHome = Path.Combine(Path.GetTempPath(), "CyveZoAndroidTests", Guid.NewGuid().ToString("N"));
+
+        public AndroidHeadTests(AppFixture app)
+        {
+            _app = app;
+            Directory.CreateDirectory(Path.Combine(_testHome, "CyveZo"));
+            File.WriteAllText(Path.Combine(_testHome, "CyveZo", "UserSettings.txt"), "{\"RestApiBaseUrl\":\"" + _app.BaseUrl + "\"}");
+            Environment.SetEnvironmentVariable("HOME", _testHome);
+            Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", "http://127.0.0.1:0");
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("HOME", _home);
+            Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", null);
+            Directory.Delete(_testHome, true);
+        }
+
+        private async Task StartAndSignInAsync()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            CyveZo.App.Mobile.Program.Start();
+            LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
+            await WaitUntil(() => logOn.IsVisible);
+            logOn.LogOnAccountModel.UserEmail = user;
+            logOn.LogOnAccountModel.PasswordText = "pw";
+            logOn.PageResult = DialogResult.OK;
+            await WaitUntil(() => logOn.IsLoggedOn);
+        }
+
+        [Fact]
+        public async Task AFilePickedInThePhonesStorageIsEncryptedForTheUserWhoSignedIn()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "Documents", "note.txt");
+            File.WriteAllText(clear, "on the phone");
+
+            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.Local));
+            FilePickerViewModel picker = AxCServiceProvider.GetService<FilePickerViewModel>();
+            await picker.ProcessSelectedFile(picker.Files.Single(f => f.FileName == "Documents"));
+            await picker.ProcessSelectedFile(picker.Files.Single(f => f.FileName == "note.txt"));
+
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
+            Assert.Equal("on the phone", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Fact]
+        public async Task APlanBoughtThroughGooglePlayIsNotBought()
+        {
+            await StartAndSignInAsync();
+            IInAppPurchaseService store = TypeResolve.New<IInAppPurchaseService>();
+            string? failed = null;
+            store.OnPurchaseFailed += (product, reason) => failed = product;
+
+            bool bought = await store.PurchaseAsync(new PricingViewModel { Id = "cyvezo_premium" });
+
+            Assert.False(bought);
+            Assert.Equal("cyvezo_premium", failed);
+        }
+
+        [Fact]
+        public void AnImageTypeIsOpenedAsAnyImageAndADocumentTypeAsItIs()
+        {
+            Assert.Equal("image/*", AdditionalMimeTypeMapping.ChangeMimeTypeToMoreGeneric(AdditionalMimeTypeMapping.DetermineMimeType("bmp")));
+            Assert.Equal("application/pdf", AdditionalMimeTypeMapping.ChangeMimeTypeToMoreGeneric(AdditionalMimeTypeMapping.DetermineMimeType("pdf")));
+            Assert.Null(AdditionalMimeTypeMapping.DetermineMimeType("unknownext"));
+        }
+
+        private static async Task WaitUntil(Func<bool> condition)
+        {
+            for (int i = 0; i < 300 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+            Assert.True(condition());
+        }
+    }
+}
