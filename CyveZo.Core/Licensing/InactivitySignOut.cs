@@ -6,9 +6,9 @@ namespace CyveZo.Core.Runtime
 {
     /// <summary>
     /// Signs the user out when the given time has passed. A zero time, or no sign-out to run,
-    /// never signs out.
+    /// never signs out; disposed, it no longer signs out.
     /// </summary>
-    public class InactivitySignOut
+    public class InactivitySignOut : IDisposable
     {
         private readonly Timer? _timer;
 
@@ -18,6 +18,11 @@ namespace CyveZo.Core.Runtime
             {
                 _timer = new Timer(_ => _ = signOut(), null, signOutAfter, Timeout.InfiniteTimeSpan);
             }
+        }
+
+        public void Dispose()
+        {
+            _timer?.Dispose();
         }
     }
 }

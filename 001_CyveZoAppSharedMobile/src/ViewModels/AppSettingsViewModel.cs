@@ -106,10 +106,15 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         public void OnInactivityContextMenu(int timeout, MouseEventArgs e)
         {
             InactivitySignOut = timeout;
+            // The time chosen before no longer counts.
+            _signOut?.Dispose();
             InactivitySignOut signOut = new InactivitySignOut(TimeSpan.FromMinutes(timeout), () => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty));
+            _signOut = signOut;
             TypeMap.Register.Singleton(() => signOut);
             UpdateViewState();
         }
+
+        private InactivitySignOut? _signOut;
 
         public void ShowUpgradePopup()
         {
