@@ -1,3 +1,4 @@
+using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.Mobile;
 using CyveZo.App.Mobile.Platforms.Android.Services;
@@ -11,6 +12,7 @@ using CyveZo.App.Shared.ViewModels.FileBrowser;
 using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
+using Microsoft.Maui;
 using Xunit;
 using FileOperationOption = CyveZo.App.Shared.Mobile.Utility.FileOperationOption;
 using ProviderName = CyveZo.App.Shared.CloudCore.CloudFileProviderUtility.FileProvider;
@@ -76,6 +78,21 @@ namespace CyveZo.Tests.Mobile
             TypeResolve.New<IProgressBackground>().WaitForIdle();
             byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
             Assert.Equal("on the phone", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Fact]
+        public void ThePhoneOpensOnTheCarouselAndGoesFromItToTheSignInPage()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+
+            IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
+            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#carousel-container")), TimeSpan.FromSeconds(10));
+            routes.Find(".login-link a").Click();
+
+            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#login-password-inp")), TimeSpan.FromSeconds(10));
         }
 
         [Fact]
