@@ -7,28 +7,16 @@ using System.Text;
 namespace AccountServer
 {
     /// <summary>
-    /// The second-factor calls, and the rule that an account with a second factor signs in
-    /// (GET /api/users/my/account) only after a code was verified for it: for the remembered days
-    /// when the user asked to be remembered, else for one sign-in session of 12 hours. The other
-    /// calls need the password only, as before.
+    /// The second-factor calls: whether an account needs a second factor (not while a code verified
+    /// for it is remembered, for the remembered days or else for one sign-in session of 12 hours),
+    /// and the codes. The apps ask for the second factor themselves; the other calls need the
+    /// password only.
     /// </summary>
     public static class MultiFactorEndpoints
     {
         public static void MapMultiFactor(this WebApplication app)
         {
             MultiFactorStore mfa = new MultiFactorStore();
-            app.Use(async (context, next) =>
-            {
-                if (HttpMethods.IsGet(context.Request.Method) && context.Request.Path.Equals("/api/users/my/account", StringComparison.OrdinalIgnoreCase)
-                    && SignedIn(context.Request, app) is AccountRecord account && !mfa.HasPassed(account.User))
-                {
-                    context.Response.StatusCode = StatusCodes.Status403Forbidden;
-                    await context.Response.WriteAsync("A second factor is required.");
-                    return;
-                }
-                await next(context);
-            });
-
             app.MapGet("/api/users/my/account/mfa", (HttpRequest request) =>
                 SignedIn(request, app) is AccountRecord account ? Results.Ok(mfa.Required(account.User)) : Results.Unauthorized());
             app.MapPost("/api/users/my/account/mfa/authenticator", (HttpRequest request) =>
