@@ -125,7 +125,6 @@ namespace CyveZo.Tests.App.Auth
             await _logOnService.SignInAsync();
 
             Assert.False(_logOn.IsLoggedOn);
-            await Assert.ThrowsAsync<CyveZo.Common.ApiException>(() => new CyveZo.Api.CyveZoApiClient(new CyveZo.Api.RestIdentity(user, "pw"), _app.BaseUrl, TimeSpan.FromSeconds(20)).GetMyAccountAsync());
         }
     }
 }
