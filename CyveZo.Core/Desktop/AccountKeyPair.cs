@@ -34,7 +34,7 @@ namespace CyveZo.Core.Service
             {
                 if (identity.UserKeyPairs.Count == 0)
                 {
-                    await UseAsync(identity, FromAccountKey(account.AccountKeys[0], identity.Passphrase)).ConfigureAwait(false);
+                    await UseAsync(identity, await OpenAsync(identity, account.AccountKeys[0]).ConfigureAwait(false)).ConfigureAwait(false);
                 }
                 return;
             }
@@ -56,7 +56,7 @@ namespace CyveZo.Core.Service
             try
             {
                 UserAccount account = await TypeResolve.New<LogOnIdentity, IAccountService>(identity).AccountAsync().ConfigureAwait(false);
-                UserKeyPair keyPair = account.AccountKeys.Count > 0 ? FromAccountKey(account.AccountKeys[0], identity.Passphrase) : await SendNewAsync(identity, account).ConfigureAwait(false);
+                UserKeyPair keyPair = account.AccountKeys.Count > 0 ? await OpenAsync(identity, account.AccountKeys[0]).ConfigureAwait(false) : await SendNewAsync(identity, account).ConfigureAwait(false);
                 return new LogOnIdentity(new[] { keyPair }, identity.Passphrase);
             }
             catch (ApiException)
@@ -71,6 +71,28 @@ namespace CyveZo.Core.Service
         private static async Task<UserKeyPair> SendNewAsync(LogOnIdentity identity, UserAccount account)
         {
             UserKeyPair keyPair = new UserKeyPair(identity.UserEmail, DateTime.UtcNow, TypeResolve.New<KeyPairService>().New());
+            account.AccountKeys.Add(await SendAsync(identity, keyPair).ConfigureAwait(false));
+            return keyPair;
+        }
+
+        /// <summary>
+        /// The account's key pair; one the server made when the user was invited is sent back
+        /// encrypted with the passphrase, in place of the one the server kept.
+        /// </summary>
+        private static async Task<UserKeyPair> OpenAsync(LogOnIdentity identity, AccountKey accountKey)
+        {
+            if (accountKey.PrivatePem.Length == 0)
+            {
+                return FromAccountKey(accountKey, identity.Passphrase);
+            }
+            JObject pems = new JObject { ["publickey"] = accountKey.PublicPem, ["privatekey"] = accountKey.PrivatePem };
+            UserKeyPair keyPair = new UserKeyPair(identity.UserEmail, accountKey.Timestamp, TypeResolve.New<IStringSerializer>().Deserialize<IAsymmetricKeyPair>(pems.ToString()));
+            await SendAsync(identity, keyPair).ConfigureAwait(false);
+            return keyPair;
+        }
+
+        private static async Task<AccountKey> SendAsync(LogOnIdentity identity, UserKeyPair keyPair)
+        {
             AccountKey accountKey = new AccountKey
             {
                 User = identity.UserEmail.Address,
@@ -80,8 +102,7 @@ namespace CyveZo.Core.Service
                 PrivateEncryptedPem = Convert.ToBase64String(keyPair.ToArray(identity.Passphrase)),
             };
             await new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout).PutMyAccountKeysAsync(new[] { accountKey }).ConfigureAwait(false);
-            account.AccountKeys.Add(accountKey);
-            return keyPair;
+            return accountKey;
         }
 
         /// <summary>

@@ -48,6 +48,12 @@ namespace AccountServer
         public string PublicPem { get; set; } = string.Empty;
 
         public string PrivateEncryptedPem { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The private key in PEM of a key pair the server made for an invited user; given only to
+        /// that user, until the user's device sends the key pair back encrypted.
+        /// </summary>
+        public string PrivatePem { get; set; } = string.Empty;
     }
 
     public class SecretRecord

@@ -24,5 +24,12 @@ namespace CyveZo.Api.Model
 
         [JsonProperty("privateEncryptedPem")]
         public string PrivateEncryptedPem { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The private key in PEM of a key pair the server made when the user was invited, given
+        /// only to the user, whose device then sends it back encrypted; else empty.
+        /// </summary>
+        [JsonProperty("privatePem")]
+        public string PrivatePem { get; set; } = string.Empty;
     }
 }

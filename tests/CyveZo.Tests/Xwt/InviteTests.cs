@@ -1,0 +1,62 @@
+using System.Globalization;
+using CyveZo.Abstractions;
+using CyveZo.Api;
+using CyveZo.Api.Model;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.Extensions;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.DesktopXwt
+{
+    /// <summary>
+    /// The window's invite dialog (InviteDialogView): the status, then the public key of an address
+    /// without an account, asked as the signed-in user, invites its user; the invited user who
+    /// signs up signs in with the key pair others already share with.
+    /// </summary>
+    public class InviteTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public InviteTests(AppFixture app)
+        {
+            _app = app;
+            Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
+        }
+
+        [Fact]
+        public async Task AnInvitedAddressGetsAKeyAtOnceThatItsUserSignsInWith()
+        {
+            string inviter = await _app.CreateAccountAsync("inviter passphrase");
+            await SignInAsync(inviter, "inviter passphrase");
+            EmailAddress invited = EmailAddress.Parse(Guid.NewGuid().ToString("N") + "@example.test");
+            LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
+
+            Assert.Equal(AccountStatus.Unknown, await invited.GetValidEmailAccountStatusAsync(identity));
+            UserPublicKey key = Assert.Single(await new[] { invited }.ToAvailableKnownPublicKeysAsync(identity));
+            Assert.Equal(AccountStatus.Unverified, await invited.GetValidEmailAccountStatusAsync(identity));
+
+            CyveZoApiClient client = new CyveZoApiClient(new RestIdentity(invited.Address, "invited passphrase"), _app.BaseUrl, TimeSpan.FromSeconds(20));
+            await client.PostAllAccountsUserAsync(invited.Address, CultureInfo.InvariantCulture, string.Empty);
+            Assert.True(await client.PutAllAccountsUserPasswordAsync(_app.Store.SentCode(invited.Address)));
+            Assert.Equal(key.PublicKey.Tag, await SignInAsync(invited.Address, "invited passphrase"));
+            Assert.Equal(key.PublicKey.Tag, await SignInAsync(invited.Address, "invited passphrase"));
+        }
+
+        private static async Task<string> SignInAsync(string user, string passphrase)
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+            IdentityViewModel viewModel = new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify);
+            viewModel.LoggingOnAsync = e => { e.UserEmail = user; e.Passphrase = new Passphrase(passphrase); return Task.CompletedTask; };
+
+            await viewModel.LogOnAsync.ExecuteAsync(null);
+
+            Assert.True(Resolve.KnownIdentities.IsLoggedOnWithCyveZoId);
+            return Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair.KeyPair.PublicKey.Tag;
+        }
+    }
+}
