@@ -54,7 +54,7 @@ namespace CyveZo.Tests.App.Share
         }
 
         [Fact]
-        public async Task AnAddressWithoutAnAccountIsNotAddedAndNothingIsSelectedToShareWarns()
+        public async Task AnAddressWithoutAKeyIsNotAddedAndNothingIsSelectedToShareWarns()
         {
             string owner = await _app.CreateAccountAsync("owner passphrase");
             await SignInAsync(owner, "owner passphrase");
@@ -62,6 +62,8 @@ namespace CyveZo.Tests.App.Share
             File.WriteAllBytes(file, new CyveZoFile().Encrypt(Encoding.UTF8.GetBytes("mine"), "mine.txt", _logOn.Identity));
             ShareKeyViewModel viewModel = new ShareKeyViewModel(_logOn);
             await viewModel.InitializeAsync(new[] { file });
+            // Signed up, not verified: no key (asking for the key of an address without an account invites it).
+            _app.Store.Signup("nobody@example.test", string.Empty);
             viewModel.KeySharingUserEmail = "nobody@example.test";
 
             await viewModel.AddShareKeyUser();

@@ -19,7 +19,7 @@ namespace CyveZo.Tests.App.Share
         }
 
         [Fact]
-        public async Task ALinkForAReceiverOpensWithTheReceiversKeyPairAndAnAddressWithoutAnAccountGivesNoLink()
+        public async Task ALinkForAReceiverOpensWithTheReceiversKeyPairAndAnAddressWithoutAKeyGivesNoLink()
         {
             LogOnViewModel logOn = new LogOnViewModel();
             string receiver = await _app.CreateAccountAsync("receiver passphrase");
@@ -29,6 +29,8 @@ namespace CyveZo.Tests.App.Share
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(sender), new Passphrase("sender passphrase")));
             TextShareViewModel viewModel = new TextShareViewModel(logOn) { PlainText = "only for you" };
 
+            // Signed up, not verified: no key (asking for the key of an address without an account invites it).
+            _app.Store.Signup("nobody@example.test", string.Empty);
             viewModel.ReceiverList.Add(EmailAddress.Parse("nobody@example.test"));
             await viewModel.ApplyAsync(2);
             Assert.Null(viewModel.SharedLink);
