@@ -123,6 +123,24 @@ namespace CyveZo.Api
         }
 
         /// <summary>
+        /// Invites a user without an account, in the culture and with the personal message (may be
+        /// empty): the server makes the user an account, not yet verified, with a key pair, and
+        /// sends the invitation with a verification code. The new public key, or null when the
+        /// address has an account.
+        /// </summary>
+        public async Task<AccountKey?> PostAllAccountsOtherUserInviteAsync(string userEmail, CultureInfo culture, string message)
+        {
+            try
+            {
+                return await _caller.SendAsync<AccountKey>(HttpMethod.Post, "api/allaccounts/user/invite", new { Email = userEmail, Culture = culture.Name, Message = message });
+            }
+            catch (ApiException apiex) when (apiex.HttpStatusCode == HttpStatusCode.NotFound)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
         /// Sends a Google Play purchase to be checked and recorded; true when the server took it.
         /// </summary>
         public Task<bool> PostMyAccountGooglePurchaseAsync(GooglePurchaseInfo googlePurchaseInfo)

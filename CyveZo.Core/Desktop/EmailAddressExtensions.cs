@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Api;
@@ -31,7 +32,9 @@ namespace CyveZo.Core.Extensions
 
         /// <summary>
         /// The public keys of the addresses: the one known on this device, else the one the account
-        /// server has, which is then kept as known. An address with neither is left out.
+        /// server has, which is then kept as known. An address without an account is invited, in
+        /// the culture and with the message of the invitation settings, and its new key used; an
+        /// address with an account but no key is left out.
         /// </summary>
         public static async Task<IEnumerable<UserPublicKey>> ToAvailableKnownPublicKeysAsync(this IEnumerable<EmailAddress> emails, LogOnIdentity identity)
         {
@@ -50,7 +53,9 @@ namespace CyveZo.Core.Extensions
                     }
                     if (known == null)
                     {
-                        AccountKey? accountKey = await new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout).GetAllAccountsOtherUserPublicKeyAsync(email.Address).ConfigureAwait(false);
+                        CyveZoApiClient client = new CyveZoApiClient(identity.ToRestIdentity(), Resolve.UserSettings.RestApiBaseUrl, Resolve.UserSettings.ApiTimeout);
+                        AccountKey? accountKey = await client.GetAllAccountsOtherUserPublicKeyAsync(email.Address).ConfigureAwait(false)
+                            ?? await client.PostAllAccountsOtherUserInviteAsync(email.Address, new CultureInfo(Resolve.UserSettings.MessageCulture), Resolve.UserSettings.CustomInvitationMessage).ConfigureAwait(false);
                         if (accountKey == null)
                         {
                             continue;

@@ -30,11 +30,9 @@ namespace AccountServer
             app.MapPut("/api/allaccounts/user/password", (VerificationRequest verification, HttpRequest request, AccountStore store) =>
                 Credentials(request) is (string user, string password) ? Results.Ok(store.SetPassword(user, verification.Code, password)) : Results.Unauthorized());
             app.MapGet("/api/allaccounts/user/publickey", (string email, HttpRequest request, AccountStore store) =>
-            {
-                // Asking for the key of an address without an account invites its user.
-                AccountRecord? inviter = SignedIn(request, store);
-                return inviter == null ? Results.Unauthorized() : (store.PublicKey(email) ?? store.Invite(inviter, email)) is KeyRecord key ? Results.Ok(key) : Results.NotFound();
-            });
+                SignedIn(request, store) == null ? Results.Unauthorized() : store.PublicKey(email) is KeyRecord key ? Results.Ok(key) : Results.NotFound());
+            app.MapPost("/api/allaccounts/user/invite", (InvitationRequest invitation, HttpRequest request, AccountStore store) =>
+                SignedIn(request, store) is not AccountRecord inviter ? Results.Unauthorized() : store.Invite(inviter, invitation.Email, invitation.Culture, invitation.Message) is KeyRecord key ? Results.Ok(key) : Results.NotFound());
 
             app.MapGet("/api/users/my/account", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Account(account)) : Results.Unauthorized());
@@ -133,5 +131,7 @@ namespace AccountServer
         private record SignupRequest(string Email, string Culture, string UtmTag);
 
         private record VerificationRequest(string Code);
+
+        private record InvitationRequest(string Email, string Culture, string Message);
     }
 }

@@ -95,7 +95,7 @@ namespace CyveZo.Tests.Api
             AccountKey? publicKey = await Account(other, "pw").GetAllAccountsOtherUserPublicKeyAsync(owner);
             Assert.Equal("PUBLIC", publicKey?.PublicPem);
             Assert.Equal(string.Empty, publicKey?.PrivateEncryptedPem);
-            Assert.Null(await Account(other, "pw").GetAllAccountsOtherUserPublicKeyAsync("not an address"));
+            Assert.Null(await Account(other, "pw").GetAllAccountsOtherUserPublicKeyAsync(NewAddress()));
         }
 
         [Fact]

@@ -62,7 +62,7 @@ namespace CyveZo.Tests.App.Share
             File.WriteAllBytes(file, new CyveZoFile().Encrypt(Encoding.UTF8.GetBytes("mine"), "mine.txt", _logOn.Identity));
             ShareKeyViewModel viewModel = new ShareKeyViewModel(_logOn);
             await viewModel.InitializeAsync(new[] { file });
-            // Signed up, not verified: no key (asking for the key of an address without an account invites it).
+            // Signed up, not verified: no key (the key lookup invites an address without an account).
             _app.Store.Signup("nobody@example.test", string.Empty);
             viewModel.KeySharingUserEmail = "nobody@example.test";
 

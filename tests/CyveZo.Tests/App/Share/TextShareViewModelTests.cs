@@ -29,7 +29,7 @@ namespace CyveZo.Tests.App.Share
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(sender), new Passphrase("sender passphrase")));
             TextShareViewModel viewModel = new TextShareViewModel(logOn) { PlainText = "only for you" };
 
-            // Signed up, not verified: no key (asking for the key of an address without an account invites it).
+            // Signed up, not verified: no key (the key lookup invites an address without an account).
             _app.Store.Signup("nobody@example.test", string.Empty);
             viewModel.ReceiverList.Add(EmailAddress.Parse("nobody@example.test"));
             await viewModel.ApplyAsync(2);
