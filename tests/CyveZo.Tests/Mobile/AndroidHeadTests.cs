@@ -44,7 +44,14 @@ namespace CyveZo.Tests.Mobile
         {
             Environment.SetEnvironmentVariable("HOME", _home);
             Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", null);
-            Directory.Delete(_testHome, true);
+            try
+            {
+                Directory.Delete(_testHome, true);
+            }
+            catch (IOException)
+            {
+                // The app may still be writing its work folder; the temp folder is left for the system.
+            }
         }
 
         private async Task StartAndSignInAsync()
