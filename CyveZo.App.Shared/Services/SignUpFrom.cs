@@ -1,4 +1,4 @@
-namespace CyveZo.App.Shared.Services
+namespace CyveZo.App.Entitlement.Contracts
 {
     /// <summary>
     /// Where the user came from to the plans page, which picks the plans it shows.

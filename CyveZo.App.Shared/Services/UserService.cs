@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
+using CyveZo.App.Entitlement.Contracts;
 using CyveZo.Common;
 using CyveZo.Api.Model;
 using CyveZo.Core;

@@ -94,6 +94,7 @@ namespace AccountServer
             app.MapMultiFactor();
             app.MapSupport();
             app.MapAccount();
+            app.MapPricing();
 
             return app;
         }

@@ -201,6 +201,7 @@ public class Program
         services.AddSingleton<TopMenuViewModel>();
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
+        services.AddSingleton<PlanAndPayViewModel>();
         services.AddTransient<PasswordStrengthMeterViewModel>();
         services.AddSingleton<FileDropService>();
         services.AddSingleton<UserNotificationService>();
