@@ -61,7 +61,7 @@ namespace AccountServer
             app.MapPost("/api/checkout", (CheckoutRequest checkout, HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) == null
                     ? Results.Unauthorized()
-                    : Results.Ok(new { paid = false, message = $"The {checkout.Method} payment was declined. No payment was made and the account stays on the free plan." }));
+                    : Results.Ok(new { paid = false, message = $"The {(checkout.Method == "paypal" ? "PayPal" : checkout.Method)} payment was declined. No payment was made and the account stays on the free plan." }));
         }
 
         /// <summary>
