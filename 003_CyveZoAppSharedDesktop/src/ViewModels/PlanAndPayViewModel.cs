@@ -540,10 +540,12 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
             catch (ApiException)
             {
                 PricingLoadFailed = true;
+                return;
             }
             finally
             {
                 IsPricingLoading = false;
+                Notify();
             }
             await LoadQuoteAsync();
         }
@@ -559,6 +561,7 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
                 if (!pending.IsCancellationRequested)
                 {
                     _quote = quote;
+                    PricingLoadFailed = _prices == null;
                 }
             }
             catch (ApiException)
