@@ -19,19 +19,29 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         public bool IsVisible { get; set; }
 
         /// <summary>
-        /// The places files can be encrypted from on the phone: the app's own files and the
-        /// device's storage.
+        /// The places files can be encrypted from on the phone: the app's own files, the
+        /// device's storage and the cloud drives.
         /// </summary>
         public IList<FileProviderItem> EncryptableFileProviders { get; } = new List<FileProviderItem>
         {
             new FileProviderItem("CyveZo", ProviderName.CyveZo, "provider-image"),
             new FileProviderItem(CyveZo.Content.Resource.LocalIndicatorText, ProviderName.Local, "provider-image"),
+            new FileProviderItem(CyveZo.Content.Resource.KnownFolderNameGoogleDrive, ProviderName.GoogleDrive, "provider-image"),
+            new FileProviderItem(CyveZo.Content.Resource.KnownFolderNameDropbox, ProviderName.DropBox, "provider-image"),
+            new FileProviderItem(CyveZo.Content.Resource.KnownFolderNameOneDrive, ProviderName.OneDrive, "provider-image"),
         };
 
         /// <summary>
-        /// The place chosen last; null until one is chosen for the current operation.
+        /// The place chosen last; null until one is chosen for the current operation. Any place
+        /// but the app's own files is Local, the device's storage or, with SelectedCloudDrive,
+        /// that cloud drive.
         /// </summary>
         public CyveZo.Core.IO.FileProvider? SelectedFileProvider { get; private set; }
+
+        /// <summary>
+        /// The cloud drive chosen last; null when the place chosen is not a cloud drive.
+        /// </summary>
+        public FileProviderItem? SelectedCloudDrive { get; private set; }
 
         public FileOperationOption SelectedFileOperation { get; private set; }
 
@@ -59,6 +69,7 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         {
             IsVisible = false;
             SelectedFileProvider = provider.Value == ProviderName.CyveZo ? CyveZo.Core.IO.FileProvider.CyveZo : CyveZo.Core.IO.FileProvider.Local;
+            SelectedCloudDrive = provider.Value is ProviderName.CyveZo or ProviderName.Local ? null : provider;
             UpdateViewState();
             await _providerSelected();
         }

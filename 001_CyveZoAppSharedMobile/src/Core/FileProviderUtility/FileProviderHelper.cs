@@ -1,5 +1,7 @@
 using System.Threading.Tasks;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Mobile.ViewModels;
+using CyveZo.App.Shared.Providers;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
 using CyveZo.Core.IO;
 using FileOperationOption = CyveZo.App.Shared.Mobile.Utility.FileOperationOption;
@@ -8,8 +10,8 @@ using SharedFileOperationOption = CyveZo.App.Shared.Utility.FileOperationOption;
 namespace CyveZo.App.Shared.Mobile.Core.FileProviderUtility;
 
 /// <summary>
-/// Starts picking files for an operation from the chosen place: the device's own storage (the
-/// only place the phone offers besides the app's own files, see FileProviderSelectionViewModel).
+/// Starts picking files for an operation from the chosen place: the cloud drive chosen, else the
+/// device's own storage (the app's own files are not picked here, see FileProviderSelectionViewModel).
 /// </summary>
 public static class FileProviderHelper
 {
@@ -17,6 +19,12 @@ public static class FileProviderHelper
     {
         FilePickerViewModel filePickerViewModel = AxCServiceProvider.GetService<FilePickerViewModel>();
         SharedFileOperationOption operation = ToSharedOperation(fileOperation);
+        FileProviderItem? cloudDrive = AxCServiceProvider.GetService<FileProviderSelectionViewModel>().SelectedCloudDrive;
+        if (cloudDrive != null)
+        {
+            await CloudCore.CloudFileProviderUtility.CloudFileProviderHelper.Initialize(cloudDrive, filePickerViewModel, operation, hasEncryptionCapability);
+            return;
+        }
         await LocalFileProviderHelper.Initialize(fileProvider, filePickerViewModel, operation, hasEncryptionCapability);
     }
 

@@ -71,6 +71,11 @@ public class PlatformInitializer
 
         TypeMap.Register.Singleton<IPlatformAppConfiguration>(() => new AndroidAppConfiguration());
 
+        TypeMap.Register.Singleton<ICloudPlatformService>(() => new CloudPlatformService());
+        // The cloud drives are stand-ins: each keeps its files in a folder of the work folder.
+        TypeMap.Register.New<CyveZo.App.Shared.Providers.FileProviderItem, FileStorageProvider>(drive =>
+            new LocalFolderDrive(drive.Name ?? drive.Value.ToString(), CyveZo.Core.UI.CloudServices.CloudDriveFolder.For(drive.Value.ToString())));
+
         // Set last, so the flag is only true once every registration above has been made.
         _isInitialized = true;
     }
