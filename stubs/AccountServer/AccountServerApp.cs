@@ -21,10 +21,16 @@ namespace AccountServer
             app.MapGet("/api/global/cultures", () => new[] { "en-US", "de-DE", "nl-NL", "es-ES", "fr-FR", "it-IT", "ko", "pl-PL", "pt-BR", "sv-SE" });
 
             app.MapGet("/api/allaccounts/user/status", (string email, AccountStore store) => new { status = store.Status(email) });
-            app.MapPost("/api/allaccounts/user", (SignupRequest signup, AccountStore store) =>
-                AccountStore.IsValidAddress(signup.Email)
-                    ? Results.Ok(new { status = store.Signup(signup.Email, signup.Culture) })
-                    : Results.BadRequest($"'{signup.Email}' is not an e-mail address."));
+            app.MapPost("/api/allaccounts/user", (SignupRequest signup, HttpRequest request, AccountStore store) =>
+            {
+                if (!AccountStore.IsValidAddress(signup.Email))
+                {
+                    return Results.BadRequest($"'{signup.Email}' is not an e-mail address.");
+                }
+                int status = store.Signup(signup.Email, signup.Culture);
+                ActivationEndpoints.PrintLink(request, store, signup.Email);
+                return Results.Ok(new { status });
+            });
             app.MapGet("/api/allaccounts/user/verify", (string code, HttpRequest request, AccountStore store) =>
                 Credentials(request) is (string user, _) ? Results.Ok(store.CheckCode(user, code)) : Results.Unauthorized());
             app.MapPut("/api/allaccounts/user/password", (VerificationRequest verification, HttpRequest request, AccountStore store) =>
@@ -94,6 +100,7 @@ namespace AccountServer
             app.MapMultiFactor();
             app.MapSupport();
             app.MapAccount();
+            app.MapActivation();
 
             return app;
         }
