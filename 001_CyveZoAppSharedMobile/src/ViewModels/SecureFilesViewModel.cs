@@ -87,19 +87,44 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Runs the operation the picker was opened for on the picked files (their ids are their
-        /// paths on the device).
+        /// Runs the operation the picker was opened for on the picked files. The device's files
+        /// are worked on where they are (their ids are their paths on the device); a cloud drive's
+        /// files are copied into the work folder's imported files first, and an encrypted copy
+        /// goes back to the drive over its file.
         /// </summary>
         public async Task TriggerFileOperationProcess()
         {
             IEnumerable<FilePickerItemViewModel> files = (IEnumerable<FilePickerItemViewModel>)_parameters["FilePickerItemViewModel"];
             FileStorageProvider provider = (FileStorageProvider)_parameters["FileStorageProvider"];
             List<string> paths = files.Where(file => !file.IsFolder).Select(file => file.FileID).ToList();
+            Dictionary<string, FilePickerItemViewModel> copies = new Dictionary<string, FilePickerItemViewModel>();
+            if (provider is not Core.LocalStorage.AndroidStorageService)
+            {
+                string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(CyveZo.Core.Resolve.WorkFolder.FileInfo.FullName, "ImportedFiles")).FullName;
+                foreach (FilePickerItemViewModel file in files.Where(file => !file.IsFolder))
+                {
+                    string copy = System.IO.Path.Combine(folder, file.FileName);
+                    using (System.IO.FileStream destination = System.IO.File.Create(copy))
+                    {
+                        await provider.CopyFileToImportedFiles(file, destination);
+                    }
+                    copies[copy] = file;
+                }
+                paths = copies.Keys.ToList();
+            }
 
             switch (provider.SelectedFileOperation)
             {
                 case FileOperationOption.Encrypt:
                     await FileOperations.EncryptFiles.ExecuteAsync(paths);
+                    foreach (KeyValuePair<string, FilePickerItemViewModel> copy in copies)
+                    {
+                        CyveZo.Core.Session.ActiveFile? encrypted = CyveZo.Core.Resolve.FileSystemState.FindActiveFileFromEncryptedPath(CyveZo.Core.CyveZoFile.MakeCyveZoFileName(copy.Key));
+                        if (encrypted != null)
+                        {
+                            await provider.UpdateFile(copy.Value, encrypted);
+                        }
+                    }
                     break;
 
                 case FileOperationOption.Decrypt:
