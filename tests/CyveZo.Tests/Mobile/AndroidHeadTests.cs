@@ -81,6 +81,32 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
+        {
+            await StartAndSignInAsync();
+            string drive = Directory.CreateDirectory(Path.Combine(_testHome, "CyveZo", "CloudDrives", "DropBox")).FullName;
+            File.WriteAllText(Path.Combine(drive, "q4.txt"), "on the drive");
+
+            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.DropBox));
+            FilePickerViewModel picker = AxCServiceProvider.GetService<FilePickerViewModel>();
+            await picker.ProcessSelectedFile(picker.Files.Single(f => f.FileName == "q4.txt"));
+
+            string encrypted = Path.Combine(drive, "q4-txt" + CyveZoFile.Extension);
+            Assert.Equal(new[] { encrypted }, Directory.GetFiles(drive));
+            byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
+            Assert.Equal("on the drive", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Fact]
+        public void TheSignInCodeIsTakenFromTheAppsOwnRedirectOnly()
+        {
+            Assert.Equal("c0de", GoogleAuthInterceptor.ExtractCodeFromOAuthRedirect(new Uri("net.cyvezo.cyvezo2x:/oauth2redirect?state=s&code=c0de")));
+            Assert.Null(GoogleAuthInterceptor.ExtractCodeFromOAuthRedirect(new Uri("https://example.test/oauth2redirect?code=c0de")));
+        }
+
+        [Fact]
         public void ThePhoneOpensOnTheCarouselAndGoesFromItToTheSignInPage()
         {
             CyveZo.App.Mobile.Program.Start();

@@ -4,6 +4,8 @@ using CyveZo.App.Shared.Mobile.UI.ViewModels;
 using CyveZo.App.Shared.Mobile.Utility.FirebaseCore;
 using CyveZo.App.Shared.Models;
 using CyveZo.Common;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Xunit;
@@ -40,6 +42,21 @@ namespace CyveZo.Tests.Mobile
             Assert.NotEqual(string.Empty, _app.Store.SentCode(user));
             Assert.Empty(_popups);
             Assert.True(registration.AccountCreationInitiated);
+        }
+
+        [Fact]
+        public async Task AnAddressSignedUpOnThePhoneIsActivatedFromTheLinkItIsSent()
+        {
+            string user = Guid.NewGuid().ToString("N") + "@example.test";
+            await new RegistrationViewModel(new RegisterViewModel()) { Email = user }.RegisterEmail();
+            using HttpClient browser = new HttpClient { BaseAddress = _app.BaseUrl };
+            string code = _app.Store.SentCode(user);
+
+            (await browser.GetAsync($"/activate?email={Uri.EscapeDataString(user)}&code={code}")).EnsureSuccessStatusCode();
+            (await browser.PostAsync("/activate", new FormUrlEncodedContent(new Dictionary<string, string> { ["email"] = user, ["code"] = code, ["password"] = "pw" }))).EnsureSuccessStatusCode();
+
+            IAccountService account = TypeResolve.New<LogOnIdentity, IAccountService>(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("pw")));
+            Assert.Equal(user, (await account.AccountAsync()).UserName);
         }
 
         [Fact]
