@@ -89,8 +89,8 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         /// <summary>
         /// Runs the operation the picker was opened for on the picked files. The device's files
         /// are worked on where they are (their ids are their paths on the device); a cloud drive's
-        /// files are copied into the work folder's imported files first, and an encrypted copy
-        /// goes back to the drive over its file.
+        /// files are copied into the work folder's imported files first (when an operation was
+        /// chosen), and an encrypted copy goes back to the drive over its file.
         /// </summary>
         public async Task TriggerFileOperationProcess()
         {
@@ -98,7 +98,7 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
             FileStorageProvider provider = (FileStorageProvider)_parameters["FileStorageProvider"];
             List<string> paths = files.Where(file => !file.IsFolder).Select(file => file.FileID).ToList();
             Dictionary<string, FilePickerItemViewModel> copies = new Dictionary<string, FilePickerItemViewModel>();
-            if (provider is not Core.LocalStorage.AndroidStorageService)
+            if (provider is not Core.LocalStorage.AndroidStorageService && provider.SelectedFileOperation != FileOperationOption.None)
             {
                 string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(CyveZo.Core.Resolve.WorkFolder.FileInfo.FullName, "ImportedFiles")).FullName;
                 foreach (FilePickerItemViewModel file in files.Where(file => !file.IsFolder))
