@@ -13,7 +13,10 @@ namespace CyveZo.Core.UI
         DecryptFolder,
         Wipe,
         WipeConfirm,
-        ConfirmWipe,
+        /// <summary>
+        /// The same question as <see cref="WipeConfirm"/>, under the name the Mac head reads.
+        /// </summary>
+        ConfirmWipe = WipeConfirm,
         OpenEncrypted,
         OpenLaunch,
         Notepad,

@@ -3,6 +3,7 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
 using CyveZo.App.MacOS;
+using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
@@ -169,6 +170,20 @@ namespace CyveZo.Tests.MacOS
             await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
 
             await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task AWipeAsksItsConfirmationFirst()
+        {
+            string clear = ClearFile("wiped.txt");
+            Launch();
+            ConfirmWipeDialogViewModel confirmation = AxCServiceProvider.GetService<ConfirmWipeDialogViewModel>();
+
+            await AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear });
+
+            Assert.True(confirmation.IsVisible);
+            Assert.Equal("wiped.txt", confirmation.FileName);
+            Assert.False(File.Exists(clear));
         }
 
         [Fact]

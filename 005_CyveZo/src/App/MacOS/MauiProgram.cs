@@ -18,7 +18,8 @@ public static class MauiProgram
     /// Builds the MAUI app over the registered engine: its window shows the desktop pages (the
     /// desktop program's Routes and layout) in a BlazorWebView, with the desktop program's
     /// services and the Mac's own tray; file work runs in the background, its files are chosen in
-    /// the Mac's pickers, file activity is listed, and the sign-in starts.
+    /// the Mac's pickers, file activity is listed, the sign-in starts, and the tray's menu signs
+    /// in, signs out or ends the app.
     /// </summary>
     public static MauiApp CreateMauiApp()
     {
@@ -38,6 +39,7 @@ public static class MauiProgram
         TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
         TypeResolve.New<FileOperationViewModel>().SelectingFiles += (_, e) => TypeResolve.New<IDataItemSelection>().HandleSelection(e).GetAwaiter().GetResult();
         WindowsProgram.StartSignIn();
+        WindowsProgram.StartTray(TypeResolve.New<ITrayService>());
         return app;
     }
 }

@@ -74,6 +74,7 @@ public class Program
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
         TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
+        StartTray(app.Services.GetRequiredService<Shared.Desktop.Services.Interface.ITrayService>());
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -181,6 +182,31 @@ public class Program
             return Task.CompletedTask;
         });
         _ = Task.Run(logOnService.SignInAsync);
+    }
+
+    /// <summary>
+    /// Shows the tray icon; its menu signs in as at the start, signs out every signed-in identity
+    /// (the sign-in is then asked again), or ends the program. Nothing tells what Advanced opens:
+    /// it does nothing.
+    /// </summary>
+    public static void StartTray(Shared.Desktop.Services.Interface.ITrayService trayService)
+    {
+        trayService.ClickHandler = item =>
+        {
+            switch (item)
+            {
+                case ContextMenuItem.SignIn:
+                    _ = Task.Run(TypeResolve.New<LogOnService>().SignInAsync);
+                    break;
+                case ContextMenuItem.SignOut:
+                    _ = Task.Run(() => TypeResolve.New<IdentityViewModel>().LogOff.ExecuteAsync(null));
+                    break;
+                case ContextMenuItem.Exit:
+                    TypeResolve.New<IUIThread>().ExitApplication();
+                    break;
+            }
+        };
+        trayService.Initialize();
     }
 
     /// <summary>
