@@ -16,11 +16,11 @@ public class ConfirmWipeService
     public event Action? OnChange;
 
     /// <summary>
-    /// The file asked about, empty while nothing is asked.
+    /// The file asked about, empty while nothing is asked or when the asker names none.
     /// </summary>
     public string FileName { get; private set; } = string.Empty;
 
-    public bool IsVisible => FileName.Length > 0;
+    public bool IsVisible => _selection != null;
 
     private FileSelectionEventArgs? _selection;
 
@@ -46,6 +46,7 @@ public class ConfirmWipeService
             _selection.Skip = skip;
             _selection.Cancel = cancel;
         }
+        _selection = null;
         FileName = string.Empty;
         OnChange?.Invoke();
         _answered?.TrySetResult(true);

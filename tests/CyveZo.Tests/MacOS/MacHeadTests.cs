@@ -5,6 +5,7 @@ using CyveZo.Api.Model.Secret;
 using CyveZo.App.MacOS;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
+using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
@@ -178,10 +179,15 @@ namespace CyveZo.Tests.MacOS
             string clear = ClearFile("wiped.txt");
             Launch();
             ConfirmWipeDialogViewModel confirmation = AxCServiceProvider.GetService<ConfirmWipeDialogViewModel>();
+            ConfirmWipeService question = TypeResolve.New<ConfirmWipeService>();
 
-            await AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear });
+            Task wiping = Task.Run(() => AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear }));
+            await WaitUntil(() => question.IsVisible);
+            Assert.True(File.Exists(clear));
+            question.Wipe();
+            await wiping;
 
-            Assert.True(confirmation.IsVisible);
+            Assert.False(confirmation.IsVisible);
             Assert.Equal("wiped.txt", confirmation.FileName);
             Assert.False(File.Exists(clear));
         }

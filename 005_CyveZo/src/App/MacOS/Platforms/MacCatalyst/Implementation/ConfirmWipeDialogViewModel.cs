@@ -1,9 +1,13 @@
 using System.Threading.Tasks;
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.Core.UI;
 
 namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
 {
     /// <summary>
-    /// The wipe confirmation: its dialog is shown or hidden, and holds the user's last answer.
+    /// The wipe confirmation: its dialog (the desktop pages' wipe question) is shown until the user
+    /// answers, and holds the user's last answer.
     /// </summary>
     public class ConfirmWipeDialogViewModel
     {
@@ -17,10 +21,14 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
 
         public bool OptedCancel { get; set; }
 
-        public Task ShowHideConfirmWipeDialog()
+        public async Task ShowHideConfirmWipeDialog()
         {
-            IsVisible = !IsVisible;
-            return Task.CompletedTask;
+            FileSelectionEventArgs question = new FileSelectionEventArgs(new[] { string.Empty });
+            IsVisible = true;
+            await TypeResolve.New<ConfirmWipeService>().ConfirmAsync(question);
+            IsVisible = false;
+            OptedNo = question.Skip;
+            OptedCancel = question.Cancel;
         }
     }
 }
