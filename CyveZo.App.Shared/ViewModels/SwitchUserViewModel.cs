@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Utility;
 using CyveZo.Content;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.User;
@@ -132,6 +133,13 @@ namespace CyveZo.App.Shared.ViewModels
         public async Task OnNewEmail_Clicked(bool signUp)
         {
             _signUpPending = signUp;
+            if (signUp)
+            {
+                // The account to be made is no kept user yet: none is active until it is added.
+                List<UserProfileInfo> profiles = Store.Profiles.ToList();
+                profiles.ForEach(profile => profile.Active = false);
+                Store.Save(profiles);
+            }
             await SignInAsAsync(string.Empty).ConfigureAwait(false);
         }
 
@@ -150,6 +158,16 @@ namespace CyveZo.App.Shared.ViewModels
             _logOnViewModel.LogOnAccountModel.UserEmail = userEmail;
             _logOnViewModel.LogOnAccountModel.ReadOnlyUserEmail = false;
             TypeResolve.New<UserSettings>().UserEmail = userEmail;
+            if (!_logOnViewModel.IsLoggedOn && _logOnViewModel.IsVisible)
+            {
+                // Nobody is signed in and the sign-in page asks already: that request is left, so
+                // the page is shown anew for this user.
+                _logOnViewModel.PageResult = DialogResult.Cancel;
+                while (_logOnViewModel.IsVisible)
+                {
+                    await Task.Delay(100).ConfigureAwait(false);
+                }
+            }
             await _logOnViewModel.InvokeLogOnOrLogOffAndLogOnAgainAsync().ConfigureAwait(false);
         }
 

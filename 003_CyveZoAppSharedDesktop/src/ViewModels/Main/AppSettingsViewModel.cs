@@ -40,6 +40,7 @@ public class AppSettingsViewModel
         _mainViewModel = mainViewModel;
         _inviteViewModel = inviteViewModel;
         _navigationService = navigationService;
+        SignOutAfter(StoredInactivitySignOut());
     }
 
     public event Action? OnUpdateViewState;
@@ -142,7 +143,7 @@ public class AppSettingsViewModel
         EnableFindFiles = Setting(nameof(EnableFindFiles));
         IsDateModifiedOn = Setting(nameof(IsDateModifiedOn));
         IsFileNameOn = Setting(nameof(IsFileNameOn));
-        InactivitySignOut = int.TryParse(TypeResolve.New<ISettingsStore>().Read("AppSettings." + nameof(InactivitySignOut)), NumberStyles.Integer, CultureInfo.InvariantCulture, out int minutes) ? minutes : 0;
+        InactivitySignOut = StoredInactivitySignOut();
         RestApiBaseUrlInput = settings.RestApiBaseUrl.ToString();
         TimeoutInput = settings.ApiTimeout.TotalSeconds.ToString(CultureInfo.InvariantCulture);
     }
@@ -271,9 +272,26 @@ public class AppSettingsViewModel
         {
             InactivitySignOut = timeout;
             TypeResolve.New<ISettingsStore>().Write("AppSettings." + nameof(InactivitySignOut), timeout.ToString(CultureInfo.InvariantCulture));
+            SignOutAfter(timeout);
         }
         Changed();
         return Task.CompletedTask;
+    }
+
+    private Core.Runtime.InactivitySignOut? _signOut;
+
+    private static int StoredInactivitySignOut()
+    {
+        return int.TryParse(TypeResolve.New<ISettingsStore>().Read("AppSettings." + nameof(InactivitySignOut)), NumberStyles.Integer, CultureInfo.InvariantCulture, out int minutes) ? minutes : 0;
+    }
+
+    /// <summary>
+    /// Signs the user out when the minutes have passed; the time chosen before no longer counts.
+    /// </summary>
+    private void SignOutAfter(int minutes)
+    {
+        _signOut?.Dispose();
+        _signOut = new Core.Runtime.InactivitySignOut(TimeSpan.FromMinutes(minutes), () => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty));
     }
 
     public void FilePropertiesDateModified(EventArgs e)

@@ -72,6 +72,7 @@ public class Program
 
         WebApplication app = builder.Build();
         _ = new AxCServiceProvider(app.Services);
+        _ = app.Services.GetRequiredService<Shared.Desktop.ViewModels.Main.AppSettingsViewModel>(); // signs out after the kept inactivity time
         _ = TypeResolve.New<FileActivityStore>();
         TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
         app.UseAntiforgery();
