@@ -156,7 +156,8 @@ namespace CyveZo.App.Shared.ViewModels
         private async Task SignInAsAsync(string userEmail)
         {
             _logOnViewModel.LogOnAccountModel.UserEmail = userEmail;
-            _logOnViewModel.LogOnAccountModel.ReadOnlyUserEmail = false;
+            // A chosen user is asked for the passphrase alone; a new one types the e-mail.
+            _logOnViewModel.LogOnAccountModel.ReadOnlyUserEmail = userEmail.Length > 0;
             TypeResolve.New<UserSettings>().UserEmail = userEmail;
             if (!_logOnViewModel.IsLoggedOn && _logOnViewModel.IsVisible)
             {

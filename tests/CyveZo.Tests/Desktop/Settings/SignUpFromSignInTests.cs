@@ -8,7 +8,7 @@ using Xunit;
 namespace CyveZo.Tests.Desktop.Settings
 {
     /// <summary>
-    /// Sign-up chosen on the waiting sign-in page while a user is kept on this device.
+    /// Sign-up, or another user, chosen on the sign-in page while a user is kept on this device.
     /// </summary>
     [Collection("App")]
     public class SignUpFromSignInTests : IClassFixture<AppFixture>
@@ -34,6 +34,20 @@ namespace CyveZo.Tests.Desktop.Settings
             Assert.True(askedAfterThePageClosed);
             Assert.True(switchUser.ConsumeSignUpPending());
             Assert.Equal(string.Empty, TypeResolve.New<IUserProfilesStore>().ActiveProfile.UserEmail);
+        }
+
+        [Fact]
+        public async Task AChosenKeptUserIsAskedForThePassphraseAloneAndANewOneForTheEmail()
+        {
+            LogOnViewModel logOn = new LogOnViewModel { OnLogOnOrLogOffAndLogOnAgain = () => Task.CompletedTask };
+            SwitchUserViewModel switchUser = new SwitchUserViewModel(logOn);
+
+            switchUser.SwitchUser("kept@example.test");
+            await switchUser.OnConfirm_Clicked();
+            Assert.True(logOn.LogOnAccountModel.ReadOnlyUserEmail);
+
+            await switchUser.OnNewEmail_Clicked(false);
+            Assert.False(logOn.LogOnAccountModel.ReadOnlyUserEmail);
         }
     }
 }
