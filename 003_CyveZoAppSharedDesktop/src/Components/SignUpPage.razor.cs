@@ -268,7 +268,7 @@ namespace CyveZo.App.Shared.Desktop.Components
         {
             SignUp.Reset();
             Register.ShowSignUp = false;
-            Register.DialogResult = DialogResult.No;
+            Register.DialogResult = DialogResult.Back;
         }
 
         private async Task FocusOtpBox(int idx)
