@@ -17,4 +17,9 @@ public class FileProviderItem
     public string? Name { get; set; }
     public FileProvider Value { get; set; }
     public string? Image { get; set; }
+
+    /// <summary>
+    /// The drive is signed in.
+    /// </summary>
+    public bool Configured { get; set; }
 }

@@ -7,9 +7,9 @@ using Microsoft.AspNetCore.Components.Rendering;
 namespace CyveZo.App.Shared.Desktop.Components.Pages;
 
 /// <summary>
-/// The signed-in user's start screen: the user's profile and its menu, the file actions and the
-/// recent files. The recent files are read anew when a file action is done, as an action may
-/// change a file without changing the recent list.
+/// The signed-in user's start screen: the user's profile and its menu, the file actions, the
+/// cloud drives and more actions, and the recent files. The recent files are read anew when a
+/// file action is done, as an action may change a file without changing the recent list.
 /// </summary>
 public class HomePage : ComponentBase, IDisposable
 {
@@ -27,7 +27,9 @@ public class HomePage : ComponentBase, IDisposable
         builder.CloseComponent();
         builder.OpenComponent<Home.ActionsComponent>(3);
         builder.CloseComponent();
-        builder.OpenComponent<Home.RecentFilesComponent>(4);
+        builder.OpenComponent<Home.SubActionsComponent>(4);
+        builder.CloseComponent();
+        builder.OpenComponent<Home.RecentFilesComponent>(5);
         builder.CloseComponent();
         builder.CloseElement();
     }

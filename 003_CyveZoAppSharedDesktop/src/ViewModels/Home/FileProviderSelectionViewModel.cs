@@ -1,5 +1,6 @@
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.CloudCore;
+using CyveZo.App.Shared.Desktop.ViewModels.FileBrowser;
 using CyveZo.App.Shared.Providers;
 using CyveZo.Content;
 
@@ -14,6 +15,20 @@ public class FileProviderSelectionViewModel
     private readonly HashSet<CloudFileProviderUtility.FileProvider> _connected = new HashSet<CloudFileProviderUtility.FileProvider>();
 
     private readonly Dictionary<CloudFileProviderUtility.FileProvider, FileStorageProvider> _drives = new Dictionary<CloudFileProviderUtility.FileProvider, FileStorageProvider>();
+
+    private readonly DesktopFilePickerViewModel? _filePicker;
+
+    public FileProviderSelectionViewModel()
+    {
+    }
+
+    /// <summary>
+    /// A signed-in drive chosen opens in the file picker.
+    /// </summary>
+    public FileProviderSelectionViewModel(DesktopFilePickerViewModel filePicker)
+    {
+        _filePicker = filePicker;
+    }
 
     public event Action? OnUpdateViewState;
 
@@ -34,7 +49,7 @@ public class FileProviderSelectionViewModel
     public bool IsConnected(FileProviderItem provider) => _connected.Contains(provider.Value);
 
     /// <summary>
-    /// Chooses the drive; once signed in its top folder is listed.
+    /// Chooses the drive; once signed in its top folder is listed in the file picker.
     /// </summary>
     public async Task SubActionSelectProvider(FileProviderItem provider)
     {
@@ -45,9 +60,11 @@ public class FileProviderSelectionViewModel
         {
             _connected.Add(provider.Value);
         }
+        provider.Configured = IsConnected(provider);
         if (IsConnected(provider))
         {
             await drive.ListFilesAsync();
+            _filePicker?.Open(provider, drive);
         }
         OnUpdateViewState?.Invoke();
     }
@@ -59,6 +76,7 @@ public class FileProviderSelectionViewModel
     {
         _connected.Remove(provider.Value);
         _drives.Remove(provider.Value);
+        provider.Configured = false;
         OnUpdateViewState?.Invoke();
     }
 

@@ -1,4 +1,10 @@
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Services.Interface;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Content;
+using CyveZo.Core;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.App.Shared.Desktop.ViewModels.Home;
@@ -26,6 +32,51 @@ public class SubActionViewModel
     /// The cloud drives, shared with the home page's cloud services card.
     /// </summary>
     public FileProviderSelectionViewModel FileProviderViewModel { get; }
+
+    public bool EnableVault => LogOnViewModel.UserHas(LicenseCapability.Vault);
+
+    public bool EnableCloudServices => LogOnViewModel.UserHas(LicenseCapability.CloudConnections);
+
+    public bool EnableRandomRename => LogOnViewModel.UserHas(LicenseCapability.RandomRename);
+
+    public bool EnableSecureWipeFiles => LogOnViewModel.UserHas(LicenseCapability.SecureDelete);
+
+    public bool EnableEncryptionUpgrade => LogOnViewModel.UserHas(LicenseCapability.UpgradeTool);
+
+    private static LogOnViewModel LogOnViewModel => TypeResolve.New<LogOnViewModel>();
+
+    public void UpgradeDialog()
+    {
+        LogOnViewModel.UpgradeDialog.Show();
+    }
+
+    /// <summary>
+    /// Turns the offline mode on or off (offered in place of anonymous rename).
+    /// </summary>
+    public void AlwaysOfflineForFreeUser()
+    {
+        Resolve.UserSettings.OfflineMode = !Resolve.UserSettings.OfflineMode;
+        OnUpdateViewState?.Invoke();
+    }
+
+    public string SetInternetStateText()
+    {
+        return Resolve.UserSettings.OfflineMode ? Resource.OfflineText : Resource.AlwaysOffline;
+    }
+
+    /// <summary>
+    /// The vault opens when its folder, set in the settings, is there; else the alert says so.
+    /// </summary>
+    public Task<bool> ValidateVaultPath()
+    {
+        string folder = TypeResolve.New<ISettingsStore>().Read("AppSettings.VaultFolder");
+        if (folder.Length > 0 && Directory.Exists(folder))
+        {
+            return Task.FromResult(true);
+        }
+        TypeResolve.New<IStatusAlertService>().Error(Resource.InvalidVaultFolderErrorMessage);
+        return Task.FromResult(false);
+    }
 
     public Task EncryptionUpgrade(EventArgs e)
     {

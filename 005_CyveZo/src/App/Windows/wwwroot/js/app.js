@@ -155,3 +155,16 @@ document.addEventListener("click", function () {
         if (menu) { menu.style.display = "none"; }
     });
 });
+
+// The header's dropdowns (settings, notifications, account): a click on "<name>-click-action"
+// shows or hides "<name>-popup"; a click elsewhere outside an open one hides it.
+document.addEventListener("click", function (event) {
+    var action = event.target.closest ? event.target.closest("[id$='-dropdown-click-action']") : null;
+    document.querySelectorAll("[id$='-dropdown-popup']").forEach(function (popup) {
+        if (action && popup.id === action.id.replace("-click-action", "-popup")) {
+            popup.style.display = popup.style.display === "none" ? "block" : "none";
+        } else if (!popup.contains(event.target)) {
+            popup.style.display = "none";
+        }
+    });
+});
