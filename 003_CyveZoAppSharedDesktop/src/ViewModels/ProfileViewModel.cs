@@ -96,7 +96,8 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
         }
 
         /// <summary>
-        /// Imports a key from a file the user picks, or exports one to the downloads folder.
+        /// Imports a CyveZo ID through its dialog or a public key from a file the user picks, or
+        /// exports a key to the downloads folder.
         /// Exports need a signed-in user; the key pair file is encrypted with its passphrase.
         /// </summary>
         public async Task HandleImportAndExportKeys(KeyManagement keyManagement)
@@ -105,6 +106,9 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
             switch (keyManagement)
             {
                 case KeyManagement.Import:
+                    await AxCServiceProvider.GetService<ImportPrivateKeyViewModel>().ShowAsync();
+                    return;
+
                 case KeyManagement.ImportPublicKey:
                 case KeyManagement.ImportFriendsPublicKey:
                     IDataStore file = await TypeResolve.New<IFilePicker>().ChooseFileAsync();

@@ -61,7 +61,7 @@ public class SubActionViewModel
 
     public string SetInternetStateText()
     {
-        return Resolve.UserSettings.OfflineMode ? Resource.OfflineText : Resource.AlwaysOffline;
+        return Resolve.UserSettings.OfflineMode ? Resource.OfflineIndicatorText : Resource.AlwaysOffline;
     }
 
     /// <summary>

@@ -198,6 +198,7 @@ public class Program
         services.AddSingleton<PopupService>();
         services.AddSingleton<SwitchUserViewModel>();
         services.AddSingleton<ProfileViewModel>();
+        services.AddSingleton<ImportPrivateKeyViewModel>();
         services.AddSingleton<TopMenuViewModel>();
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
