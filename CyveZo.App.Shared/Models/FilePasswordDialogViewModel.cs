@@ -18,7 +18,7 @@ namespace CyveZo.App.Shared.Models
 
         public FilePasswordViewModel ViewModel { get; private set; } = new FilePasswordViewModel(string.Empty);
 
-        public string ErrorMessage { get; private set; } = string.Empty;
+        public string ErrorMessage { get; set; } = string.Empty;
 
         /// <summary>
         /// Shows the dialog for the file: the password that opens it, or null when cancelled.

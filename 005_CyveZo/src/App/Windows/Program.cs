@@ -170,7 +170,7 @@ public class Program
     {
         LogOnService logOnService = TypeResolve.New<LogOnService>();
         IdentityViewModel identityViewModel = TypeResolve.New<IdentityViewModel>();
-        identityViewModel.LoggingOnAsync = logOnService.HandleLogOn;
+        identityViewModel.LoggingOnAsync = e => HandleLogOnAsync(logOnService, e);
         identityViewModel.LoggingOnWithTOTPAsync = logOnService.HandleExistingAccountLogOnWithTOTP;
         Resolve.SessionNotify.AddCommand(notification =>
         {
@@ -181,6 +181,27 @@ public class Program
             return Task.CompletedTask;
         });
         _ = Task.Run(logOnService.SignInAsync);
+    }
+
+    /// <summary>
+    /// A file's password is asked in the file password window when someone is signed in (or no
+    /// account is known); every other request goes to the sign-in page.
+    /// </summary>
+    private static async Task HandleLogOnAsync(LogOnService logOnService, LogOnEventArgs e)
+    {
+        if (e.EncryptedFileFullName.Length == 0 || (Resolve.UserSettings.UserEmail.Length > 0 && !Resolve.KnownIdentities.IsLoggedOn))
+        {
+            await logOnService.HandleLogOn(e);
+            return;
+        }
+        Passphrase? passphrase = await AxCServiceProvider.GetService<UserFilePasswordViewModel>().AskAsync(e.EncryptedFileFullName);
+        e.IsAskingForPreviouslyUnknownPassphrase = false;
+        if (passphrase is null || passphrase == Passphrase.Empty)
+        {
+            e.Cancel = true;
+            return;
+        }
+        e.Passphrase = passphrase;
     }
 
     /// <summary>
@@ -199,6 +220,7 @@ public class Program
         services.AddSingleton<SwitchUserViewModel>();
         services.AddSingleton<ProfileViewModel>();
         services.AddSingleton<ImportPrivateKeyViewModel>();
+        services.AddSingleton<UserFilePasswordViewModel>();
         services.AddSingleton<TopMenuViewModel>();
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
