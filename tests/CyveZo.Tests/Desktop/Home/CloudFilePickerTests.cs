@@ -1,0 +1,72 @@
+using Bunit;
+using CyveZo.App.Shared.Desktop.Components.FilePicker;
+using CyveZo.App.Shared.Desktop.Components.Home;
+using CyveZo.App.Shared.Desktop.ViewModels.Home;
+using CyveZo.Content;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.Home
+{
+    /// <summary>
+    /// The home's cloud drive file picker and more actions, rendered with the Windows head's
+    /// services; each drive is a folder of the work folder.
+    /// </summary>
+    [Collection("App")]
+    public class CloudFilePickerTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public CloudFilePickerTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        private static BunitContext NewContext()
+        {
+            BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            return context;
+        }
+
+        [Fact]
+        public async Task AFileTickedInAChosenDriveIsEncryptedInThatDrive()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("picker@example.test"), new Passphrase("picker passphrase")));
+            string reports = Directory.CreateDirectory(Path.Combine(_app.Folder, "CloudDrives", "OneDrive", "Reports")).FullName;
+            File.WriteAllText(Path.Combine(reports, "q1.txt"), "q1");
+            using BunitContext context = NewContext();
+            IRenderedComponent<FilePickerComponent> picker = context.Render<FilePickerComponent>();
+            FileProviderSelectionViewModel drives = context.Services.GetRequiredService<FileProviderSelectionViewModel>();
+
+            await picker.InvokeAsync(() => drives.SubActionSelectProvider(drives.EncryptableFileProviders[2]));
+            await picker.Find(".file-list-item").DoubleClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+            picker.WaitForAssertion(() => Assert.Equal("q1.txt", picker.Find(".file-list-item .file-name").TextContent));
+            picker.Find(".file-list-item").Click();
+            picker.Find(".round-btn").Click();
+            await picker.FindAll(".menu-item").First(e => e.TextContent == Resource.EncryptToolStripMenuItemText).ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+
+            picker.WaitForAssertion(() => Assert.Equal(new[] { "q1-txt" + CyveZoFile.Extension }, Directory.GetFiles(reports).Select(Path.GetFileName)), TimeSpan.FromSeconds(20));
+            Assert.Contains("Reports", picker.Find(".file-picker-filepath").TextContent);
+        }
+
+        [Fact]
+        public void TheOfflineActionInPlaceOfAnonymousRenameTurnsOfflineModeOn()
+        {
+            Resolve.UserSettings.OfflineMode = false;
+            using BunitContext context = NewContext();
+
+            IRenderedComponent<SubActionsComponent> actions = context.Render<SubActionsComponent>();
+            actions.Find(".mre-actn-box.atn-bgclr").Click();
+
+            Assert.True(Resolve.UserSettings.OfflineMode);
+            Resolve.UserSettings.OfflineMode = false;
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using Bunit;
+using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.Components.PopupDialog;
+using CyveZo.App.Shared.Desktop.Models;
+using CyveZo.App.Shared.Desktop.ViewModels;
+using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.ViewModels;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.Service;
+using CyveZo.Core.UI;
+using CyveZo.Tests.App;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace CyveZo.Tests.Desktop.Home
+{
+    /// <summary>
+    /// The desktop's CyveZo ID import and file password windows, and the new message page,
+    /// rendered with the Windows head's services.
+    /// </summary>
+    [Collection("App")]
+    public class SignInDialogsTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public SignInDialogsTests(AppFixture app)
+        {
+            _app = app;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        private static BunitContext NewContext()
+        {
+            BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            return context;
+        }
+
+        [Fact]
+        public async Task ACyveZoIdImportedBeforeSignInSignsItsUserInAndFillsTheSignInForm()
+        {
+            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse("idimport@example.test"), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(1024));
+            string file = Path.Combine(_app.Folder, "idimport.axx");
+            File.WriteAllBytes(file, keyPair.ToArray(new Passphrase("export password")));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+            using BunitContext context = NewContext();
+            IRenderedComponent<ImportPrivatePasswordDialog> dialog = context.Render<ImportPrivatePasswordDialog>();
+
+            Task import = Task.CompletedTask;
+            await dialog.InvokeAsync(() => { import = context.Services.GetRequiredService<ProfileViewModel>().HandleImportAndExportKeys(KeyManagement.Import); });
+            dialog.FindAll(".iap-input")[0].Change(file);
+            dialog.FindAll(".iap-input")[1].Change("wrong password");
+            await dialog.Find(".iap-btn-ok").ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+            Assert.False(string.IsNullOrEmpty(dialog.Find(".iap-error").TextContent));
+            dialog.FindAll(".iap-input")[1].Change("export password");
+            await dialog.Find(".iap-btn-ok").ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+
+            await import.WaitAsync(TimeSpan.FromSeconds(20));
+            Assert.True(Resolve.KnownIdentities.IsLoggedOn);
+            Assert.Equal("idimport@example.test", context.Services.GetRequiredService<LogOnViewModel>().LogOnAccountModel.UserEmail);
+        }
+
+        [Fact]
+        public async Task TheFilePasswordWindowAnswersOnlyWithThePasswordThatOpensTheFile()
+        {
+            string file = Path.Combine(_app.Folder, "other-txt" + CyveZoFile.Extension);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "other.txt", new LogOnIdentity(new Passphrase("file password"))));
+            using BunitContext context = NewContext();
+            IRenderedComponent<FilePasswordWindow> window = context.Render<FilePasswordWindow>();
+
+            Task<Passphrase?> answer = Task.FromResult<Passphrase?>(null);
+            await window.InvokeAsync(() => { answer = context.Services.GetRequiredService<UserFilePasswordViewModel>().AskAsync(file); });
+            window.WaitForAssertion(() => Assert.Contains("other-txt", window.Markup));
+            window.Find("input").Input("not it");
+            window.Find(".fpw-btn.confirm").Click();
+            window.WaitForAssertion(() => Assert.NotEmpty(window.Find(".fpw-error").TextContent));
+            window.Find("input").Input("file password");
+            window.Find(".fpw-btn.confirm").Click();
+
+            Assert.Equal("file password", (await answer.WaitAsync(TimeSpan.FromSeconds(20)))!.Text);
+        }
+
+        [Fact]
+        public void TheNewMessagePageShowsABlankMessage()
+        {
+            using BunitContext context = NewContext();
+
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.SecuredMessenger._New> page = context.Render<CyveZo.App.Windows.Components.Pages.SecuredMessenger._New>();
+
+            Assert.NotNull(page.Find("#new-message-section"));
+        }
+    }
+}
