@@ -16,6 +16,9 @@ using static CyveZo.App.Shared.Desktop.Models.NavPage;
 
 namespace CyveZo.App.Shared.Desktop.Components.HomePage
 {
+    // The app layer's namespace CyveZo.App.Shared.Utility would otherwise take the name.
+    using Utility = CyveZo.App.Shared.Desktop.Data.Utility;
+
     public class SideBar : ComponentBase, IDisposable
     {
         [Inject] private IJSRuntime JSRuntime { get; set; }

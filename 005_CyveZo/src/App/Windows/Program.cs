@@ -221,6 +221,8 @@ public class Program
         services.AddSingleton<ProfileViewModel>();
         services.AddSingleton<ImportPrivateKeyViewModel>();
         services.AddSingleton<UserFilePasswordViewModel>();
+        services.AddSingleton<SideBarViewModel>();
+        services.AddSingleton<Shared.Desktop.ViewModels.Main.VaultSettingsViewModel>();
         services.AddSingleton<TopMenuViewModel>();
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
