@@ -64,6 +64,24 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
             private set { SetProperty(nameof(VersionHoverText), value); }
         }
 
+        /// <summary>
+        /// True when the newer version fixes a security fault.
+        /// </summary>
+        public bool IsMandatoryUpdate
+        {
+            get { return GetProperty<bool>(nameof(IsMandatoryUpdate)); }
+            private set { SetProperty(nameof(IsMandatoryUpdate), value); }
+        }
+
+        /// <summary>
+        /// The newer version's number, empty when there is none.
+        /// </summary>
+        public string AvailableVersionLabel
+        {
+            get { return GetProperty<string>(nameof(AvailableVersionLabel)) ?? string.Empty; }
+            private set { SetProperty(nameof(AvailableVersionLabel), value); }
+        }
+
         public void Initialize()
         {
             UpdateVersionState();
@@ -84,6 +102,8 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
             string current = TypeResolve.New<IVersion>().Current.ToString();
             ShowUpdate = mainViewModel.VersionUpdateStatus == VersionUpdateStatus.UpdateAvailable;
             VersionHoverText = ShowUpdate && mainViewModel.DownloadVersion != null ? current + " -> " + mainViewModel.DownloadVersion.Version : current;
+            IsMandatoryUpdate = ShowUpdate && mainViewModel.DownloadVersion?.Level == Common.UpdateLevels.Security;
+            AvailableVersionLabel = ShowUpdate && mainViewModel.DownloadVersion != null ? mainViewModel.DownloadVersion.Version.ToString() : string.Empty;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ using CyveZo.App.Shared.Desktop.ViewModels.Main;
 using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Services;
 using CyveZo.Content;
-using CyveZo.Core.Resolve;
+using static CyveZo.Core.Resolve;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
