@@ -17,11 +17,19 @@ namespace CyveZo.Tests.Desktop.Home
     /// head's services on the free plan.
     /// </summary>
     [Collection("App")]
-    public class NewLayoutPartsTests : IClassFixture<AppFixture>
+    public class NewLayoutPartsTests : IClassFixture<AppFixture>, IDisposable
     {
         public NewLayoutPartsTests(AppFixture app)
         {
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        /// <summary>
+        /// The head's static provider is not left on the disposed context's services.
+        /// </summary>
+        public void Dispose()
+        {
+            _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
         }
 
         private static BunitContext NewContext()

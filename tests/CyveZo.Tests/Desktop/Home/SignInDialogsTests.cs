@@ -21,7 +21,7 @@ namespace CyveZo.Tests.Desktop.Home
     /// rendered with the Windows head's services.
     /// </summary>
     [Collection("App")]
-    public class SignInDialogsTests : IClassFixture<AppFixture>
+    public class SignInDialogsTests : IClassFixture<AppFixture>, IDisposable
     {
         private readonly AppFixture _app;
 
@@ -29,6 +29,14 @@ namespace CyveZo.Tests.Desktop.Home
         {
             _app = app;
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
+        }
+
+        /// <summary>
+        /// The head's static provider is not left on the disposed context's services.
+        /// </summary>
+        public void Dispose()
+        {
+            _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
         }
 
         private static BunitContext NewContext()
