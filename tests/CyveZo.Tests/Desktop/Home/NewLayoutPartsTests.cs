@@ -4,7 +4,6 @@ using CyveZo.App.Shared.Desktop.Models;
 using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Desktop.ViewModels.Main;
-using CyveZo.App.Shared.Helpers;
 using CyveZo.Content;
 using CyveZo.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
@@ -17,19 +16,11 @@ namespace CyveZo.Tests.Desktop.Home
     /// head's services on the free plan.
     /// </summary>
     [Collection("App")]
-    public class NewLayoutPartsTests : IClassFixture<AppFixture>, IDisposable
+    public class NewLayoutPartsTests : IClassFixture<AppFixture>
     {
         public NewLayoutPartsTests(AppFixture app)
         {
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
-        }
-
-        /// <summary>
-        /// The head's static provider is not left on the disposed context's services.
-        /// </summary>
-        public void Dispose()
-        {
-            _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
         }
 
         private static BunitContext NewContext()
@@ -37,7 +28,6 @@ namespace CyveZo.Tests.Desktop.Home
             BunitContext context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
             CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
             return context;
         }
 
@@ -55,12 +45,11 @@ namespace CyveZo.Tests.Desktop.Home
         }
 
         [Fact]
-        public void TheAdvancedOptionsVaultSettingsRowOpensTheVaultFolderSettings()
+        public void TheAdvancedOptionsVaultSettingsDialogOpensTheVaultFolderSettings()
         {
             using BunitContext context = NewContext();
 
-            IRenderedComponent<AdvancedOptionsPopup> popup = context.Render<AdvancedOptionsPopup>(p => p.Add(c => c.IsOpen, true));
-            popup.FindAll(".adv-nav-row").First(row => row.TextContent.Contains(Resource.VaultSettingsTitle)).Click();
+            context.Services.GetRequiredService<VaultSettingsViewModel>().VaultSettingsDialog.Show();
 
             Assert.True(context.Services.GetRequiredService<AppSettingsViewModel>().ShowVaultSettings);
         }

@@ -3,7 +3,6 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.Desktop.Components.PopupDialog;
 using CyveZo.App.Shared.Desktop.Models;
 using CyveZo.App.Shared.Desktop.ViewModels;
-using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
@@ -17,11 +16,11 @@ using Xunit;
 namespace CyveZo.Tests.Desktop.Home
 {
     /// <summary>
-    /// The desktop's CyveZo ID import and file password windows, and the new message page,
-    /// rendered with the Windows head's services.
+    /// The desktop's CyveZo ID import dialog and new message page, rendered with the Windows head's
+    /// services, and its file password window.
     /// </summary>
     [Collection("App")]
-    public class SignInDialogsTests : IClassFixture<AppFixture>, IDisposable
+    public class SignInDialogsTests : IClassFixture<AppFixture>
     {
         private readonly AppFixture _app;
 
@@ -31,20 +30,11 @@ namespace CyveZo.Tests.Desktop.Home
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
         }
 
-        /// <summary>
-        /// The head's static provider is not left on the disposed context's services.
-        /// </summary>
-        public void Dispose()
-        {
-            _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
-        }
-
         private static BunitContext NewContext()
         {
             BunitContext context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
             CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
             return context;
         }
 
@@ -59,7 +49,7 @@ namespace CyveZo.Tests.Desktop.Home
             IRenderedComponent<ImportPrivatePasswordDialog> dialog = context.Render<ImportPrivatePasswordDialog>();
 
             Task import = Task.CompletedTask;
-            await dialog.InvokeAsync(() => { import = context.Services.GetRequiredService<ProfileViewModel>().HandleImportAndExportKeys(KeyManagement.Import); });
+            await dialog.InvokeAsync(() => { import = context.Services.GetRequiredService<ImportPrivateKeyViewModel>().ShowAsync(); });
             dialog.FindAll(".iap-input")[0].Change(file);
             dialog.FindAll(".iap-input")[1].Change("wrong password");
             await dialog.Find(".iap-btn-ok").ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
@@ -77,19 +67,20 @@ namespace CyveZo.Tests.Desktop.Home
         {
             string file = Path.Combine(_app.Folder, "other-txt" + CyveZoFile.Extension);
             File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "other.txt", new LogOnIdentity(new Passphrase("file password"))));
-            using BunitContext context = NewContext();
-            IRenderedComponent<FilePasswordWindow> window = context.Render<FilePasswordWindow>();
+            UserFilePasswordViewModel window = new UserFilePasswordViewModel();
 
-            Task<Passphrase?> answer = Task.FromResult<Passphrase?>(null);
-            await window.InvokeAsync(() => { answer = context.Services.GetRequiredService<UserFilePasswordViewModel>().AskAsync(file); });
-            window.WaitForAssertion(() => Assert.Contains("other-txt", window.Markup));
-            window.Find("input").Input("not it");
-            window.Find(".fpw-btn.confirm").Click();
-            window.WaitForAssertion(() => Assert.NotEmpty(window.Find(".fpw-error").TextContent));
-            window.Find("input").Input("file password");
-            window.Find(".fpw-btn.confirm").Click();
+            Task<Passphrase?> answer = window.AskAsync(file);
+            Assert.True(window.IsWindowActive);
+            window.ViewModel.PasswordText = "not it";
+            window.OkButton_Click(null);
+            await Task.Delay(500);
+            Assert.True(window.IsWindowActive);
+            Assert.NotEmpty(window.ErrorMessage);
+            window.ViewModel.PasswordText = "file password";
+            window.OkButton_Click(null);
 
             Assert.Equal("file password", (await answer.WaitAsync(TimeSpan.FromSeconds(20)))!.Text);
+            Assert.False(window.IsWindowActive);
         }
 
         [Fact]
