@@ -21,16 +21,24 @@ namespace AccountServer
             app.MapGet("/api/global/cultures", () => new[] { "en-US", "de-DE", "nl-NL", "es-ES", "fr-FR", "it-IT", "ko", "pl-PL", "pt-BR", "sv-SE" });
 
             app.MapGet("/api/allaccounts/user/status", (string email, AccountStore store) => new { status = store.Status(email) });
-            app.MapPost("/api/allaccounts/user", (SignupRequest signup, AccountStore store) =>
-                AccountStore.IsValidAddress(signup.Email)
-                    ? Results.Ok(new { status = store.Signup(signup.Email, signup.Culture) })
-                    : Results.BadRequest($"'{signup.Email}' is not an e-mail address."));
+            app.MapPost("/api/allaccounts/user", (SignupRequest signup, HttpRequest request, AccountStore store) =>
+            {
+                if (!AccountStore.IsValidAddress(signup.Email))
+                {
+                    return Results.BadRequest($"'{signup.Email}' is not an e-mail address.");
+                }
+                int status = store.Signup(signup.Email, signup.Culture);
+                ActivationEndpoints.PrintLink(request, store, signup.Email);
+                return Results.Ok(new { status });
+            });
             app.MapGet("/api/allaccounts/user/verify", (string code, HttpRequest request, AccountStore store) =>
                 Credentials(request) is (string user, _) ? Results.Ok(store.CheckCode(user, code)) : Results.Unauthorized());
             app.MapPut("/api/allaccounts/user/password", (VerificationRequest verification, HttpRequest request, AccountStore store) =>
                 Credentials(request) is (string user, string password) ? Results.Ok(store.SetPassword(user, verification.Code, password)) : Results.Unauthorized());
             app.MapGet("/api/allaccounts/user/publickey", (string email, HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) == null ? Results.Unauthorized() : store.PublicKey(email) is KeyRecord key ? Results.Ok(key) : Results.NotFound());
+            app.MapPost("/api/allaccounts/user/invite", (InvitationRequest invitation, HttpRequest request, AccountStore store) =>
+                SignedIn(request, store) is not AccountRecord inviter ? Results.Unauthorized() : store.Invite(inviter, invitation.Email, invitation.Culture, invitation.Message) is KeyRecord key ? Results.Ok(key) : Results.NotFound());
 
             app.MapGet("/api/users/my/account", (HttpRequest request, AccountStore store) =>
                 SignedIn(request, store) is AccountRecord account ? Results.Ok(store.Account(account)) : Results.Unauthorized());
@@ -94,6 +102,8 @@ namespace AccountServer
             app.MapMultiFactor();
             app.MapSupport();
             app.MapAccount();
+            app.MapPricing();
+            app.MapActivation();
 
             return app;
         }
@@ -129,5 +139,7 @@ namespace AccountServer
         private record SignupRequest(string Email, string Culture, string UtmTag);
 
         private record VerificationRequest(string Code);
+
+        private record InvitationRequest(string Email, string Culture, string Message);
     }
 }

@@ -3,7 +3,9 @@ using CyveZo.Abstractions;
 using CyveZo.Api;
 using CyveZo.Api.Model.Secret;
 using CyveZo.App.MacOS;
+using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
+using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
@@ -169,6 +171,25 @@ namespace CyveZo.Tests.MacOS
             await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
 
             await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task AWipeAsksItsConfirmationFirst()
+        {
+            string clear = ClearFile("wiped.txt");
+            Launch();
+            ConfirmWipeDialogViewModel confirmation = AxCServiceProvider.GetService<ConfirmWipeDialogViewModel>();
+            ConfirmWipeService question = TypeResolve.New<ConfirmWipeService>();
+
+            Task wiping = Task.Run(() => AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear }));
+            await WaitUntil(() => question.IsVisible);
+            Assert.True(File.Exists(clear));
+            question.Wipe();
+            await wiping;
+
+            Assert.False(confirmation.IsVisible);
+            Assert.Equal("wiped.txt", confirmation.FileName);
+            Assert.False(File.Exists(clear));
         }
 
         [Fact]

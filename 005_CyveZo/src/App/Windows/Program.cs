@@ -74,6 +74,7 @@ public class Program
         _ = new AxCServiceProvider(app.Services);
         _ = TypeResolve.New<FileActivityStore>();
         TypeResolve.New<FileOperationViewModel>().SelectingFiles += TypeResolve.New<FileSelection>().SelectingFiles;
+        StartTray(app.Services.GetRequiredService<Shared.Desktop.Services.Interface.ITrayService>());
         app.UseAntiforgery();
         app.MapStaticAssets();
         app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
@@ -205,6 +206,31 @@ public class Program
     }
 
     /// <summary>
+    /// Shows the tray icon; its menu signs in as at the start, signs out every signed-in identity
+    /// (the sign-in is then asked again), or ends the program. Nothing tells what Advanced opens:
+    /// it does nothing.
+    /// </summary>
+    public static void StartTray(Shared.Desktop.Services.Interface.ITrayService trayService)
+    {
+        trayService.ClickHandler = item =>
+        {
+            switch (item)
+            {
+                case ContextMenuItem.SignIn:
+                    _ = Task.Run(TypeResolve.New<LogOnService>().SignInAsync);
+                    break;
+                case ContextMenuItem.SignOut:
+                    _ = Task.Run(() => TypeResolve.New<IdentityViewModel>().LogOff.ExecuteAsync(null));
+                    break;
+                case ContextMenuItem.Exit:
+                    TypeResolve.New<IUIThread>().ExitApplication();
+                    break;
+            }
+        };
+        trayService.Initialize();
+    }
+
+    /// <summary>
     /// What the components [Inject]: the view models and services registered above, the same
     /// instances the engine resolves.
     /// </summary>
@@ -226,6 +252,7 @@ public class Program
         services.AddSingleton<TopMenuViewModel>();
         services.AddSingleton<SignUpViewModel>();
         services.AddSingleton<OnlineSignUpService>();
+        services.AddSingleton<PlanAndPayViewModel>();
         services.AddTransient<PasswordStrengthMeterViewModel>();
         services.AddSingleton<FileDropService>();
         services.AddSingleton<UserNotificationService>();
