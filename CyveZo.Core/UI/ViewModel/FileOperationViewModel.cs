@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Core.Crypto;
@@ -14,7 +15,8 @@ namespace CyveZo.Core.UI.ViewModel
 {
     /// <summary>
     /// The file commands of the front ends: encrypt, decrypt and open files, as the signed-in
-    /// identity, asking for a sign-in first when no one is signed in.
+    /// identity, asking for a sign-in first when no one is signed in, and for the password of a
+    /// file that no known identity opens.
     /// </summary>
     public class FileOperationViewModel : ViewModelBase
     {
@@ -28,6 +30,8 @@ namespace CyveZo.Core.UI.ViewModel
 
         private readonly IStatusChecker _statusChecker;
 
+        private readonly SemaphoreSlim _askingForPassphrase = new SemaphoreSlim(1);
+
         public FileOperationViewModel(FileSystemState fileSystemState, SessionNotify sessionNotify, KnownIdentities knownIdentities, ParallelFileOperation parallelFileOperation, IStatusChecker statusChecker, IdentityViewModel identityViewModel)
         {
             _fileSystemState = fileSystemState;
@@ -38,10 +42,10 @@ namespace CyveZo.Core.UI.ViewModel
             IdentityViewModel = identityViewModel;
 
             EncryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Encrypt), (operation, file, identity) => operation.EncryptFile(file, identity)));
-            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity)));
-            OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.OpenEncrypted), (operation, file, identity) => operation.OpenFile(file, identity)));
-            OpenFilesFromFolder = new AsyncDelegateAction<string>(folder => DoFilesAsync(Select(FileSelectionType.OpenEncrypted, folder), (operation, file, identity) => operation.OpenFile(file, identity)));
-            DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity)));
+            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity), true));
+            OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.OpenEncrypted), (operation, file, identity) => operation.OpenFile(file, identity), true));
+            OpenFilesFromFolder = new AsyncDelegateAction<string>(folder => DoFilesAsync(Select(FileSelectionType.OpenEncrypted, folder), (operation, file, identity) => operation.OpenFile(file, identity), true));
+            DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity), true));
             WipeFiles = new AsyncDelegateAction<IEnumerable<string>>(files => WipeFilesAsync(Selected(files, FileSelectionType.Wipe)));
             RandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), (file, identity) => Guid.NewGuid().ToString("N").Substring(0, 12) + CyveZoFile.Extension));
             RestoreRandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), OriginalEncryptedName));
@@ -262,7 +266,56 @@ namespace CyveZo.Core.UI.ViewModel
         /// </summary>
         public IAsyncAction OpenFiles { get; }
 
-        private async Task DoFilesAsync(IEnumerable<string> fullNames, System.Func<FileOperation, IDataStore, LogOnIdentity, FileOperationContext> work)
+        /// <summary>
+        /// The known identity that opens the encrypted file, the signed-in one first. When none
+        /// does, the file's password is asked for, and the identity of that password opens the file
+        /// and is known from then on. Empty when the asking is cancelled. One file is asked for at
+        /// a time.
+        /// </summary>
+        private async Task<LogOnIdentity> OpeningIdentityAsync(IDataStore file, LogOnIdentity identity)
+        {
+            await _askingForPassphrase.WaitAsync().ConfigureAwait(false);
+            try
+            {
+                LogOnIdentity? known = _knownIdentities.Identities.Prepend(identity).FirstOrDefault(candidate => !file.IsAvailable || Opens(file, candidate));
+                if (known != null)
+                {
+                    return known;
+                }
+                LogOnEventArgs e = new LogOnEventArgs { EncryptedFileFullName = file.FullName, IsAskingForPreviouslyUnknownPassphrase = true };
+                if (IdentityViewModel.LoggingOnAsync != null)
+                {
+                    await IdentityViewModel.LoggingOnAsync(e).ConfigureAwait(false);
+                }
+                if (e.Cancel || e.Passphrase == Passphrase.Empty)
+                {
+                    return LogOnIdentity.Empty;
+                }
+                LogOnIdentity fileIdentity = new LogOnIdentity(e.Passphrase);
+                await _knownIdentities.Add(fileIdentity).ConfigureAwait(false);
+                return fileIdentity;
+            }
+            finally
+            {
+                _askingForPassphrase.Release();
+            }
+        }
+
+        /// <summary>
+        /// True when the identity opens the file, or when it is no encrypted file at all (its
+        /// operation tells so then).
+        /// </summary>
+        private static bool Opens(IDataStore file, LogOnIdentity identity)
+        {
+            using (Stream stream = file.OpenRead())
+            {
+                bool isEncrypted = CyveZoFile.IsCyveZoFile(stream);
+                stream.Position = 0;
+                return !isEncrypted || TypeResolve.New<CyveZoFile>().CanOpen(stream, identity);
+            }
+        }
+
+        private async Task DoFilesAsync(IEnumerable<string> fullNames, System.Func<FileOperation, IDataStore, LogOnIdentity, FileOperationContext> work, bool isOpening = false)
         {
             List<IDataStore> files = (fullNames ?? Enumerable.Empty<string>()).Select(fullName => TypeResolve.New<string, IDataStore>(fullName)).ToList();
             if (files.Count == 0)
@@ -278,7 +331,11 @@ namespace CyveZo.Core.UI.ViewModel
                 }
             }
             LogOnIdentity identity = _knownIdentities.DefaultEncryptionIdentity;
-            await _parallelFileOperation.DoFilesAsync(files, (file, progress) => Task.FromResult(work(TypeResolve.New<FileOperation>(), file, identity)), status =>
+            await _parallelFileOperation.DoFilesAsync(files, async (file, progress) =>
+            {
+                LogOnIdentity opening = isOpening ? await OpeningIdentityAsync(file, identity) : identity;
+                return opening == LogOnIdentity.Empty ? new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled) : work(TypeResolve.New<FileOperation>(), file, opening);
+            }, status =>
             {
                 _statusChecker.CheckStatusAndShowMessage(status.ErrorStatus, status.FullName, status.InternalMessage);
                 return Task.CompletedTask;
