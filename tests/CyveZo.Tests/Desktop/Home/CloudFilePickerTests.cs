@@ -17,29 +17,18 @@ namespace CyveZo.Tests.Desktop.Home
     /// services; each drive is a folder of the work folder.
     /// </summary>
     [Collection("App")]
-    public class CloudFilePickerTests : IClassFixture<AppFixture>
+    public class CloudFilePickerTests : WindowsHomeTestBase
     {
-        private readonly AppFixture _app;
-
         public CloudFilePickerTests(AppFixture app)
+            : base(app)
         {
-            _app = app;
-            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
-        }
-
-        private static BunitContext NewContext()
-        {
-            BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            return context;
         }
 
         [Fact]
         public async Task AFileTickedInAChosenDriveIsEncryptedInThatDrive()
         {
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("picker@example.test"), new Passphrase("picker passphrase")));
-            string reports = Directory.CreateDirectory(Path.Combine(_app.Folder, "CloudDrives", "OneDrive", "Reports")).FullName;
+            string reports = Directory.CreateDirectory(Path.Combine(App.Folder, "CloudDrives", "OneDrive", "Reports")).FullName;
             File.WriteAllText(Path.Combine(reports, "q1.txt"), "q1");
             using BunitContext context = NewContext();
             IRenderedComponent<FilePickerComponent> picker = context.Render<FilePickerComponent>();

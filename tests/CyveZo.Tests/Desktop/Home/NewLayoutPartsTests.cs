@@ -16,19 +16,11 @@ namespace CyveZo.Tests.Desktop.Home
     /// head's services on the free plan.
     /// </summary>
     [Collection("App")]
-    public class NewLayoutPartsTests : IClassFixture<AppFixture>
+    public class NewLayoutPartsTests : WindowsHomeTestBase
     {
         public NewLayoutPartsTests(AppFixture app)
+            : base(app)
         {
-            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
-        }
-
-        private static BunitContext NewContext()
-        {
-            BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            return context;
         }
 
         [Fact]

@@ -20,29 +20,18 @@ namespace CyveZo.Tests.Desktop.Home
     /// services, and its file password window.
     /// </summary>
     [Collection("App")]
-    public class SignInDialogsTests : IClassFixture<AppFixture>
+    public class SignInDialogsTests : WindowsHomeTestBase
     {
-        private readonly AppFixture _app;
-
         public SignInDialogsTests(AppFixture app)
+            : base(app)
         {
-            _app = app;
-            CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
-        }
-
-        private static BunitContext NewContext()
-        {
-            BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            return context;
         }
 
         [Fact]
         public async Task ACyveZoIdImportedBeforeSignInSignsItsUserInAndFillsTheSignInForm()
         {
             UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse("idimport@example.test"), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(1024));
-            string file = Path.Combine(_app.Folder, "idimport.axx");
+            string file = Path.Combine(App.Folder, "idimport.axx");
             File.WriteAllBytes(file, keyPair.ToArray(new Passphrase("export password")));
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
             using BunitContext context = NewContext();
@@ -65,7 +54,7 @@ namespace CyveZo.Tests.Desktop.Home
         [Fact]
         public async Task TheFilePasswordWindowAnswersOnlyWithThePasswordThatOpensTheFile()
         {
-            string file = Path.Combine(_app.Folder, "other-txt" + CyveZoFile.Extension);
+            string file = Path.Combine(App.Folder, "other-txt" + CyveZoFile.Extension);
             File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "other.txt", new LogOnIdentity(new Passphrase("file password"))));
             UserFilePasswordViewModel window = new UserFilePasswordViewModel();
 
