@@ -18,20 +18,17 @@ namespace CyveZo.Tests.DesktopXwt
     /// without an account, asked as the signed-in user, invites its user; the invited user who
     /// signs up signs in with the key pair others already share with.
     /// </summary>
-    public class InviteTests : IClassFixture<AppFixture>
+    public class InviteTests : AccountSignInTestBase
     {
-        private readonly AppFixture _app;
-
         public InviteTests(AppFixture app)
+            : base(app)
         {
-            _app = app;
-            Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
         }
 
         [Fact]
         public async Task AnInvitedAddressGetsAKeyAtOnceThatItsUserSignsInWith()
         {
-            string inviter = await _app.CreateAccountAsync("inviter passphrase");
+            string inviter = await App.CreateAccountAsync("inviter passphrase");
             await SignInAsync(inviter, "inviter passphrase");
             EmailAddress invited = EmailAddress.Parse(Guid.NewGuid().ToString("N") + "@example.test");
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
@@ -40,23 +37,11 @@ namespace CyveZo.Tests.DesktopXwt
             UserPublicKey key = Assert.Single(await new[] { invited }.ToAvailableKnownPublicKeysAsync(identity));
             Assert.Equal(AccountStatus.Unverified, await invited.GetValidEmailAccountStatusAsync(identity));
 
-            CyveZoApiClient client = new CyveZoApiClient(new RestIdentity(invited.Address, "invited passphrase"), _app.BaseUrl, TimeSpan.FromSeconds(20));
+            CyveZoApiClient client = new CyveZoApiClient(new RestIdentity(invited.Address, "invited passphrase"), App.BaseUrl, TimeSpan.FromSeconds(20));
             await client.PostAllAccountsUserAsync(invited.Address, CultureInfo.InvariantCulture, string.Empty);
-            Assert.True(await client.PutAllAccountsUserPasswordAsync(_app.Store.SentCode(invited.Address)));
+            Assert.True(await client.PutAllAccountsUserPasswordAsync(App.Store.SentCode(invited.Address)));
             Assert.Equal(key.PublicKey.Tag, await SignInAsync(invited.Address, "invited passphrase"));
             Assert.Equal(key.PublicKey.Tag, await SignInAsync(invited.Address, "invited passphrase"));
-        }
-
-        private static async Task<string> SignInAsync(string user, string passphrase)
-        {
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
-            IdentityViewModel viewModel = new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify);
-            viewModel.LoggingOnAsync = e => { e.UserEmail = user; e.Passphrase = new Passphrase(passphrase); return Task.CompletedTask; };
-
-            await viewModel.LogOnAsync.ExecuteAsync(null);
-
-            Assert.True(Resolve.KnownIdentities.IsLoggedOnWithCyveZoId);
-            return Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair.KeyPair.PublicKey.Tag;
         }
     }
 }

@@ -12,26 +12,23 @@ namespace CyveZo.Tests.DesktopXwt
     /// window's AuthenticationManager answers): the signed-in identity carries the account's key
     /// pair, which the window's key management, password change and sharing need.
     /// </summary>
-    public class SignInKeyPairTests : IClassFixture<AppFixture>
+    public class SignInKeyPairTests : AccountSignInTestBase
     {
-        private readonly AppFixture _app;
-
         public SignInKeyPairTests(AppFixture app)
+            : base(app)
         {
-            _app = app;
-            Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
         }
 
         [Fact]
         public async Task SigningInTwiceGivesTheSameKeyPairThatIsOnTheServer()
         {
-            string user = await _app.CreateAccountAsync("key pair passphrase");
+            string user = await App.CreateAccountAsync("key pair passphrase");
 
             string first = await SignInAsync(user, "key pair passphrase");
             string second = await SignInAsync(user, "key pair passphrase");
 
             Assert.Equal(first, second);
-            Assert.Equal(first, _app.Store.PublicKey(user)!.Thumbprint);
+            Assert.Equal(first, App.Store.PublicKey(user)!.Thumbprint);
         }
 
         [Fact]
@@ -44,18 +41,6 @@ namespace CyveZo.Tests.DesktopXwt
             await viewModel.LogOnAsync.ExecuteAsync(null);
 
             Assert.False(Resolve.KnownIdentities.IsLoggedOn);
-        }
-
-        private static async Task<string> SignInAsync(string user, string passphrase)
-        {
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
-            IdentityViewModel viewModel = new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify);
-            viewModel.LoggingOnAsync = e => { e.UserEmail = user; e.Passphrase = new Passphrase(passphrase); return Task.CompletedTask; };
-
-            await viewModel.LogOnAsync.ExecuteAsync(null);
-
-            Assert.True(Resolve.KnownIdentities.IsLoggedOnWithCyveZoId);
-            return Resolve.KnownIdentities.DefaultEncryptionIdentity.ActiveEncryptionKeyPair.KeyPair.PublicKey.Tag;
         }
     }
 }
