@@ -37,7 +37,7 @@ namespace AccountServer
                 SignedIn(request, store) == null ? Results.Unauthorized() : Results.Ok(false));
         }
 
-        private static AccountRecord? SignedIn(HttpRequest request, AccountStore store)
+        internal static AccountRecord? SignedIn(HttpRequest request, AccountStore store)
         {
             if (!AuthenticationHeaderValue.TryParse(request.Headers.Authorization, out AuthenticationHeaderValue? header) || header.Scheme != "Basic" || header.Parameter == null)
             {

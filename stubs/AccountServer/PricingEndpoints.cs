@@ -1,7 +1,5 @@
 // Stands in for the account server's price list and for the payment service behind its checkout,
 // neither of which can be had: plain prices kept in code, and a checkout that never takes a payment.
-using System.Net.Http.Headers;
-using System.Text;
 
 namespace AccountServer
 {
@@ -59,7 +57,7 @@ namespace AccountServer
             // Where the real server hands the order to the payment service. The stand-in's payment
             // service declines every card and every PayPal payment, and records nothing.
             app.MapPost("/api/checkout", (CheckoutRequest checkout, HttpRequest request, AccountStore store) =>
-                SignedIn(request, store) == null
+                AccountEndpoints.SignedIn(request, store) == null
                     ? Results.Unauthorized()
                     : Results.Ok(new { paid = false, message = $"The {(checkout.Method == "paypal" ? "PayPal" : checkout.Method)} payment was declined. No payment was made and the account stays on the free plan." }));
         }
@@ -75,17 +73,6 @@ namespace AccountServer
                 return 0m;
             }
             return !string.IsNullOrWhiteSpace(vatNumber) && !string.Equals(country, SellerCountry, StringComparison.OrdinalIgnoreCase) ? 0m : rate;
-        }
-
-        private static AccountRecord? SignedIn(HttpRequest request, AccountStore store)
-        {
-            if (!AuthenticationHeaderValue.TryParse(request.Headers.Authorization, out AuthenticationHeaderValue? header) || header.Scheme != "Basic" || header.Parameter == null)
-            {
-                return null;
-            }
-            string text = Encoding.UTF8.GetString(Convert.FromBase64String(header.Parameter));
-            int colon = text.IndexOf(':');
-            return colon <= 0 ? null : store.SignIn(text.Substring(0, colon), text.Substring(colon + 1));
         }
 
         private record PlanPrice(string Name, decimal Monthly, decimal Yearly, bool PerUser);
