@@ -2,6 +2,10 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
+using CyveZo.Core.BackgroundWork.Jobs;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.UI;
+using CyveZo.Mono;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Session;
 using CyveZo.Core.UI.ViewModel;
@@ -58,6 +62,47 @@ namespace CyveZo.Tests.Engine
 
             Assert.Equal(new[] { viaApp, viaEngine }, new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings).WatchedFolders);
             Assert.Equal(new[] { viaEngine, viaApp }, folders.RecentFoldersList.Select(f => f.Path));
+        }
+
+        [Fact]
+        public async Task AnOpenedFileChangedInItsCopyIsEncryptedBackAndTheCopyWipedAtTheEnd()
+        {
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("opener@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            CyveZo.App.Windows.Program.StartSignIn();
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Opened")).FullName, "note.txt");
+            File.WriteAllText(clear, "before");
+            FileOperation operation = TypeResolve.New<FileOperation>();
+            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
+
+            string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
+            File.WriteAllText(copy, "after");
+            File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+            await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.SessionEnd));
+
+            Assert.False(File.Exists(copy));
+            Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
+        }
+
+        /// <summary>
+        /// Stands for the program that shows the file; it stays open.
+        /// </summary>
+        private sealed class ViewerLauncher : ILauncher
+        {
+            public event EventHandler? Exited;
+
+            public string Path { get; private set; } = string.Empty;
+
+            public void Launch(string path) => Path = path;
+
+            public bool HasExited => false;
+
+            public bool WasStarted => true;
+
+            public string Name => "viewer";
+
+            public void Dispose() => Exited?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -166,7 +166,8 @@ public class Program
 
     /// <summary>
     /// The engine asks the sign-in page for a passphrase; the window asks for a sign-in at the
-    /// start and after each sign-out.
+    /// start and after each sign-out. The session's notifications go to the engine's handler, which
+    /// encrypts back the opened files' changed copies and wipes the copies at sign-out.
     /// </summary>
     public static void StartSignIn()
     {
@@ -174,6 +175,7 @@ public class Program
         IdentityViewModel identityViewModel = TypeResolve.New<IdentityViewModel>();
         identityViewModel.LoggingOnAsync = e => HandleLogOnAsync(logOnService, e);
         identityViewModel.LoggingOnWithTOTPAsync = logOnService.HandleExistingAccountLogOnWithTOTP;
+        Resolve.SessionNotify.AddCommand(notification => TypeResolve.New<SessionNotificationHandler>().HandleNotificationAsync(notification));
         Resolve.SessionNotify.AddCommand(notification =>
         {
             if (notification.NotificationType == SessionNotificationType.UserLoggedOff)
