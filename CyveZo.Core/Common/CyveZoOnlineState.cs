@@ -3,7 +3,8 @@ using System;
 namespace CyveZo.Common
 {
     /// <summary>
-    /// Whether the application works with the account server or offline. Online until set.
+    /// Whether the application works with the account server or offline. Online until set, and
+    /// offline while the user's setting OfflineMode (always offline) is on.
     /// </summary>
     public class CyveZoOnlineState
     {
@@ -22,7 +23,7 @@ namespace CyveZo.Common
             {
                 lock (_lock)
                 {
-                    return _isOnline;
+                    return _isOnline && !Core.Resolve.UserSettings.OfflineMode;
                 }
             }
             set

@@ -41,6 +41,7 @@ namespace CyveZo.Tests.Core.Service
             _server = server;
             CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories();
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton(() => new UserSettings(new SettingsStore(_workFolder.FileItemInfo("UserSettings.txt"))));
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeResolve.New<CyveZoOnlineState>().IsOnline = true;
@@ -114,6 +115,16 @@ namespace CyveZo.Tests.Core.Service
             Assert.Equal("read me offline", (await Messenger(bob, NoServer).MessagesAsync(SecureMsgrFilterTab.Unread)).Single().TheMessage);
             await Assert.ThrowsAsync<UnauthorizedException>(() => Accounts(new LogOnIdentity(bob.UserEmail, new Passphrase("wrong")), NoServer).AccountAsync());
             await Assert.ThrowsAsync<UnauthorizedException>(() => Accounts(alice, NoServer).AccountAsync());
+        }
+
+        [Fact]
+        public async Task WhileAlwaysOfflineIsOnTheAccountIsNotAskedOfTheServer()
+        {
+            LogOnIdentity bob = await CreateAccountAsync("bob's passphrase");
+
+            TypeResolve.New<UserSettings>().OfflineMode = true;
+
+            await Assert.ThrowsAsync<UnauthorizedException>(() => Accounts(bob, _server.BaseUrl).AccountAsync());
         }
 
         [Fact]
