@@ -36,6 +36,9 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton(() => new CultureNameMapper(TypeResolve.New<Api.GlobalApiClient>().GetCultureInfoListAsync));
             TypeMap.Register.Singleton<IAsymmetricFactory>(() => new BouncyCastleAsymmetricFactory());
             TypeMap.Register.New<IStringSerializer>(() => new StringSerializer(TypeResolve.New<IAsymmetricFactory>().GetSerializers()));
+            // Data protected for this process only (the desktop's file password for all files); the
+            // phone's head registers its own, keyed, after this call.
+            TypeMap.Register.Singleton<Crypto.TransientProtectedData>(() => new Secrets.TransientProtectedData());
 
             TypeMap.Register.Singleton(() => new SessionNotify());
             TypeMap.Register.Singleton(() => new KnownIdentities(SessionNotify));

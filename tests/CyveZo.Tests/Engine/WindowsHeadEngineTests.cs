@@ -85,6 +85,20 @@ namespace CyveZo.Tests.Engine
             Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
         }
 
+        [Fact]
+        public async Task AFilePasswordChosenForAllFilesIsTakenForTheNextFileWithoutAsking()
+        {
+            CyveZo.App.Shared.Desktop.Services.EncryptionOptionsService options = new CyveZo.App.Shared.Desktop.Services.EncryptionOptionsService();
+            Task<CyveZo.App.Shared.Desktop.Models.FilePasswordResult> first = options.GetPasswordForEncryptAsync(2, "first.txt");
+            options.ResolveFromUI(new CyveZo.App.Shared.Desktop.Models.FilePasswordResult("for all files", true));
+            await first;
+
+            Task<CyveZo.App.Shared.Desktop.Models.FilePasswordResult> second = options.GetPasswordForEncryptAsync(1, "second.txt");
+
+            Assert.True(second.IsCompleted);
+            Assert.Equal("for all files", (await second).Password);
+        }
+
         /// <summary>
         /// Stands for the program that shows the file; it stays open.
         /// </summary>
