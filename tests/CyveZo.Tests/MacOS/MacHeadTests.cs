@@ -6,6 +6,7 @@ using CyveZo.App.MacOS;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.MacOS.Platforms.MacCatalyst.Services;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
@@ -171,6 +172,19 @@ namespace CyveZo.Tests.MacOS
             await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
 
             await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task TheKeyFileToImportIsChosenInThePicker()
+        {
+            string keyFile = ClearFile("key pair.axx");
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", keyFile);
+            Launch();
+            ImportPrivateKeyViewModel import = AxCServiceProvider.GetService<ImportPrivateKeyViewModel>();
+
+            await import.BrowsePrivateKeyFile();
+
+            Assert.Equal(keyFile, import.PrivateKeyFileName);
         }
 
         [Fact]

@@ -2,9 +2,11 @@ using CyveZo.Abstractions;
 using CyveZo.App.Entitlement.Contracts;
 using CyveZo.App.Entitlement.Entitlement;
 using CyveZo.App.Entitlement.Services;
+using CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation;
 using CyveZo.App.Shared.Business.Service;
 using CyveZo.App.Shared.CloudCore;
 using CyveZo.App.Shared.Desktop.Services;
+using CyveZo.App.Shared.Desktop.Services.Interface;
 using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Providers;
 using CyveZo.App.Shared.Services;
@@ -26,7 +28,8 @@ namespace CyveZo.App.MacOS;
 /// <summary>
 /// The app layer's factories, over the engine's: the UI thread, then those the desktop program
 /// registers (<see cref="WindowsProgram.RegisterAppLayerFactories"/>). The desktop program's file
-/// dialog is registered for its page, but files are chosen in the Mac's pickers.
+/// dialog is registered for its page, but files are chosen in the Mac's pickers, the pages' file
+/// picker among them.
 /// </summary>
 public static class SharedFactory
 {
@@ -34,5 +37,6 @@ public static class SharedFactory
     {
         TypeMap.Register.Singleton<IUIThread>(() => new UIThread());
         WindowsProgram.RegisterAppLayerFactories();
+        TypeMap.Register.Singleton<IFilePicker>(() => new MacFilePicker());
     }
 }
