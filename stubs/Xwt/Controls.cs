@@ -452,7 +452,11 @@ namespace Xwt
             set { GtkTree.Selection.Mode = ListView.ToGtk(value); }
         }
 
-        public int[] SelectedRows => GtkTree.Selection.GetSelectedRows().Select(p => p.Indices[0]).ToArray();
+        /// <summary>
+        /// None once the list's window is destroyed: GTK drops a destroyed tree's selection, and a
+        /// view model may still be bound to the list.
+        /// </summary>
+        public int[] SelectedRows => GtkTree.Selection?.GetSelectedRows().Select(p => p.Indices[0]).ToArray() ?? new int[0];
 
         public int SelectedRow => SelectedRows.Length > 0 ? SelectedRows[0] : -1;
 
@@ -476,7 +480,7 @@ namespace Xwt
 
         public void SelectRow(int row)
         {
-            GtkTree.Selection.SelectPath(new Gtk.TreePath(new[] { row }));
+            GtkTree.Selection?.SelectPath(new Gtk.TreePath(new[] { row }));
         }
 
         public void ScrollToRow(int row)
@@ -486,7 +490,7 @@ namespace Xwt
 
         public void UnselectAll()
         {
-            GtkTree.Selection.UnselectAll();
+            GtkTree.Selection?.UnselectAll();
         }
 
         public event EventHandler SelectionChanged;
