@@ -48,6 +48,7 @@ namespace CyveZo.DesktopXwt.Implementation
                     await HandleWipeConfirm(e);
                     return;
                 case FileSelectionType.FolderSelection:
+                case FileSelectionType.ChooseFolder:
                     HandleFolderSelection(e);
                     return;
                 default:
