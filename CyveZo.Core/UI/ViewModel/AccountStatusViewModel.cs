@@ -17,6 +17,8 @@ namespace CyveZo.Core.Runtime
         {
             _mainViewModel = mainViewModel;
             PlanInformation = PlanInformation.Empty;
+            // The plan follows the signed-in account: asked again whenever the licence changes.
+            _mainViewModel.BindPropertyChanged<LicenseCapabilities>(nameof(MainViewModel.License), async license => await UpdatePremiumInfoAsync());
         }
 
         public PlanInformation PlanInformation
@@ -26,11 +28,12 @@ namespace CyveZo.Core.Runtime
         }
 
         /// <summary>
-        /// Asks again for the plan of the signed-in account.
+        /// Asks again for the plan of the signed-in account; without ConfigureAwait(false), so the
+        /// views bound to PlanInformation are told on the thread that asked.
         /// </summary>
         public async Task UpdatePremiumInfoAsync()
         {
-            PlanInformation = await PlanInformation.CreateAsync(Resolve.KnownIdentities.DefaultEncryptionIdentity).ConfigureAwait(false);
+            PlanInformation = await PlanInformation.CreateAsync(Resolve.KnownIdentities.DefaultEncryptionIdentity);
         }
 
         /// <summary>
