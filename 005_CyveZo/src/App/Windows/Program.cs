@@ -78,7 +78,7 @@ public class Program
         StartTray(app.Services.GetRequiredService<Shared.Desktop.Services.Interface.ITrayService>());
         app.UseAntiforgery();
         app.MapStaticAssets();
-        app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode();
+        app.MapRazorComponents<Components.App>().AddInteractiveServerRenderMode().AddAdditionalAssemblies(typeof(Shared.Desktop.Code.ContextMenuItem).Assembly);
         app.Run();
     }
 
