@@ -42,7 +42,6 @@ namespace CyveZo.App.Shared.ViewModels.Authentication
             set { SetProperty(nameof(SelectedMFAType), value); }
         }
 
-        [Required]
         [RegularExpression("^[0-9]{6}$")]
         public string? OneTimePassword
         {

@@ -17,7 +17,7 @@ namespace CyveZo.Tests.Desktop.Home
 {
     /// <summary>
     /// The desktop's CyveZo ID import dialog and new message page, rendered with the Windows head's
-    /// services, and its file password window.
+    /// services, its second-factor page and its file password window.
     /// </summary>
     [Collection("App")]
     public class SignInDialogsTests : WindowsHomeTestBase
@@ -70,6 +70,18 @@ namespace CyveZo.Tests.Desktop.Home
 
             Assert.Equal("file password", (await answer.WaitAsync(TimeSpan.FromSeconds(20)))!.Text);
             Assert.False(window.IsWindowActive);
+        }
+
+        [Fact]
+        public void TheSecondFactorPageTakesSixTypedDigitsAsTheCode()
+        {
+            using BunitContext context = NewContext();
+            context.Services.GetRequiredService<LogOnViewModel>().MultiFactorAuthViewModel.OneTimePassword = string.Empty;
+            IRenderedComponent<CyveZo.App.Shared.Desktop.Components.VerifyMFA> page = context.Render<CyveZo.App.Shared.Desktop.Components.VerifyMFA>();
+
+            page.Find("#verify-code-txtbox").Input("123456");
+
+            Assert.False(page.Find("button.lp-submit").HasAttribute("disabled"));
         }
 
         [Fact]
