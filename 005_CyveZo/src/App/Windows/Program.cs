@@ -166,8 +166,9 @@ public class Program
 
     /// <summary>
     /// The engine asks the sign-in page for a passphrase; the window asks for a sign-in at the
-    /// start and after each sign-out. The session's notifications go to the engine's handler, which
-    /// encrypts back the opened files' changed copies and wipes the copies at sign-out.
+    /// start and after each sign-out, which moves it to its start page, where the sign-in shows. The
+    /// session's notifications go to the engine's handler, which encrypts back the opened files'
+    /// changed copies and wipes the copies at sign-out.
     /// </summary>
     public static void StartSignIn()
     {
@@ -181,6 +182,10 @@ public class Program
             if (notification.NotificationType == SessionNotificationType.UserLoggedOff)
             {
                 _ = Task.Run(logOnService.SignInAsync);
+            }
+            if (notification.NotificationType == SessionNotificationType.IdentityLogoff)
+            {
+                AxCServiceProvider.GetService<ICustomNavigationService>()?.NavigateTo("/");
             }
             return Task.CompletedTask;
         });
