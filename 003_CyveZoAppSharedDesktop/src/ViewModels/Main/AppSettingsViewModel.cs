@@ -167,6 +167,7 @@ public class AppSettingsViewModel
         IsHideRecentFilesBusy = true;
         HideRecentFiles = !HideRecentFiles;
         Resolve.UserSettings.HideRecentFiles = HideRecentFiles;
+        Helpers.AxCServiceProvider.GetService<RecentFilesViewModel>()?.Refresh();
         IsHideRecentFilesBusy = false;
         Changed();
     }
