@@ -134,7 +134,7 @@ public class Program
     /// The app layer's factories that the desktop heads share: the sign-in (with its second
     /// factor), alerts, dialogs and popups of the desktop pages, secured folders and key sharing,
     /// the file dialog, the business service, the cloud drives (stand-ins: each keeps its files in
-    /// a folder of the work folder), feature usage and the file activity list.
+    /// a folder of the work folder), feature usage, the file activity list and the closing of its page.
     /// </summary>
     public static void RegisterAppLayerFactories()
     {
@@ -158,6 +158,7 @@ public class Program
         TypeMap.Register.Singleton<IFeatureUsageProvider>(() => new FeatureUsageProvider());
         TypeMap.Register.New(() => new UserEntitlementService());
         TypeMap.Register.Singleton(() => new FileActivityStore());
+        TypeMap.Register.Singleton<Shared.Module.IDebugLoggingWindow>(() => new DebugLoggingWindow());
         TypeMap.Register.Singleton<IMultiFactorAuthService>(() => new MultiFactorAuthService());
         TypeMap.Register.New<LogOnIdentity, IBusinessService>(identity => new BusinessService(identity));
         TypeMap.Register.New<Shared.Providers.FileProviderItem, Shared.CloudCore.FileStorageProvider>(drive =>

@@ -1,9 +1,12 @@
 using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.Desktop.Components.Pages;
+using CyveZo.App.Shared.Desktop.Components.Pages.LogPage;
 using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Desktop.ViewModels.Main;
+using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Windows.Services;
 using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
@@ -57,6 +60,21 @@ namespace CyveZo.Tests.Desktop.Settings
             tools.Find(".tools-search-input").Input("AnonymousRename");
 
             Assert.Equal(new[] { "AnonymousRenameMenuText" }, tools.FindAll(".tc-name").Select(name => name.TextContent));
+        }
+
+        [Fact]
+        public void ClosingTheActivityLogGoesBackToTheStartPage()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            string? page = null;
+            context.Services.GetRequiredService<NavigationService>().Navigator = uri => page = uri;
+
+            context.Render<UserActivityLog>().Find("button.btn-large").Click();
+
+            Assert.Equal("/", page);
         }
 
         [Fact]
