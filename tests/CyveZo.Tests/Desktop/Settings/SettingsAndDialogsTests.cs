@@ -68,9 +68,10 @@ namespace CyveZo.Tests.Desktop.Settings
             using BunitContext context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
             CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
+            ServiceProvider services = Services();
+            _ = new AxCServiceProvider(services);
             string? page = null;
-            context.Services.GetRequiredService<NavigationService>().Navigator = uri => page = uri;
+            services.GetRequiredService<NavigationService>().Navigator = uri => page = uri;
 
             context.Render<UserActivityLog>().Find("button.btn-large").Click();
 
