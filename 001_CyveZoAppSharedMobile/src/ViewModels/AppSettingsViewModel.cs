@@ -27,7 +27,12 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         public bool HideRecentFiles
         {
             get { return Resolve.UserSettings.HideRecentFiles; }
-            set { Resolve.UserSettings.HideRecentFiles = value; }
+            set
+            {
+                Resolve.UserSettings.HideRecentFiles = value;
+                // The home's recent files read the setting from their view model, kept for the app's life.
+                AxCServiceProviderExtension.GetService<RecentFilesViewModel>().IsHideRecentFiles = value;
+            }
         }
 
         public bool AlwaysOffline
@@ -108,7 +113,8 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
             InactivitySignOut = timeout;
             // The time chosen before no longer counts.
             _signOut?.Dispose();
-            InactivitySignOut signOut = new InactivitySignOut(TimeSpan.FromMinutes(timeout), () => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty));
+            // Signed out as from the account page, which then asks for a sign-in again.
+            InactivitySignOut signOut = new InactivitySignOut(TimeSpan.FromMinutes(timeout), () => AxCServiceProviderExtension.GetService<ProfileViewModel>().SignOut());
             _signOut = signOut;
             TypeMap.Register.Singleton(() => signOut);
             UpdateViewState();

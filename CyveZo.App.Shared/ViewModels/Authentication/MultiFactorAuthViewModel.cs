@@ -42,6 +42,8 @@ namespace CyveZo.App.Shared.ViewModels.Authentication
             set { SetProperty(nameof(SelectedMFAType), value); }
         }
 
+        // No [Required]: the sign-in pages validate the form before they take a typed code, and
+        // the code starts empty.
         [RegularExpression("^[0-9]{6}$")]
         public string? OneTimePassword
         {

@@ -83,7 +83,9 @@ public class RegistrationViewModel : ViewModelBase
                 TypeResolve.New<IFirebaseAnalytics>().SendEvent(SignupEvent);
                 return true;
 
+            // The account server tells of an account already verified as Verified.
             case AccountStatus.PreVerified:
+            case AccountStatus.Verified:
                 // The address is copied to the logon model before GoToLoginPage, because
                 // GoToLoginPage clears Email.
                 AxCServiceProviderExtension.LogOnViewModel.LogOnAccountModel.UserEmail = Email;

@@ -16,7 +16,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Resource = CyveZo.Content.Resource;
 
-public partial class MainLayout
+public partial class MainLayout : IDisposable
 {
     [Inject]
     private ICustomNavigationService NavigationService { get; set; } = default!;
@@ -50,9 +50,9 @@ public partial class MainLayout
         // Takes the current visibility before subscribing, so changes that come later arrive
         // through the handlers.
         CanShowSignInPage = LogOnViewModel.IsVisible;
-        LogOnViewModel.OnLogOnDialogVisibilityChanged += async canShow => await UpdateSignInPageState(canShow);
-        LogOnViewModel.OnMFADialogVisibilityChanged += async canShow => await UpdateSignInPageState(canShow);
-        LogOnViewModel.OnSubscriptionChanged += async () => await UpdateSubscriptionState();
+        LogOnViewModel.OnLogOnDialogVisibilityChanged += SignInPageStateChanged;
+        LogOnViewModel.OnMFADialogVisibilityChanged += SignInPageStateChanged;
+        LogOnViewModel.OnSubscriptionChanged += SubscriptionStateChanged;
         localizationOptions.SetLanguage();
         // The lower-cased level is the key that the CSS service maps to stylesheet files.
         SubscriptionLevel = LogOnViewModel.SubscriptionLevel.ToString().ToLower();
@@ -64,6 +64,20 @@ public partial class MainLayout
             blazorNavigationService.Initialize(this.navigationManager);
         }
         base.OnInitialized();
+    }
+
+    private async void SignInPageStateChanged(bool canShow) => await UpdateSignInPageState(canShow);
+
+    private async void SubscriptionStateChanged() => await UpdateSubscriptionState();
+
+    /// <summary>
+    /// A page loaded anew lays itself out anew: the one it replaces no longer hears the view model.
+    /// </summary>
+    public void Dispose()
+    {
+        LogOnViewModel.OnLogOnDialogVisibilityChanged -= SignInPageStateChanged;
+        LogOnViewModel.OnMFADialogVisibilityChanged -= SignInPageStateChanged;
+        LogOnViewModel.OnSubscriptionChanged -= SubscriptionStateChanged;
     }
 
     private async Task UpdateSignInPageState(bool canShowSignInPage)

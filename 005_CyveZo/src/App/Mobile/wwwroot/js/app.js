@@ -1,4 +1,4 @@
-// The page functions that the mobile components call through IJSRuntime.
+// The page functions that the mobile components call through IJSRuntime or from their markup.
 
 // "dark" or "light": the body's class, which the stylesheets key on.
 function setTheme(theme) {
@@ -102,4 +102,33 @@ function startHomeHelp() {
 // The width of the page, in CSS pixels.
 function getScreenWidth() {
     return window.innerWidth;
+}
+
+// The functions that the components' own markup calls from its inline handlers.
+
+// The feedback page's category buttons: the one clicked is highlighted.
+function highlightButton(event, button) {
+    event.preventDefault();
+    button.parentElement.querySelectorAll("button").forEach(function (b) { b.classList.remove("highlighted"); });
+    button.classList.add("highlighted");
+}
+
+// The home's recent files link shows the list.
+function showRecentFiles() {
+    var list = document.getElementById("recentFilesSection");
+    if (list) {
+        list.style.display = "block";
+    }
+}
+
+// The empty list shows its start message.
+function defaultPage() {
+    var start = document.getElementById("showdefaultPage");
+    if (start) {
+        start.style.display = "block";
+    }
+}
+
+function closeModalDialog(id) {
+    document.getElementById(id).style.display = "none";
 }
