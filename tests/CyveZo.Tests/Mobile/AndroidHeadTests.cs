@@ -129,6 +129,31 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task RecentFilesHiddenInTheSettingsAreHiddenOnTheHomeAtOnce()
+        {
+            await StartAndSignInAsync();
+            RecentFilesViewModel recentFiles = AxCServiceProvider.GetService<RecentFilesViewModel>();
+
+            AxCServiceProvider.GetService<AppSettingsViewModel>().ToggleHideRecentFiles();
+
+            Assert.True(recentFiles.IsHideRecentFiles);
+        }
+
+        [Fact]
+        public void ASecondFactorCodeTypedInFullCanBeSent()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent>();
+            page.Find("#verify-code-txtbox").Input("123456");
+
+            Assert.False(page.Find("button[type=submit]").HasAttribute("disabled"));
+        }
+
+        [Fact]
         public async Task APlanBoughtThroughGooglePlayIsNotBought()
         {
             await StartAndSignInAsync();

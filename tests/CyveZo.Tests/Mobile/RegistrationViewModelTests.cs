@@ -8,6 +8,8 @@ using CyveZo.Core.Crypto;
 using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
+using CyveZo.App.Shared.ViewModels;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace CyveZo.Tests.Mobile
@@ -57,6 +59,21 @@ namespace CyveZo.Tests.Mobile
 
             IAccountService account = TypeResolve.New<LogOnIdentity, IAccountService>(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("pw")));
             Assert.Equal(user, (await account.AccountAsync()).UserName);
+        }
+
+        [Fact]
+        public async Task AnAddressAlreadyVerifiedIsSentToTheSignInPage()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            LogOnViewModel logOn = new LogOnViewModel();
+            new CyveZo.App.Shared.Helpers.AxCServiceProvider(new ServiceCollection().AddSingleton(logOn).BuildServiceProvider());
+            RegistrationViewModel registration = new RegistrationViewModel(new RegisterViewModel()) { Email = user };
+
+            await registration.RegisterEmail();
+
+            Assert.False(registration.AccountCreationInitiated);
+            Assert.Equal(user, logOn.LogOnAccountModel.UserEmail);
+            Assert.True(logOn.IsVisible);
         }
 
         [Fact]
