@@ -16,9 +16,9 @@ namespace CyveZo.App.Shared.Services
     public class UserNotificationService : ViewModelBase
     {
         /// <summary>
-        /// A new model after each load, so a screen holding the last one keeps it whole.
+        /// One model for the app's life: a screen that took it when it opened sees each load.
         /// </summary>
-        public NotificationViewModel NotificationModel { get; private set; } = new NotificationViewModel();
+        public NotificationViewModel NotificationModel { get; } = new NotificationViewModel();
 
         /// <summary>
         /// Loads the notifications; offline, or without a signed-in user, the list is kept as it
@@ -35,10 +35,7 @@ namespace CyveZo.App.Shared.Services
             try
             {
                 IList<UserNotificationApiModel> notifications = await TypeResolve.New<LogOnIdentity, INotificationService>(identity).NotificationsAsync();
-                NotificationModel = new NotificationViewModel
-                {
-                    Notifications = notifications.Select(n => new NotificationItemViewModel(n)).ToList(),
-                };
+                NotificationModel.Notifications = notifications.Select(n => new NotificationItemViewModel(n)).ToList();
             }
             catch (OfflineApiException)
             {
@@ -53,7 +50,7 @@ namespace CyveZo.App.Shared.Services
         public async Task DeleteNotificationAsync(long id)
         {
             await TypeResolve.New<LogOnIdentity, INotificationService>(Resolve.KnownIdentities.DefaultEncryptionIdentity).DeleteNotificationAsync(id);
-            NotificationModel = new NotificationViewModel { Notifications = NotificationModel.Notifications.Where(n => n.Id != id).ToList() };
+            NotificationModel.Notifications = NotificationModel.Notifications.Where(n => n.Id != id).ToList();
             UpdateViewState();
         }
     }

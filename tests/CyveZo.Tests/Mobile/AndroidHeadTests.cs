@@ -1,3 +1,4 @@
+using AccountServer;
 using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.Mobile;
@@ -54,7 +55,7 @@ namespace CyveZo.Tests.Mobile
             }
         }
 
-        private async Task StartAndSignInAsync()
+        private async Task<string> StartAndSignInAsync()
         {
             string user = await _app.CreateAccountAsync("pw");
             CyveZo.App.Mobile.Program.Start();
@@ -64,6 +65,7 @@ namespace CyveZo.Tests.Mobile
             logOn.LogOnAccountModel.PasswordText = "pw";
             logOn.PageResult = DialogResult.OK;
             await WaitUntil(() => logOn.IsLoggedOn);
+            return user;
         }
 
         [Fact]
@@ -151,6 +153,24 @@ namespace CyveZo.Tests.Mobile
             page.Find("#verify-code-txtbox").Input("123456");
 
             Assert.False(page.Find("button[type=submit]").HasAttribute("disabled"));
+        }
+
+        [Fact]
+        public async Task TheSignedInUsersNotificationsAreListed()
+        {
+            string user = await StartAndSignInAsync();
+            string owner = await _app.CreateAccountAsync("pw");
+            AccountRecord account = _app.Store.SignIn(owner, "pw")!;
+            Guid secret = Guid.NewGuid();
+            _app.Store.PutSecret(account, secret, 1, "secret");
+            _app.Store.ShareSecret(account, secret, user, "shared");
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.NotificationComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.NotificationComponent>();
+
+            page.WaitForAssertion(() => Assert.Contains(owner, page.Markup), TimeSpan.FromSeconds(10));
         }
 
         [Fact]

@@ -164,9 +164,10 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
         {
             if (firstRender)
             {
-                // Loaded after the first render, so the first paint shows the model as it was.
-                // This method does not call StateHasChanged itself.
+                // Loaded after the first render, so the first paint shows the model as it was;
+                // the list loaded is shown by a render of its own.
                 await notificationService.LoadNotificationListAsync();
+                StateHasChanged();
                 // Runs once, after the load, and is not re-run on later renders, so items added
                 // without a page reload do not get handlers from here.
                 await JSRuntime.InvokeVoidAsync("addSwipeHandlersToNotifications");
