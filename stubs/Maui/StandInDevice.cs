@@ -69,7 +69,6 @@ public static class StandInDevice
         public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
     }
 
-    /// <summary>The app package is the app's output folder; its data folders sit under the user's local application data.</summary>
     /// <summary>
     /// The device's key store: values kept, unencrypted, in a file of the app's data folder.
     /// </summary>
@@ -125,6 +124,7 @@ public static class StandInDevice
             File.WriteAllLines(StoreFile, values.Select(kv => $"{kv.Key}\t{kv.Value}"));
     }
 
+    /// <summary>The app package is the app's output folder; its data folders sit under the user's local application data.</summary>
     private sealed class StandInFileSystem : IFileSystem
     {
         private static string Root => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), App.GetName().Name ?? "app");
