@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Linq;
 using CyveZo.Core;
@@ -26,11 +27,13 @@ namespace CyveZo.DesktopXwt
                 window.Width = width;
                 window.Height = height;
             }
-            window.CloseRequested += (sender, e) =>
+            EventHandler keepSize = (sender, e) =>
             {
                 Store.Write(name + ".Width", window.Width.ToString(CultureInfo.InvariantCulture));
                 Store.Write(name + ".Height", window.Height.ToString(CultureInfo.InvariantCulture));
             };
+            window.CloseRequested += (sender, e) => keepSize(sender, e);
+            window.Hidden += keepSize;
         }
 
         /// <summary>

@@ -80,6 +80,7 @@ namespace Xwt
         public void Hide()
         {
             GtkWindow.Hide();
+            Hidden?.Invoke(this, EventArgs.Empty);
         }
 
         public void Present()
@@ -102,6 +103,8 @@ namespace Xwt
         }
 
         public event EventHandler Shown;
+
+        public event EventHandler Hidden;
 
         public event EventHandler<CloseRequestedEventArgs> CloseRequested;
 
