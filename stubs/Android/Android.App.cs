@@ -80,11 +80,18 @@ namespace Android.App
                 OnRequestPermissionsResult(requestCode, permissions, permissions.Select(CheckSelfPermission).ToArray()));
         }
 
-        /// <summary>No other activity is there to answer: the request comes back cancelled, later on the UI thread.</summary>
+        /// <summary>
+        /// No other activity is there to answer, later on the UI thread: a request for content (the system's file picker)
+        /// gets the first file named in the variable ANDROID_PICKER_PATHS (separated by ':'), as if the user picked it;
+        /// any other request, or no such file, comes back cancelled.
+        /// </summary>
         public void StartActivityForResult(Intent intent, int requestCode)
         {
             StartActivity(intent);
-            StandInDispatcherProvider.Dispatcher.Dispatch(() => OnActivityResult(requestCode, Result.Canceled, null));
+            string? picked = intent.Action == Intent.ActionGetContent
+                ? (System.Environment.GetEnvironmentVariable("ANDROID_PICKER_PATHS") ?? "").Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault(File.Exists)
+                : null;
+            StandInDispatcherProvider.Dispatcher.Dispatch(() => OnActivityResult(requestCode, picked == null ? Result.Canceled : Result.Ok, picked == null ? null : new Intent().SetData(Android.Net.Uri.Parse(picked))));
         }
     }
 

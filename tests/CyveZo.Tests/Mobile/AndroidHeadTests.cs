@@ -90,6 +90,22 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AFilePickedInTheSystemPickerFromTheAppsOwnPlaceIsEncrypted()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "picked.txt");
+            File.WriteAllText(clear, "picked");
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
+
+            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+
+            await WaitUntil(() => File.Exists(CyveZoFile.MakeCyveZoFileName(clear)));
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
