@@ -128,6 +128,13 @@ namespace CyveZo.Core.BackgroundWork.Jobs
             {
                 return Failed(encryptedFile, ErrorStatus.FileDoesNotExist);
             }
+            // A file already open is shown again from its copy, which may hold changes not yet
+            // encrypted back; a second copy would leave the first unknown to the session.
+            ActiveFile? open = _fileSystemState.FindActiveFileFromEncryptedPath(encryptedFile.FullName);
+            if (open != null && open.DecryptedFileInfo.IsAvailable && CanOpen(encryptedFile, identity))
+            {
+                return Launch(open.DecryptedFileInfo);
+            }
             IDataContainer folder = Resolve.WorkFolder.FileInfo.FolderItemInfo("Decrypted").FolderItemInfo(Guid.NewGuid().ToString("N"));
             folder.CreateFolder();
             IDataStore temporary = folder.FileItemInfo("decrypting.tmp");
@@ -150,12 +157,7 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 bool isShared = header.Recipients.Any(r => !string.Equals(r.Email, identity.UserEmail.Address, StringComparison.OrdinalIgnoreCase));
                 ActiveFileProperties properties = new ActiveFileProperties(TypeResolve.New<INow>().Utc, decryptedFile.LastWriteTimeUtc, CyveZoFile.CryptoId);
                 _fileSystemState.Add(new ActiveFile(encryptedFile, decryptedFile, ActiveFileStatus.AssumedOpenAndDecrypted, properties, isShared, identity));
-
-                TypeResolve.New<ActiveFileWatcher>();
-                ILauncher launcher = TypeResolve.New<ILauncher>();
-                launcher.Launch(decryptedFile.FullName);
-                TypeResolve.New<ProcessMonitor>().Watch(launcher);
-                return new FileOperationContext(decryptedFile.FullName, string.Empty, ErrorStatus.Success);
+                return Launch(decryptedFile);
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
             {
@@ -165,6 +167,23 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 }
                 return new FileOperationContext(encryptedFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
             }
+        }
+
+        private bool CanOpen(IDataStore encryptedFile, LogOnIdentity identity)
+        {
+            using (Stream encryptedIn = encryptedFile.OpenRead())
+            {
+                return _cyveZoFile.CanOpen(encryptedIn, identity);
+            }
+        }
+
+        private static FileOperationContext Launch(IDataStore decryptedFile)
+        {
+            TypeResolve.New<ActiveFileWatcher>();
+            ILauncher launcher = TypeResolve.New<ILauncher>();
+            launcher.Launch(decryptedFile.FullName);
+            TypeResolve.New<ProcessMonitor>().Watch(launcher);
+            return new FileOperationContext(decryptedFile.FullName, string.Empty, ErrorStatus.Success);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
-        public async Task AnOpenedFileChangedInItsCopyIsEncryptedBackAndTheCopyWipedAtTheEnd()
+        public async Task AnOpenedFileIsOpenedAgainFromItsCopyWhoseChangeIsEncryptedBackAndTheCopyWipedAtTheEnd()
         {
             LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("opener@example.test"), new Passphrase("pw"));
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
@@ -79,6 +79,7 @@ namespace CyveZo.Tests.Engine
             string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
             File.WriteAllText(copy, "after");
             File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+            Assert.Equal(copy, operation.OpenFile(new DataStore(encrypted), identity).FullName);
             await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.SessionEnd));
 
             Assert.False(File.Exists(copy));
