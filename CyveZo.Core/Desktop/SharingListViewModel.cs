@@ -162,7 +162,6 @@ namespace CyveZo.Core.UI.ViewModel
                 return;
             }
             Move(await new[] { email }.ToAvailableKnownPublicKeysAsync(_identity), true);
-            NewKeyShare = string.Empty;
         }
 
         private async Task UpdateNewKeyShareStatusAsync()

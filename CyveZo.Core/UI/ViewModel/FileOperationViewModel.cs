@@ -45,7 +45,7 @@ namespace CyveZo.Core.UI.ViewModel
             DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity), true));
             OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.OpenEncrypted), (operation, file, identity) => operation.OpenFile(file, identity), true));
             OpenFilesFromFolder = new AsyncDelegateAction<string>(folder => DoFilesAsync(Select(FileSelectionType.OpenEncrypted, folder), (operation, file, identity) => operation.OpenFile(file, identity), true));
-            DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity), true));
+            DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(async folders => { await DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity), true); await _sessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange)); });
             WipeFiles = new AsyncDelegateAction<IEnumerable<string>>(files => WipeFilesAsync(Selected(files, FileSelectionType.Wipe)));
             RandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), (file, identity) => Guid.NewGuid().ToString("N").Substring(0, 12) + CyveZoFile.Extension));
             RestoreRandomRenameFiles = new AsyncDelegateAction<IEnumerable<string>>(files => RenameFilesAsync(Selected(files, FileSelectionType.AnonymousRename), OriginalEncryptedName));

@@ -328,6 +328,10 @@ namespace CyveZo.Core.UI.ViewModel
                         await EncryptPendingFilesAsync();
                     }
                     break;
+
+                case SessionNotificationType.FolderChange:
+                    FilesArePending = PendingFiles().Any();
+                    break;
             }
         }
 

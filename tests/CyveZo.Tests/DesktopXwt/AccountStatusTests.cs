@@ -10,7 +10,8 @@ namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
     /// The main window's account status: the plan of the account signed in, asked for when the
-    /// licence changes at sign-in, without a click on the status first.
+    /// licence changes at sign-in, without a click on the status first; a paid plan is not shown as
+    /// running out.
     /// </summary>
     public class AccountStatusTests : IClassFixture<AppFixture>
     {
@@ -34,6 +35,18 @@ namespace CyveZo.Tests.DesktopXwt
             }
 
             Assert.Equal(PlanState.CanTryPremium, accountStatus.PlanInformation.PlanState);
+        }
+
+        [Fact]
+        public async Task APaidPlanWithoutAnEndIsNotCountedDown()
+        {
+            string user = await _app.CreateAccountAsync("paid passphrase");
+            _app.Store.SignIn(user, "paid passphrase")!.SubscriptionLevel = (int)CyveZo.Api.Model.SubscriptionLevel.Personal;
+
+            PlanInformation plan = await PlanInformation.CreateAsync(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("paid passphrase")));
+
+            Assert.Equal(PlanState.HasPremium, plan.PlanState);
+            Assert.Equal(int.MaxValue, plan.DaysLeft);
         }
     }
 }

@@ -12,7 +12,8 @@ namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
     /// The main window's secured folders and wipe: a file in a secured folder is kept encrypted,
-    /// and a wipe skipped at its confirmation leaves the file.
+    /// one decrypted there for a while is pending until cleaned up, and a wipe skipped at its
+    /// confirmation leaves the file.
     /// </summary>
     public class SecuredFolderTests : IClassFixture<AppFixture>
     {
@@ -44,6 +45,24 @@ namespace CyveZo.Tests.DesktopXwt
             {
                 Assert.True(new CyveZoFile().CanOpen(stream, identity));
             }
+        }
+
+        [Fact]
+        public async Task FilesDecryptedInASecuredFolderArePendingUntilCleanedUp()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("pending@example.test"), new Passphrase("pending passphrase")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Pending")).FullName;
+            File.WriteAllText(Path.Combine(folder, "pending.txt"), "pending");
+            var mainViewModel = new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings);
+            await mainViewModel.AddWatchedFolders.ExecuteAsync(new[] { folder });
+            FileOperationViewModel viewModel = new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
+
+            await viewModel.DecryptFolders.ExecuteAsync(new[] { folder });
+            Assert.True(mainViewModel.FilesArePending);
+            await mainViewModel.EncryptPendingFiles.ExecuteAsync(null);
+
+            Assert.False(mainViewModel.FilesArePending);
+            Assert.Equal("pending-txt" + CyveZoFile.Extension, Path.GetFileName(Assert.Single(Directory.GetFiles(folder))));
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
     /// The key share dialog's list: a file shared with a known contact opens with that contact's
-    /// key pair.
+    /// key pair; a new contact's address stays, as the dialog looks for it among those shared with.
     /// </summary>
     public class SharingTests : IClassFixture<AppFixture>
     {
@@ -44,6 +44,22 @@ namespace CyveZo.Tests.DesktopXwt
 
             Assert.True(CanOpen(file, contact));
             Assert.True(CanOpen(file, owner));
+        }
+
+        [Fact]
+        public async Task ANewContactsAddressStaysForTheDialogToFindAmongThoseSharedWith()
+        {
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+            string user = await _app.CreateAccountAsync("sharer passphrase");
+            var owner = new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("sharer passphrase"));
+            string file = Path.Combine(_app.Folder, "new contact" + CyveZoFile.Extension);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1 }, "b.bin", owner));
+            SharingListViewModel viewModel = await SharingListViewModel.CreateForFilesAsync(new[] { file }, owner);
+            viewModel.NewKeyShare = Guid.NewGuid().ToString("N") + "@example.test";
+
+            await viewModel.AddNewKeyShare.ExecuteAsync(viewModel.NewKeyShare);
+
+            Assert.Contains(viewModel.SharedWith, key => key.Email.ToString() == viewModel.NewKeyShare);
         }
 
         private static bool CanOpen(string file, LogOnIdentity identity)

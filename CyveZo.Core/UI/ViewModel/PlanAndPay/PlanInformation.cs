@@ -9,7 +9,7 @@ namespace CyveZo.Core.Runtime
 {
     /// <summary>
     /// The plan of an account as the account server tells it. The server tells no end date, so
-    /// DaysLeft is 0 for every plan.
+    /// DaysLeft is 0 for a plan not paid for, and a paid plan never runs out (int.MaxValue).
     /// </summary>
     public class PlanInformation
     {
@@ -51,12 +51,12 @@ namespace CyveZo.Core.Runtime
             switch (account.SubscriptionLevel)
             {
                 case SubscriptionLevel.Business:
-                    return new PlanInformation(PlanState.HasBusiness, 0);
+                    return new PlanInformation(PlanState.HasBusiness, int.MaxValue);
 
                 case SubscriptionLevel.Personal:
                 case SubscriptionLevel.Premium:
                 case SubscriptionLevel.PremiumV2:
-                    return new PlanInformation(PlanState.HasPremium, 0);
+                    return new PlanInformation(PlanState.HasPremium, int.MaxValue);
 
                 case SubscriptionLevel.Free:
                     return new PlanInformation(PlanState.CanTryPremium, 0);
