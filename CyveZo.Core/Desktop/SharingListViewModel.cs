@@ -73,7 +73,8 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
-        /// The account status of NewKeyShare, Unknown when it could not be asked.
+        /// The account status of NewKeyShare, Unknown when it could not be asked, Deleted when it has
+        /// no account (it is invited as it is shared with).
         /// </summary>
         public AccountStatus NewKeyShareStatus
         {
@@ -174,7 +175,7 @@ namespace CyveZo.Core.UI.ViewModel
             try
             {
                 AccountStatus status = await email.GetValidEmailAccountStatusAsync(_identity);
-                NewKeyShareStatus = status == AccountStatus.None ? AccountStatus.Unknown : status;
+                NewKeyShareStatus = status == AccountStatus.None ? AccountStatus.Unknown : status == AccountStatus.Unknown ? AccountStatus.Deleted : status;
             }
             catch (ApiException)
             {

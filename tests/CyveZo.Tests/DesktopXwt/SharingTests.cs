@@ -1,4 +1,5 @@
 using CyveZo.Abstractions;
+using CyveZo.Api.Model;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
@@ -12,7 +13,8 @@ namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
     /// The key share dialog's list: a file shared with a known contact opens with that contact's
-    /// key pair; a new contact's address stays, as the dialog looks for it among those shared with.
+    /// key pair; an address without an account is to be invited (the dialog's Deleted), and stays,
+    /// as the dialog looks for it among those shared with.
     /// </summary>
     public class SharingTests : IClassFixture<AppFixture>
     {
@@ -47,7 +49,7 @@ namespace CyveZo.Tests.DesktopXwt
         }
 
         [Fact]
-        public async Task ANewContactsAddressStaysForTheDialogToFindAmongThoseSharedWith()
+        public async Task AnAddressWithoutAnAccountIsInvitedAndStaysForTheDialogToFindAmongThoseSharedWith()
         {
             Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
             string user = await _app.CreateAccountAsync("sharer passphrase");
@@ -57,6 +59,8 @@ namespace CyveZo.Tests.DesktopXwt
             SharingListViewModel viewModel = await SharingListViewModel.CreateForFilesAsync(new[] { file }, owner);
             viewModel.NewKeyShare = Guid.NewGuid().ToString("N") + "@example.test";
 
+            await viewModel.UpdateNewKeyShareStatus.ExecuteAsync(null);
+            Assert.Equal(AccountStatus.Deleted, viewModel.NewKeyShareStatus);
             await viewModel.AddNewKeyShare.ExecuteAsync(viewModel.NewKeyShare);
 
             Assert.Contains(viewModel.SharedWith, key => key.Email.ToString() == viewModel.NewKeyShare);
