@@ -176,7 +176,13 @@ namespace CyveZo.Core.UI.ViewModel
                     {
                         return new FileOperationContext(renamed.FullName, ErrorStatus.FileAlreadyExists.ToString(), ErrorStatus.FileAlreadyExists);
                     }
+                    ActiveFile? active = _fileSystemState.FindActiveFileFromEncryptedPath(file.FullName);
                     file.MoveTo(renamed.FullName);
+                    if (active != null)
+                    {
+                        _fileSystemState.Remove(active);
+                        _fileSystemState.Add(new ActiveFile(renamed, active.DecryptedFileInfo, active.Status, active.Properties, active.IsShared, active.Identity));
+                    }
                     return new FileOperationContext(renamed.FullName, string.Empty, ErrorStatus.Success);
                 }
                 catch (FileOperationException foe)

@@ -73,6 +73,24 @@ namespace CyveZo.Tests.Desktop.Files
         }
 
         [Fact]
+        public async Task AFileRenamedAnonymouslyStaysOnTheRecentFilesWhereItsNameIsRestored()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("rename@example.test"), new Passphrase("rename passphrase")));
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Rename")).FullName, "minutes.txt");
+            File.WriteAllText(clear, "minutes");
+            await TypeResolve.New<FileOperationViewModel>().EncryptFiles.ExecuteAsync(new[] { clear });
+            RecentFilesViewModel recent = new RecentFilesViewModel(TypeResolve.New<LogOnViewModel>());
+
+            await TypeResolve.New<FileOperationViewModel>().RandomRenameFiles.ExecuteAsync(new[] { CyveZoFile.MakeCyveZoFileName(clear) });
+            recent.OnInitialized();
+            string renamed = Assert.Single(recent.RecentFilesList, file => Path.GetDirectoryName(file.FilePath) == Path.GetDirectoryName(clear)).FilePath;
+            await recent.OpenSecuredMouseDoubleClick(new Microsoft.AspNetCore.Components.Web.MouseEventArgs { Button = 2 }, renamed);
+            await recent.OnContextMenuAction(new Microsoft.AspNetCore.Components.Web.MouseEventArgs(), SecuredFilesContextMenu.RestoreAnonymousNames);
+
+            Assert.Contains(recent.RecentFilesList, file => file.FilePath == CyveZoFile.MakeCyveZoFileName(clear));
+        }
+
+        [Fact]
         public async Task FindFilesMatchesThePathIgnoringCase()
         {
             string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Find")).FullName;
