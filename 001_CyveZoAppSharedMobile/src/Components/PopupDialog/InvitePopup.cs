@@ -113,6 +113,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
                 __builder.CloseElement(); // Close center-column
                 __builder.CloseElement(); // Close div
                 __builder.CloseElement(); // Close inviteFriendModal
+                __builder.CloseElement(); // Close modal-dialog1
             }
         }
 
