@@ -127,6 +127,8 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
             {
                 return Content.Resource.NoRecipientsTitle;
             }
+            // The plan as the account server tells it now: only the password manager's list fetches it otherwise.
+            await ViewModelHelper.UpdateSubscriptionLevelAsync();
             SubscriptionLevel level = ViewModelHelper.HasBusinessSubscription ? SubscriptionLevel.Business : ViewModelHelper.HasPaidSubscription ? SubscriptionLevel.Premium : SubscriptionLevel.Free;
             if (receivers.Count > SecMessengerUtility.MaxSendUserCount(level))
             {

@@ -10,6 +10,7 @@ using CyveZo.App.Shared.Mobile.ViewModels;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
+using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
@@ -55,9 +56,13 @@ namespace CyveZo.Tests.Mobile
             }
         }
 
-        private async Task<string> StartAndSignInAsync()
+        private async Task<string> StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel? plan = null)
         {
             string user = await _app.CreateAccountAsync("pw");
+            if (plan != null)
+            {
+                _app.Store.SignIn(user, "pw")!.SubscriptionLevel = (int)plan;
+            }
             CyveZo.App.Mobile.Program.Start();
             LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
             await WaitUntil(() => logOn.IsVisible);
@@ -209,6 +214,45 @@ namespace CyveZo.Tests.Mobile
             Assert.Equal("image/*", AdditionalMimeTypeMapping.ChangeMimeTypeToMoreGeneric(AdditionalMimeTypeMapping.DetermineMimeType("bmp")));
             Assert.Equal("application/pdf", AdditionalMimeTypeMapping.ChangeMimeTypeToMoreGeneric(AdditionalMimeTypeMapping.DetermineMimeType("pdf")));
             Assert.Null(AdditionalMimeTypeMapping.DetermineMimeType("unknownext"));
+        }
+
+        [Fact]
+        public async Task OnAPaidPlanTheInviteDialogOpensFromTheSettings()
+        {
+            await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
+            await WaitUntil(() => AxCServiceProvider.LogOnViewModel.License.Has(CyveZo.Core.Runtime.LicenseCapability.SendInvites));
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.SettingsComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.SettingsComponent>();
+
+            page.Find("img.IcoInvtFrnd").ParentElement!.Click();
+
+            page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll("#inviteFriend")), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
+        public async Task OnAPaidPlanAMessageGoesToMoreThanOneReceiver()
+        {
+            string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Premium);
+            NewSecMsgrViewModel message = AxCServiceProvider.GetService<NewSecMsgrViewModel>();
+            message.ReceiverList = new List<MessengerReceiver> { new() { EmailAddress = VerifiedInvitee(user) }, new() { EmailAddress = VerifiedInvitee(user) } };
+            message.EncryptedMessage = "to two";
+
+            await message.SentMessageAsync(message);
+
+            Assert.Equal(string.Empty, message.ErrorMessage);
+        }
+
+        /// <summary>
+        /// A verified account with a key pair on the server: invited by the user, then activated.
+        /// </summary>
+        private string VerifiedInvitee(string inviter)
+        {
+            string user = Guid.NewGuid().ToString("N") + "@example.test";
+            _app.Store.Invite(_app.Store.SignIn(inviter, "pw")!, user, "en-US", string.Empty);
+            _app.Store.SetPassword(user, _app.Store.SentCode(user), "pw");
+            return user;
         }
 
         private static async Task WaitUntil(Func<bool> condition)
