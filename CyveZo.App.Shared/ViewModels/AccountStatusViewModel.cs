@@ -15,10 +15,12 @@ namespace CyveZo.App.Shared.ViewModels
     /// </summary>
     public class AccountStatusViewModel : ViewModelBase
     {
+        /// <summary>
+        /// The signed-in user's address, whoever signed in since the last load.
+        /// </summary>
         public string UserEmail
         {
-            get { return GetProperty<string>(nameof(UserEmail)) ?? string.Empty; }
-            private set { SetProperty(nameof(UserEmail), value); }
+            get { return Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address; }
         }
 
         public SubscriptionLevel SubscriptionLevel
@@ -73,7 +75,6 @@ namespace CyveZo.App.Shared.ViewModels
         public async Task LoadAccountStatusAsync()
         {
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
-            UserEmail = identity.UserEmail.Address;
             if (identity == LogOnIdentity.Empty)
             {
                 SubscriptionLevel = SubscriptionLevel.Unknown;

@@ -244,6 +244,19 @@ namespace CyveZo.Tests.Mobile
             Assert.Equal(string.Empty, message.ErrorMessage);
         }
 
+        [Fact]
+        public async Task TheAccountPageNamesTheUserWhoSignedIn()
+        {
+            string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent>();
+
+            Assert.Contains(user, page.Find(".text-overlfow").TextContent);
+        }
+
         /// <summary>
         /// A verified account with a key pair on the server: invited by the user, then activated.
         /// </summary>
