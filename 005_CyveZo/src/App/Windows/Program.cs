@@ -232,7 +232,9 @@ public class Program
                     _ = Task.Run(() => TypeResolve.New<IdentityViewModel>().LogOff.ExecuteAsync(null));
                     break;
                 case ContextMenuItem.Exit:
-                    TypeResolve.New<IUIThread>().ExitApplication();
+                    // The session ends first, as the profile menu's exit signs out first: opened
+                    // files' copies are encrypted back where changed and wiped.
+                    _ = Task.Run(async () => { await new ApplicationManager().ShutdownBackgroundSafe(); TypeResolve.New<IUIThread>().ExitApplication(); });
                     break;
             }
         };
