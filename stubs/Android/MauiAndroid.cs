@@ -44,7 +44,9 @@ namespace Microsoft.Maui
             base.OnCreate(savedInstanceState);
             IPlatformApplication app = IPlatformApplication.Current
                 ?? throw new InvalidOperationException("The MauiApplication must be created before its activity.");
-            _window = app.Application.CreateWindow(new ActivationState(new MauiContext(app.Services)));
+            MauiContext context = new MauiContext(app.Services);
+            _window = app.Application.CreateWindow(new ActivationState(context));
+            StandInHandlers.Connect(_window, context);
             _window.Created();
         }
 

@@ -1,6 +1,7 @@
 // Stands in for the native web view of BlazorWebView: an ASP.NET Core Blazor Server (interactive server components) on 127.0.0.1.
 using System.Reflection;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Components.Server.Circuits;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
@@ -72,6 +73,7 @@ internal sealed class BlazorServerHost(BlazorWebView view, IServiceProvider maui
         builder.Services.AddSingleton(services => HostPageDocument.Load(
             services.GetRequiredService<IWebHostEnvironment>().WebRootFileProvider, Path.GetFileName(hostPage), view.RootComponents));
         builder.Services.AddSingleton<IHostLifetime, AppLifetime>();
+        builder.Services.AddScoped<CircuitHandler, BrowserDialogsCircuitHandler>();
         ForwardMauiServices(builder.Services);
 
         _app = builder.Build();

@@ -1,5 +1,7 @@
 // Stands in for BlazorWebView's service registrations in MauiProgram.
 using Microsoft.AspNetCore.Components.WebView.Maui;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Microsoft.Extensions.DependencyInjection;
 
@@ -7,11 +9,14 @@ public static class BlazorWebViewServiceCollectionExtensions
 {
     /// <summary>
     /// Keeps the MAUI app's service collection, so that the Blazor Server host can hand its
-    /// services on to the components.
+    /// services on to the components; the app's alerts are asked on the served page.
     /// </summary>
     public static IServiceCollection AddMauiBlazorWebView(this IServiceCollection services)
     {
         services.AddSingleton(new MauiServiceCollection(services));
+        BrowserDialogs dialogs = new BrowserDialogs();
+        services.AddSingleton(dialogs);
+        services.AddKeyedSingleton<Func<Page, AlertArguments, Task<bool>>>("Microsoft.Maui.Controls.DisplayAlert", (page, alert) => dialogs.AlertAsync(alert));
         return services;
     }
 

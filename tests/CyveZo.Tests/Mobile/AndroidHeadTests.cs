@@ -3,6 +3,7 @@ using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.Mobile;
 using CyveZo.App.Mobile.Platforms.Android.Services;
+using CyveZo.Api.Model.Secret;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Mobile.Core.Purchase;
 using CyveZo.App.Shared.Mobile.UI.Services;
@@ -10,10 +11,13 @@ using CyveZo.App.Shared.Mobile.ViewModels;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
+using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
+using Microsoft.AspNetCore.Components.WebView.Maui;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Xunit;
 using FileOperationOption = CyveZo.App.Shared.Mobile.Utility.FileOperationOption;
@@ -255,6 +259,32 @@ namespace CyveZo.Tests.Mobile
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent>();
 
             Assert.Contains(user, page.Find(".text-overlfow").TextContent);
+        }
+
+        [Fact]
+        public async Task OnAPaidPlanASecretIsDeletedWhenItsDeleteIsConfirmedOnThePage()
+        {
+            string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
+            SecretService secrets = AxCServiceProvider.GetService<SecretService>();
+            secrets.SecretType = SecretType.Password;
+            NewSecretViewModel added = new NewSecretViewModel(secrets);
+            added.Secret!.Password.SecretDesc = "Mail";
+            added.Secret.Password.SecretValue = "s3cret";
+            Assert.True(await added.SaveSecretAsync());
+            SecretsListViewModel list = new SecretsListViewModel(secrets);
+            await list.UpdateFreeUserSubscriptionAsync();
+            await list.FindSecrets();
+            secrets.SetCurrentSecret(list.FilteredSecrets.Single());
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.JSInterop.Setup<bool>("confirm", _ => true).SetResult(true);
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IPlatformApplication.Current.Services.GetRequiredService<BrowserDialogs>().Opened(context.JSInterop.JSRuntime);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.PasswordManager.ViewPasswordComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.PasswordManager.ViewPasswordComponent>();
+
+            page.Find("#secret-delete-mbl").Click();
+
+            await WaitUntil(() => _app.Store.Secrets(_app.Store.SignIn(user, "pw")!).Count == 0);
         }
 
         /// <summary>
