@@ -216,8 +216,8 @@ public class Program
 
     /// <summary>
     /// Shows the tray icon; its menu signs in as at the start, signs out every signed-in identity
-    /// (the sign-in is then asked again), or ends the program. Nothing tells what Advanced opens:
-    /// it does nothing.
+    /// (the sign-in is then asked again), opens the advanced options as the settings menu does, or
+    /// ends the program.
     /// </summary>
     public static void StartTray(Shared.Desktop.Services.Interface.ITrayService trayService)
     {
@@ -230,6 +230,9 @@ public class Program
                     break;
                 case ContextMenuItem.SignOut:
                     _ = Task.Run(() => TypeResolve.New<IdentityViewModel>().LogOff.ExecuteAsync(null));
+                    break;
+                case ContextMenuItem.Advanced:
+                    TypeResolve.New<LogOnViewModel>().AdvancedOptionsDialog.Show();
                     break;
                 case ContextMenuItem.Exit:
                     // The session ends first, as the profile menu's exit signs out first: opened

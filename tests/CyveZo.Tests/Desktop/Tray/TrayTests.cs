@@ -43,6 +43,17 @@ namespace CyveZo.Tests.Desktop.Tray
             await WaitUntil(() => !Resolve.KnownIdentities.IsLoggedOn && logOn.IsVisible);
         }
 
+        [Fact]
+        public void AdvancedFromTheTrayMenuOpensTheAdvancedOptions()
+        {
+            CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
+            CyveZo.App.Windows.Program.StartTray(new TrayService());
+
+            Assert.True(WindowsTrayIcon.Pick(ContextMenuItem.Advanced));
+
+            Assert.True(TypeResolve.New<LogOnViewModel>().AdvancedOptionsDialog.IsVisible);
+        }
+
         private static async Task WaitUntil(Func<bool> condition)
         {
             for (int i = 0; i < 300 && !condition(); i++)
