@@ -58,9 +58,7 @@ namespace Xwt
 
         public void Popup()
         {
-            var menu = (Gtk.Menu)((MenuBackend)BackendHost.Backend).GetShell(false);
-            menu.ShowAll();
-            menu.Popup();
+            ((Gtk.Menu)((MenuBackend)BackendHost.Backend).GetShell(false)).Popup();
         }
     }
 
