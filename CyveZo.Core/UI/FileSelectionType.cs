@@ -9,7 +9,10 @@ namespace CyveZo.Core.UI
         AllPossible,
         Encrypt,
         Decrypt,
-        DecryptFiles,
+        /// <summary>
+        /// The same choice as <see cref="Decrypt"/>, under the name the Mac head reads.
+        /// </summary>
+        DecryptFiles = Decrypt,
         DecryptFolder,
         Wipe,
         WipeConfirm,

@@ -161,6 +161,27 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
+        public async Task TheHomePagesDecryptDecryptsEveryFileChosenInThePicker()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string[] encrypted = new[] { "one", "two" }.Select(name =>
+            {
+                string path = Path.Combine(_testHome, name + "-txt.axx");
+                File.WriteAllBytes(path, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes(name), name + ".txt", new LogOnIdentity(new Passphrase("pw"))));
+                return path;
+            }).ToArray();
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", string.Join(Path.PathSeparator, encrypted));
+
+            Launch();
+            await SignInAsync(user);
+            await AxCServiceProvider.GetService<CyveZo.App.Shared.Desktop.ViewModels.Home.ActionsViewModel>().StopSecuringFile();
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+
+            Assert.Equal("one", File.ReadAllText(Path.Combine(_testHome, "one.txt")));
+            Assert.Equal("two", File.ReadAllText(Path.Combine(_testHome, "two.txt")));
+        }
+
+        [Fact]
         public async Task AFolderChosenInThePickerBecomesASecuredFolder()
         {
             string user = await _app.CreateAccountAsync("pw");
