@@ -266,7 +266,7 @@ namespace CyveZo.App.Shared.Utility.View
 
         private async Task AddFoldersAsync(IEnumerable<string> paths)
         {
-            List<string> added = paths.Select(path => Path.GetFullPath(path)).Distinct(StringComparer.OrdinalIgnoreCase)
+            List<string> added = paths.Select(path => Path.TrimEndingDirectorySeparator(Path.GetFullPath(path))).Distinct(StringComparer.OrdinalIgnoreCase)
                 .Where(path => !_mainViewModel.WatchedFolders.Contains(path, StringComparer.OrdinalIgnoreCase)).ToList();
             if (added.Count == 0)
             {

@@ -17,6 +17,7 @@ using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Tests.App;
 using Foundation;
 using Microsoft.AspNetCore.Components.Web;
@@ -193,6 +194,28 @@ namespace CyveZo.Tests.MacOS
             await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
 
             await AssertEncryptedForSignedInUser(clear);
+        }
+
+        [Fact]
+        public async Task AFolderSecuredAlreadyAndDroppedOnTheSecuredFoldersPageIsListedOnce()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string secured = Path.GetDirectoryName(ClearFile(Path.Combine("secured", "inside.txt")))!;
+            string other = Path.GetDirectoryName(ClearFile(Path.Combine("other", "inside.txt")))!;
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", secured);
+
+            AppDelegate appDelegate = Launch();
+            await SignInAsync(user);
+            await AxCServiceProvider.GetService<RecentFoldersViewModel>().AddSecuredFolder(new MouseEventArgs());
+            using BunitContext page = new BunitContext();
+            page.JSInterop.Mode = JSRuntimeMode.Loose;
+            page.Services.AddFallbackServiceProvider(appDelegate.Services);
+            page.Render<SecuredFoldersPage>();
+            Assert.True(UIDropInteraction.DropFiles(secured, other));
+
+            MainViewModel main = TypeResolve.New<MainViewModel>();
+            await WaitUntil(() => main.WatchedFolders.Any(folder => folder.Contains("other")));
+            Assert.Single(main.WatchedFolders, folder => folder.Contains("secured"));
         }
 
         [Fact]
