@@ -58,13 +58,15 @@ function toggleClass() {
 
 // The long press (startLongPress, cancelLongPress) comes with the messages list's own script.
 
-// A swipe to the left slides a notification aside.
+// A swipe to the left slides a notification aside and shows its delete button (the element after it).
 function addSwipeHandlersToNotifications() {
     document.querySelectorAll(".notification-item").forEach(function (item) {
         var startX = 0;
         item.addEventListener("touchstart", function (e) { startX = e.touches[0].clientX; });
         item.addEventListener("touchend", function (e) {
-            item.classList.toggle("swiped", startX - e.changedTouches[0].clientX > 50);
+            var swiped = startX - e.changedTouches[0].clientX > 50;
+            item.classList.toggle("swiped", swiped);
+            item.nextElementSibling.style.display = swiped ? "block" : "none";
         });
     });
 }
