@@ -287,6 +287,29 @@ namespace CyveZo.Tests.Mobile
             await WaitUntil(() => _app.Store.Secrets(_app.Store.SignIn(user, "pw")!).Count == 0);
         }
 
+        [Fact]
+        public async Task ThePasswordManagerOpenedAgainListsTheUsersOwnSecretsUnderAll()
+        {
+            await StartAndSignInAsync();
+            SecretService secrets = AxCServiceProvider.GetService<SecretService>();
+            secrets.SecretType = SecretType.Password;
+            NewSecretViewModel added = new NewSecretViewModel(secrets);
+            added.Secret!.Password.SecretDesc = "Mail";
+            added.Secret.Password.SecretValue = "s3cret";
+            Assert.True(await added.SaveSecretAsync());
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage> first = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage>();
+            first.WaitForAssertion(() => Assert.Contains("Mail", first.Markup), TimeSpan.FromSeconds(10));
+            first.FindAll("a").Single(a => a.TextContent == CyveZo.Content.Resource.SharedWithMeText).Click();
+            first.WaitForAssertion(() => Assert.DoesNotContain("Mail", first.Markup), TimeSpan.FromSeconds(10));
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage> again = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage>();
+
+            again.WaitForAssertion(() => Assert.Contains("Mail", again.Markup), TimeSpan.FromSeconds(10));
+        }
+
         /// <summary>
         /// A verified account with a key pair on the server: invited by the user, then activated.
         /// </summary>

@@ -44,7 +44,7 @@ namespace CyveZo.App.Mobile
             builder.Services.AddSingleton<ProcessIndicatorService>();
             builder.Services.AddSingleton<FileOperationProcessIndicatorService>();
             builder.Services.AddSingleton<FilePasswordDialogViewModel>();
-            builder.Services.AddSingleton<SecretsListViewModel>();
+            builder.Services.AddTransient<SecretsListViewModel>();
             builder.Services.AddSingleton<SecretCardViewModel>();
             builder.Services.AddSingleton<NewSecMsgrViewModel>();
             builder.Services.AddSingleton<ManageSecMsgrViewModel>();
