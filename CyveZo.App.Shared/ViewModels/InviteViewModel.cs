@@ -28,9 +28,12 @@ namespace CyveZo.App.Shared.ViewModels
 
         public string ErrorMessage { get; private set; } = string.Empty;
 
+        /// <summary>
+        /// While the invitation is sent: the phone disables the address field then, the desktop its button.
+        /// </summary>
         public bool InviteUserDisabled
         {
-            get { return string.IsNullOrWhiteSpace(InvitedUser) || _inviting; }
+            get { return _inviting; }
         }
 
         private bool _inviting;

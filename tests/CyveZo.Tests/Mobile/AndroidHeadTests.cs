@@ -221,7 +221,7 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
-        public async Task OnAPaidPlanTheInviteDialogOpensFromTheSettings()
+        public async Task OnAPaidPlanAFriendIsInvitedFromTheSettings()
         {
             await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
             await WaitUntil(() => AxCServiceProvider.LogOnViewModel.License.Has(CyveZo.Core.Runtime.LicenseCapability.SendInvites));
@@ -233,6 +233,12 @@ namespace CyveZo.Tests.Mobile
             page.Find("img.IcoInvtFrnd").ParentElement!.Click();
 
             page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll("#inviteFriend")), TimeSpan.FromSeconds(10));
+            string friend = Guid.NewGuid().ToString("N") + "@example.test";
+            Assert.False(page.Find("#inviteFriend").HasAttribute("disabled"));
+            page.Find("#inviteFriend").Change(friend);
+            page.Find("#inviteFriend").ParentElement!.ParentElement!.QuerySelector(".modal-footer button")!.Click();
+
+            await WaitUntil(() => _app.Store.Status(friend) != AccountStore.StatusUnknown);
         }
 
         [Fact]
