@@ -181,6 +181,20 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public void TheUpgradeDialogShows()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade> dialog = context.Render<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade>();
+
+            AxCServiceProvider.LogOnViewModel.UpgradeDialog.Show();
+
+            dialog.WaitForAssertion(() => Assert.NotEmpty(dialog.FindAll("#upg-sub-popup")), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public async Task TheSignedInUsersNotificationsAreListed()
         {
             string user = await StartAndSignInAsync();

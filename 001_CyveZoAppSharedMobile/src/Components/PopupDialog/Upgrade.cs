@@ -69,6 +69,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
                 __builder.CloseElement(); // Close the container
                 __builder.CloseElement(); // Close upg-sub-dialog-body
                 __builder.CloseElement(); // Close UpgradeSubPopup
+                __builder.CloseElement(); // Close upg-sub-popup
             }
         }
 
