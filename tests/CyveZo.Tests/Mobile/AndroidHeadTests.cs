@@ -156,6 +156,23 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task SignedInTheSignInPageAskedForAFilesPasswordShows()
+        {
+            await StartAndSignInAsync();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
+            LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
+
+            Task<DialogResult> asked = logOn.ShowLogOnPageAsync();
+
+            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#login-password-inp")), TimeSpan.FromSeconds(10));
+            logOn.PageResult = DialogResult.Cancel;
+            await asked;
+        }
+
+        [Fact]
         public async Task RecentFilesHiddenInTheSettingsAreHiddenOnTheHomeAtOnce()
         {
             await StartAndSignInAsync();
