@@ -18,8 +18,8 @@ using Microsoft.Maui.Controls;
 namespace CyveZo.App.Shared.Mobile.ViewModels
 {
     /// <summary>
-    /// The phone's file actions on the signed-in user's files: a file chosen on the device is
-    /// encrypted, a listed file is opened, a handed-over file is decrypted and shown, and the file
+    /// The phone's file actions on the signed-in user's files: a file chosen on the device goes
+    /// through the operation chosen for it (encrypted unless decrypt or open was), a listed file is opened, a handed-over file is decrypted and shown, and the file
     /// picker's chosen operation runs on the picked files. The work itself is done by the signed-in
     /// user's FileOperationViewModel.
     /// </summary>
@@ -61,7 +61,21 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
             {
                 return;
             }
-            await FileOperations.EncryptFiles.ExecuteAsync(new List<string> { file.FullName });
+            List<string> files = new List<string> { file.FullName };
+            switch (AxCServiceProvider.GetService<FileProviderSelectionViewModel>().SelectedFileOperation)
+            {
+                case Utility.FileOperationOption.Decrypt:
+                    await FileOperations.DecryptFiles.ExecuteAsync(files);
+                    break;
+
+                case Utility.FileOperationOption.OpenSecured:
+                    await FileOperations.OpenFiles.ExecuteAsync(files);
+                    break;
+
+                default:
+                    await FileOperations.EncryptFiles.ExecuteAsync(files);
+                    break;
+            }
         }
 
         private static async Task OpenFileAsync(FileDetails file)

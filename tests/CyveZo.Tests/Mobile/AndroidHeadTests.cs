@@ -115,6 +115,30 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AFilePickedInTheSystemPickerFromTheAppsOwnPlaceForDecryptIsDecrypted()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "picked.txt");
+            File.WriteAllText(clear, "picked");
+            HomeViewModel home = AxCServiceProvider.GetService<HomeViewModel>();
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
+            home.ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", encrypted);
+
+            home.ShowFileProviderSelectionPopup(FileOperationOption.Decrypt);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+
+            await WaitUntil(() => File.Exists(clear));
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+            Assert.Equal("picked", File.ReadAllText(clear));
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
