@@ -310,6 +310,23 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AMessageSentIsShownAmongTheSentMessages()
+        {
+            string user = await StartAndSignInAsync();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage> compose = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage>();
+            compose.Find("input").Change(VerifiedInvitee(user));
+            compose.Find("textarea").Change("to the sent ones");
+
+            await compose.Find("button").ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage> messenger = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage>();
+            messenger.WaitForAssertion(() => Assert.Equal("Sent", messenger.Find(".active-tab").TextContent), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public async Task TheAccountPageNamesTheUserWhoSignedIn()
         {
             string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
