@@ -115,6 +115,30 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AFilePickedInTheSystemPickerFromTheAppsOwnPlaceForDecryptIsDecrypted()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "picked.txt");
+            File.WriteAllText(clear, "picked");
+            HomeViewModel home = AxCServiceProvider.GetService<HomeViewModel>();
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
+            home.ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", encrypted);
+
+            home.ShowFileProviderSelectionPopup(FileOperationOption.Decrypt);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+
+            await WaitUntil(() => File.Exists(clear));
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+            Assert.Equal("picked", File.ReadAllText(clear));
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
@@ -156,6 +180,23 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task SignedInTheSignInPageAskedForAFilesPasswordShows()
+        {
+            await StartAndSignInAsync();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
+            LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
+
+            Task<DialogResult> asked = logOn.ShowLogOnPageAsync();
+
+            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#login-password-inp")), TimeSpan.FromSeconds(10));
+            logOn.PageResult = DialogResult.Cancel;
+            await asked;
+        }
+
+        [Fact]
         public async Task RecentFilesHiddenInTheSettingsAreHiddenOnTheHomeAtOnce()
         {
             await StartAndSignInAsync();
@@ -178,6 +219,20 @@ namespace CyveZo.Tests.Mobile
             page.Find("#verify-code-txtbox").Input("123456");
 
             Assert.False(page.Find("button[type=submit]").HasAttribute("disabled"));
+        }
+
+        [Fact]
+        public void TheUpgradeDialogShows()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade> dialog = context.Render<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade>();
+
+            AxCServiceProvider.LogOnViewModel.UpgradeDialog.Show();
+
+            dialog.WaitForAssertion(() => Assert.NotEmpty(dialog.FindAll("#upg-sub-popup")), TimeSpan.FromSeconds(10));
         }
 
         [Fact]
@@ -221,7 +276,7 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
-        public async Task OnAPaidPlanTheInviteDialogOpensFromTheSettings()
+        public async Task OnAPaidPlanAFriendIsInvitedFromTheSettings()
         {
             await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
             await WaitUntil(() => AxCServiceProvider.LogOnViewModel.License.Has(CyveZo.Core.Runtime.LicenseCapability.SendInvites));
@@ -233,6 +288,12 @@ namespace CyveZo.Tests.Mobile
             page.Find("img.IcoInvtFrnd").ParentElement!.Click();
 
             page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll("#inviteFriend")), TimeSpan.FromSeconds(10));
+            string friend = Guid.NewGuid().ToString("N") + "@example.test";
+            Assert.False(page.Find("#inviteFriend").HasAttribute("disabled"));
+            page.Find("#inviteFriend").Change(friend);
+            page.Find("#inviteFriend").ParentElement!.ParentElement!.QuerySelector(".modal-footer button")!.Click();
+
+            await WaitUntil(() => _app.Store.Status(friend) != AccountStore.StatusUnknown);
         }
 
         [Fact]
@@ -246,6 +307,23 @@ namespace CyveZo.Tests.Mobile
             await message.SentMessageAsync(message);
 
             Assert.Equal(string.Empty, message.ErrorMessage);
+        }
+
+        [Fact]
+        public async Task AMessageSentIsShownAmongTheSentMessages()
+        {
+            string user = await StartAndSignInAsync();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage> compose = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage>();
+            compose.Find("input").Change(VerifiedInvitee(user));
+            compose.Find("textarea").Change("to the sent ones");
+
+            await compose.Find("button").ClickAsync(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage> messenger = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage>();
+            messenger.WaitForAssertion(() => Assert.Equal("Sent", messenger.Find(".active-tab").TextContent), TimeSpan.FromSeconds(10));
         }
 
         [Fact]
@@ -285,6 +363,29 @@ namespace CyveZo.Tests.Mobile
             page.Find("#secret-delete-mbl").Click();
 
             await WaitUntil(() => _app.Store.Secrets(_app.Store.SignIn(user, "pw")!).Count == 0);
+        }
+
+        [Fact]
+        public async Task ThePasswordManagerOpenedAgainListsTheUsersOwnSecretsUnderAll()
+        {
+            await StartAndSignInAsync();
+            SecretService secrets = AxCServiceProvider.GetService<SecretService>();
+            secrets.SecretType = SecretType.Password;
+            NewSecretViewModel added = new NewSecretViewModel(secrets);
+            added.Secret!.Password.SecretDesc = "Mail";
+            added.Secret.Password.SecretValue = "s3cret";
+            Assert.True(await added.SaveSecretAsync());
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage> first = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage>();
+            first.WaitForAssertion(() => Assert.Contains("Mail", first.Markup), TimeSpan.FromSeconds(10));
+            first.FindAll("a").Single(a => a.TextContent == CyveZo.Content.Resource.SharedWithMeText).Click();
+            first.WaitForAssertion(() => Assert.DoesNotContain("Mail", first.Markup), TimeSpan.FromSeconds(10));
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage> again = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage>();
+
+            again.WaitForAssertion(() => Assert.Contains("Mail", again.Markup), TimeSpan.FromSeconds(10));
         }
 
         /// <summary>
