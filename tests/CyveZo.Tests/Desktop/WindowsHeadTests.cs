@@ -1,7 +1,9 @@
 using Bunit;
+using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Windows.Components.Pages;
 using CyveZo.Core;
 using CyveZo.Tests.App;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace CyveZo.Tests.Desktop
@@ -38,6 +40,34 @@ namespace CyveZo.Tests.Desktop
 
             page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
             Assert.True(Resolve.KnownIdentities.IsLoggedOn);
+        }
+
+        [Fact]
+        public async Task SigningInOnAPaidPlanUnlocksTheHomePagesPaidActions()
+        {
+            string user = await _app.CreateAccountAsync("Secret#Pass123");
+            _app.Store.SignIn(user, "Secret#Pass123")!.SubscriptionLevel = (int)CyveZo.Api.Model.SubscriptionLevel.Personal;
+            CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+            CyveZo.App.Windows.Program.StartSignIn();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
+                page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
+                page.Find("#password-txtbox").Change("Secret#Pass123");
+                page.Find("form").Submit();
+
+                page.WaitForAssertion(() => Assert.DoesNotContain("paid-plan-required", page.Find("#help-secure-dlt").ClassName), TimeSpan.FromSeconds(20));
+                page.WaitForAssertion(() => Assert.Empty(page.FindAll("#help-sharekey[disabled]")), TimeSpan.FromSeconds(5));
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
         }
     }
 }

@@ -24,6 +24,7 @@ public class ActionsViewModel
     {
         _mainViewModel = mainViewModel;
         _mainViewModel.BindPropertyChanged(nameof(MainViewModel.FilesArePending), (bool _) => OnUpdateViewState?.Invoke());
+        _mainViewModel.BindPropertyChanged(nameof(MainViewModel.License), (LicenseCapabilities _) => OnUpdateViewState?.Invoke());
     }
 
     public event Action? OnUpdateViewState;

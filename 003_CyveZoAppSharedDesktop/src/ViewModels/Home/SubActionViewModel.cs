@@ -24,6 +24,7 @@ public class SubActionViewModel
     public SubActionViewModel(FileProviderSelectionViewModel fileProviderViewModel)
     {
         FileProviderViewModel = fileProviderViewModel;
+        LogOnViewModel.OnUIStateChanged += () => OnUpdateViewState?.Invoke();
     }
 
     public event Action? OnUpdateViewState;
