@@ -109,6 +109,27 @@ namespace CyveZo.Tests.Desktop.Settings
             Assert.False(guard.IsProcessing);
         }
 
+        [Fact]
+        public void ExportingAnEmptyDebugLogTellsTheUserInTheWindowsAlert()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<CyveZo.App.Windows.Components.Layout.MainLayout> window = context.Render<CyveZo.App.Windows.Components.Layout.MainLayout>(p => p.Add(l => l.Body, body => { body.OpenComponent<DebugLogOutput>(0); body.CloseComponent(); }));
+
+                window.Find("button").Click();
+
+                window.WaitForAssertion(() => Assert.Contains(CyveZo.Content.Resource.NoLogToExportText, window.Find(".alert-box").TextContent));
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
+        }
+
         private static ServiceProvider Services()
         {
             ServiceCollection services = new ServiceCollection();
