@@ -92,7 +92,7 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
         /// </summary>
         public async Task CheckCyveZoVersionAsync(MouseEventArgs e)
         {
-            await TypeResolve.New<MainViewModel>().CyveZoUpdateCheck.ExecuteAsync(null);
+            await TypeResolve.New<MainViewModel>().CyveZoUpdateCheck.ExecuteAsync(DateTime.MinValue);
             UpdateVersionState();
         }
 

@@ -353,7 +353,7 @@ public class AppSettingsViewModel
     /// </summary>
     public async void CheckCyveZoVersionAsync()
     {
-        await _mainViewModel.CyveZoUpdateCheck.ExecuteAsync(null);
+        await _mainViewModel.CyveZoUpdateCheck.ExecuteAsync(DateTime.MinValue);
         CurrentVersion = TypeResolve.New<IVersion>().Current.ToString();
         LatestVersion = _mainViewModel.DownloadVersion?.Version.ToString() ?? CurrentVersion;
         ShowVersion = true;

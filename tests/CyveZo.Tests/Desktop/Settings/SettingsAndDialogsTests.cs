@@ -130,6 +130,30 @@ namespace CyveZo.Tests.Desktop.Settings
             }
         }
 
+        [Fact]
+        public void TheVersionCheckOfTheHeaderAndOfTheDebugMenuRuns()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu> header = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu>();
+
+                header.Find("a.update-btn").Click();
+                Assert.Equal(VersionUpdateStatus.NoUpdatingPossible, TypeResolve.New<CyveZo.Core.UI.ViewModel.MainViewModel>().VersionUpdateStatus);
+
+                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent> settings = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent>();
+                settings.Find("#debug-side-popup a").Click();
+                settings.WaitForAssertion(() => Assert.True(context.Services.GetRequiredService<AppSettingsViewModel>().ShowVersion));
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
+        }
+
         private static ServiceProvider Services()
         {
             ServiceCollection services = new ServiceCollection();
