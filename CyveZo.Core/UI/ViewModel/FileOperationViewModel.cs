@@ -6,9 +6,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.BackgroundWork.Jobs;
 using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;
+using CyveZo.Core.Reader;
 using CyveZo.Core.Session;
 
 namespace CyveZo.Core.UI.ViewModel
@@ -227,7 +229,8 @@ namespace CyveZo.Core.UI.ViewModel
                 using (MemoryStream clear = new MemoryStream())
                 {
                     originalName = cyveZoFile.Decrypt(encryptedIn, clear, identity);
-                    encrypted = cyveZoFile.Encrypt(clear.ToArray(), originalName, identity);
+                    encryptedIn.Position = 0;
+                    encrypted = cyveZoFile.Encrypt(clear.ToArray(), originalName, identity, SharedWith(cyveZoFile.ReadHeader(encryptedIn), identity));
                 }
                 using (Stream encryptedOut = file.OpenWrite())
                 {
@@ -238,6 +241,17 @@ namespace CyveZo.Core.UI.ViewModel
             catch (Exception ex) when (ex is IOException || ex is FileOperationException)
             {
                 return new FileOperationContext(file.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
+            }
+        }
+
+        /// <summary>
+        /// The known public keys of those the file is shared with, the identity's own left out.
+        /// </summary>
+        private static List<UserPublicKey> SharedWith(CyveZoHeader header, LogOnIdentity identity)
+        {
+            using (KnownPublicKeys known = TypeResolve.New<KnownPublicKeys>())
+            {
+                return known.PublicKeys.Where(key => key.Email != identity.UserEmail && header.Recipients.Any(recipient => EmailAddress.TryParse(recipient.Email, out EmailAddress email) && email == key.Email)).ToList();
             }
         }
 

@@ -6,6 +6,8 @@ using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Services;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
+using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using CyveZo.Tests.App;
@@ -103,6 +105,30 @@ namespace CyveZo.Tests.Desktop.Files
             find.FilterSecuredFiles("BUDGET");
 
             Assert.Equal(new[] { "Budget-xlsx" + CyveZoFile.Extension }, find.FindFilesList.Select(file => Path.GetFileName(file.FilePath)));
+        }
+
+        [Fact]
+        public async Task UpgradingAFileKeepsItSharedWithThoseItWasSharedWith()
+        {
+            LogOnIdentity owner = new LogOnIdentity(EmailAddress.Parse("upgrader@example.test"), new Passphrase("upgrader passphrase"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(owner);
+            IAsymmetricKeyPair contactKeys = TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(1024);
+            UserPublicKey contactKey = new UserPublicKey(EmailAddress.Parse("upgrade-contact@example.test"), contactKeys.PublicKey);
+            using (KnownPublicKeys known = TypeResolve.New<KnownPublicKeys>())
+            {
+                known.AddOrReplace(contactKey);
+            }
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Upgrade")).FullName, "shared" + CyveZoFile.Extension);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "shared.bin", owner, new[] { contactKey }));
+            FileSelection dialog = TypeResolve.New<FileSelection>();
+
+            Task upgrading = new SubActionViewModel().EncryptionUpgrade(EventArgs.Empty);
+            await WaitForAsync(() => dialog.Request != null);
+            dialog.Answer(file);
+            await upgrading;
+
+            using Stream upgraded = File.OpenRead(file);
+            Assert.True(new CyveZoFile().CanOpen(upgraded, new LogOnIdentity(new[] { new UserKeyPair(contactKey.Email, DateTime.UtcNow, contactKeys) }, Passphrase.Empty)));
         }
 
         private static async Task WaitForAsync(Func<bool> condition)
