@@ -1,7 +1,8 @@
 // Stands in for the device facts MAUI Essentials reads from a native host (device info, app info, app package files, secure storage,
-// the system browser), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
+// the system browser, the clipboard), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Storage;
 
@@ -20,7 +21,13 @@ public static class StandInDevice
         SetCurrent(typeof(FileSystem), "SetCurrent", new StandInFileSystem());
         SetCurrent(typeof(Browser), "SetDefault", new StandInBrowser());
         SetCurrent(typeof(SecureStorage), "SetDefault", new StandInSecureStorage());
+        InstallClipboard();
     }
+
+    /// <summary>
+    /// The clipboard alone, for a host that has no other device facts to give.
+    /// </summary>
+    public static void InstallClipboard() => SetCurrent(typeof(Clipboard), "SetDefault", new StandInClipboard());
 
     private static void SetCurrent(Type facade, string setter, object implementation) =>
         facade.GetMethod(setter, BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, [implementation]);
@@ -136,6 +143,25 @@ public static class StandInDevice
         public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(Path.Combine(AppContext.BaseDirectory, filename)));
 
         public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
+    }
+
+    /// <summary>The system's clipboard cannot be had: the text copied is kept for this process.</summary>
+    private sealed class StandInClipboard : IClipboard
+    {
+        private string? _text;
+
+        public bool HasText => !string.IsNullOrEmpty(_text);
+
+        public event EventHandler<EventArgs>? ClipboardContentChanged;
+
+        public Task SetTextAsync(string? text)
+        {
+            _text = text;
+            ClipboardContentChanged?.Invoke(this, EventArgs.Empty);
+            return Task.CompletedTask;
+        }
+
+        public Task<string?> GetTextAsync() => Task.FromResult(_text);
     }
 
     /// <summary>No browser is here: the address is written to the output and reported as not opened.</summary>

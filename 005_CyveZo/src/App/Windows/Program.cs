@@ -89,6 +89,7 @@ public class Program
     {
         Directory.CreateDirectory(workFolderPath);
         Mono.RuntimeEnvironment.RegisterTypeFactories();
+        Microsoft.Maui.StandIns.StandInDevice.InstallClipboard();
         Resolve.RegisterTypeFactories(workFolderPath, Array.Empty<Assembly>());
 
         TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));

@@ -8,6 +8,7 @@ using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Services;
 using CyveZo.Core;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
@@ -151,6 +152,31 @@ namespace CyveZo.Tests.Desktop.Settings
             finally
             {
                 _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
+        }
+
+        [Fact]
+        public async Task TheEncryptedTextIsCopiedToTheClipboard()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("copier@example.test"), new Passphrase("copier passphrase")));
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<TextEncryptionComponent> page = context.Render<TextEncryptionComponent>();
+                page.Find("textarea").Input("copy me");
+                page.FindAll("button").First(b => b.TextContent.Contains(CyveZo.Content.Resource.EncryptLabelText)).Click();
+                string encrypted = page.FindAll("textarea")[1].GetAttribute("value")!;
+                page.FindAll("button").First(b => b.TextContent.Contains(CyveZo.Content.Resource.SecretsCopytoClipboard)).Click();
+
+                Assert.Equal(encrypted, await Microsoft.Maui.ApplicationModel.DataTransfer.Clipboard.GetTextAsync());
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+                await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
             }
         }
 
