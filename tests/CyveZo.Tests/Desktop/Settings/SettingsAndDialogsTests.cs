@@ -8,6 +8,7 @@ using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Windows.Services;
 using CyveZo.Core;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
@@ -107,6 +108,76 @@ namespace CyveZo.Tests.Desktop.Settings
 
             Assert.Equal(1, runs);
             Assert.False(guard.IsProcessing);
+        }
+
+        [Fact]
+        public void ExportingAnEmptyDebugLogTellsTheUserInTheWindowsAlert()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<CyveZo.App.Windows.Components.Layout.MainLayout> window = context.Render<CyveZo.App.Windows.Components.Layout.MainLayout>(p => p.Add(l => l.Body, body => { body.OpenComponent<DebugLogOutput>(0); body.CloseComponent(); }));
+
+                window.Find("button").Click();
+
+                window.WaitForAssertion(() => Assert.Contains(CyveZo.Content.Resource.NoLogToExportText, window.Find(".alert-box").TextContent));
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
+        }
+
+        [Fact]
+        public void TheVersionCheckOfTheHeaderAndOfTheDebugMenuRuns()
+        {
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu> header = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu>();
+
+                header.Find("a.update-btn").Click();
+                Assert.Equal(VersionUpdateStatus.NoUpdatingPossible, TypeResolve.New<CyveZo.Core.UI.ViewModel.MainViewModel>().VersionUpdateStatus);
+
+                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent> settings = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent>();
+                settings.Find("#debug-side-popup a").Click();
+                settings.WaitForAssertion(() => Assert.True(context.Services.GetRequiredService<AppSettingsViewModel>().ShowVersion));
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+            }
+        }
+
+        [Fact]
+        public async Task TheEncryptedTextIsCopiedToTheClipboard()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("copier@example.test"), new Passphrase("copier passphrase")));
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            CyveZo.App.Windows.Program.AddServices(context.Services);
+            _ = new AxCServiceProvider(context.Services);
+            try
+            {
+                IRenderedComponent<TextEncryptionComponent> page = context.Render<TextEncryptionComponent>();
+                page.Find("textarea").Input("copy me");
+                page.FindAll("button").First(b => b.TextContent.Contains(CyveZo.Content.Resource.EncryptLabelText)).Click();
+                string encrypted = page.FindAll("textarea")[1].GetAttribute("value")!;
+                page.FindAll("button").First(b => b.TextContent.Contains(CyveZo.Content.Resource.SecretsCopytoClipboard)).Click();
+
+                Assert.Equal(encrypted, await Microsoft.Maui.ApplicationModel.DataTransfer.Clipboard.GetTextAsync());
+            }
+            finally
+            {
+                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
+                await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+            }
         }
 
         private static ServiceProvider Services()
