@@ -185,15 +185,18 @@ namespace CyveZo.App.Shared.ViewModels
         }
 
         /// <summary>
-        /// Writes the decrypted text to a file in the folder.
+        /// Writes the text the tab shows to a file in the folder: the encrypted text on the
+        /// encryption tab, the decrypted text on the decryption tab.
         /// </summary>
         public async Task ExportTextAsync(string folder)
         {
-            if (InputText.Length == 0)
+            bool encrypting = SelectedTap == "TextEncryption";
+            string text = encrypting ? EncryptedText : InputText;
+            if (text.Length == 0)
             {
                 return;
             }
-            await File.WriteAllTextAsync(Path.Combine(folder, "DecryptedText.txt"), InputText, Encoding.UTF8).ConfigureAwait(false);
+            await File.WriteAllTextAsync(Path.Combine(folder, encrypting ? "EncryptedText.txt" : "DecryptedText.txt"), text, Encoding.UTF8).ConfigureAwait(false);
         }
 
         private LogOnIdentity Identity()

@@ -28,6 +28,18 @@ namespace CyveZo.Tests.App
         }
 
         [Fact]
+        public async Task TheEncryptionTabDownloadsTheEncryptedText()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            TextEncryptionViewModel viewModel = new TextEncryptionViewModel { SelectedTap = "TextEncryption", IsCustomPasswordMode = true, InputText = "meet at noon", Password = "pw" };
+            await viewModel.EncryptText();
+
+            await viewModel.ExportTextAsync(folder);
+
+            Assert.Equal(viewModel.EncryptedText, File.ReadAllText(Path.Combine(folder, "EncryptedText.txt")));
+        }
+
+        [Fact]
         public async Task TextLongerThanTheLimitIsRefused()
         {
             TextEncryptionViewModel viewModel = new TextEncryptionViewModel { IsCustomPasswordMode = true, InputText = new string('x', TextEncryptionViewModel.MaxTextLength + 1), Password = "pw" };
