@@ -21,7 +21,10 @@ namespace CyveZo.Core.UI
         /// </summary>
         ConfirmWipe = WipeConfirm,
         OpenEncrypted,
-        OpenLaunch,
+        /// <summary>
+        /// The same choice as <see cref="OpenEncrypted"/>, under the name the Mac head reads.
+        /// </summary>
+        OpenLaunch = OpenEncrypted,
         Notepad,
         SaveAs,
         SaveEncryptedAs,

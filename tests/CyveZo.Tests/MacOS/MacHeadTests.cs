@@ -112,13 +112,17 @@ namespace CyveZo.Tests.MacOS
         /// <summary>
         /// Takes the decrypted file in place of the program that would show it.
         /// </summary>
-        private sealed class OpeningLauncher : ILauncher
+        private sealed class OpeningLauncher(List<string>? opened = null) : ILauncher
         {
             public event EventHandler? Exited;
 
             public string Path { get; private set; } = null!;
 
-            public void Launch(string path) => Path = path;
+            public void Launch(string path)
+            {
+                Path = path;
+                opened?.Add(path);
+            }
 
             public bool HasExited => false;
 
@@ -180,6 +184,28 @@ namespace CyveZo.Tests.MacOS
 
             Assert.Equal("one", File.ReadAllText(Path.Combine(_testHome, "one.txt")));
             Assert.Equal("two", File.ReadAllText(Path.Combine(_testHome, "two.txt")));
+        }
+
+        [Fact]
+        public async Task TheHomePagesOpenOpensEveryFileChosenInThePicker()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string[] encrypted = new[] { "one", "two" }.Select(name =>
+            {
+                string path = Path.Combine(_testHome, name + "-txt.axx");
+                File.WriteAllBytes(path, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes(name), name + ".txt", new LogOnIdentity(new Passphrase("pw"))));
+                return path;
+            }).ToArray();
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", string.Join(Path.PathSeparator, encrypted));
+            Launch();
+            List<string> opened = new List<string>();
+            TypeMap.Register.New<ILauncher>(() => new OpeningLauncher(opened));
+            await SignInAsync(user);
+
+            await AxCServiceProvider.GetService<CyveZo.App.Shared.Desktop.ViewModels.Home.ActionsViewModel>().OpenFile();
+
+            await WaitUntil(() => opened.Count == 2);
+            Assert.Equal(new[] { "one.txt", "two.txt" }, opened.Select(Path.GetFileName).Order());
         }
 
         [Fact]
