@@ -42,7 +42,14 @@ namespace CyveZo.DesktopXwt
             CyveZo.Mono.RuntimeEnvironment.RegisterTypeFactories();
             RegisterTypeFactories(workFolderPath);
 
-            MainView = new MainView(new CommandLine(args));
+            CommandLine commandLine = new CommandLine(args);
+            if (!TypeResolve.New<IRuntimeEnvironment>().IsFirstInstance && commandLine.HasCommands)
+            {
+                commandLine.Execute();
+                return;
+            }
+
+            MainView = new MainView(commandLine);
             Application.Run();
             MainView.Dispose();
         }

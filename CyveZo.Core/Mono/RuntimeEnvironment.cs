@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Threading;
 using CyveZo.Abstractions;
 using CyveZo.Core;
 using CyveZo.Core.IO;
@@ -48,7 +49,26 @@ namespace CyveZo.Mono
 
         public string CyveZoExtension { get; }
 
-        public bool IsFirstInstance { get; set; }
+        private Mutex? _firstInstance;
+
+        /// <summary>
+        /// True while no other instance of this program runs for this user: set to true, it takes
+        /// the user's first-instance mutex if it is free; set to false, it lets the mutex go.
+        /// </summary>
+        public bool IsFirstInstance
+        {
+            get { return _firstInstance != null; }
+            set
+            {
+                _firstInstance?.Dispose();
+                _firstInstance = new Mutex(value, @"Global\CyveZo.FirstInstance." + Environment.UserName, out bool first);
+                if (!value || !first)
+                {
+                    _firstInstance.Dispose();
+                    _firstInstance = null;
+                }
+            }
+        }
 
         /// <summary>
         /// Starts this program again, as a new process, with the arguments given.
