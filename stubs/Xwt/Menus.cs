@@ -197,10 +197,28 @@ namespace Xwt
             }
         }
 
+        private bool _settingChecked;
+
+        /// <summary>
+        /// Set by code, as in Xwt, it raises no Clicked (GTK activates the item as it toggles).
+        /// </summary>
         public bool Checked
         {
             get { return ((Gtk.CheckMenuItem)GtkItem).Active; }
-            set { ((Gtk.CheckMenuItem)GtkItem).Active = value; }
+            set
+            {
+                _settingChecked = true;
+                ((Gtk.CheckMenuItem)GtkItem).Active = value;
+                _settingChecked = false;
+            }
+        }
+
+        protected override void OnClicked(EventArgs e)
+        {
+            if (!_settingChecked)
+            {
+                base.OnClicked(e);
+            }
         }
     }
 }
