@@ -32,7 +32,7 @@ namespace CyveZo.Core.UI.ViewModel
             LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
             License = TypeResolve.New<LicensePolicy>().Capabilities;
             RecentFiles = _fileSystemState.ActiveFiles;
-            _fileSystemState.ActiveFilesChanged += (sender, e) => RecentFiles = _fileSystemState.ActiveFiles;
+            _fileSystemState.ActiveFilesChanged += (sender, e) => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = DecryptedFiles.Any() || PendingFiles().Any(); };
             Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
 
             WatchedFolders = LoadWatchedFolders();
@@ -50,7 +50,7 @@ namespace CyveZo.Core.UI.ViewModel
                 WatchedFoldersEnabled = license.Has(LicenseCapability.WatchedFolders);
                 RandomRenameEnabled = license.Has(LicenseCapability.RandomRename);
             });
-            BindPropertyChanged<IEnumerable<string>>(nameof(WatchedFolders), folders => FilesArePending = PendingFiles().Any());
+            BindPropertyChanged<IEnumerable<string>>(nameof(WatchedFolders), folders => FilesArePending = DecryptedFiles.Any() || PendingFiles().Any());
 
             AddWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(AddWatchedFoldersAsync);
             RemoveWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => { SaveWatchedFolders(WatchedFolders.Except(folders ?? Enumerable.Empty<string>(), StringComparer.Ordinal)); return Task.CompletedTask; });
@@ -198,7 +198,7 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
-        /// True while files in secured folders are not encrypted.
+        /// True while recent files are decrypted or files in secured folders are not encrypted.
         /// </summary>
         public bool FilesArePending
         {
@@ -330,7 +330,7 @@ namespace CyveZo.Core.UI.ViewModel
                     break;
 
                 case SessionNotificationType.FolderChange:
-                    FilesArePending = PendingFiles().Any();
+                    FilesArePending = DecryptedFiles.Any() || PendingFiles().Any();
                     break;
             }
         }
@@ -380,7 +380,7 @@ namespace CyveZo.Core.UI.ViewModel
                     TypeResolve.New<IStatusChecker>().CheckStatusAndShowMessage(status.ErrorStatus, status.FullName, status.InternalMessage);
                 }
             }
-            FilesArePending = PendingFiles().Any();
+            FilesArePending = DecryptedFiles.Any() || PendingFiles().Any();
             return Task.CompletedTask;
         }
 
