@@ -55,7 +55,7 @@ namespace CyveZo.Core.UI.ViewModel
             AddWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(AddWatchedFoldersAsync);
             RemoveWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => { SaveWatchedFolders(WatchedFolders.Except(folders ?? Enumerable.Empty<string>(), StringComparer.Ordinal)); return Task.CompletedTask; });
             DecryptWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(DecryptWatchedFoldersAsync);
-            EncryptPendingFiles = new AsyncDelegateAction<object?>(o => EncryptPendingFilesAsync());
+            EncryptPendingFiles = new AsyncDelegateAction<object?>(o => CleanupAsync());
             RemoveRecentFiles = new AsyncDelegateAction<IEnumerable<string>>(RemoveRecentFilesAsync);
             WarnIfAnyDecryptedFiles = new AsyncDelegateAction<object?>(o => WarnIfAnyDecryptedFilesAsync());
             CyveZoUpdateCheck = new AsyncDelegateAction<DateTime>(lastCheckUtc => { VersionUpdateStatus = VersionUpdateStatus.NoUpdatingPossible; return Task.CompletedTask; });
@@ -366,6 +366,17 @@ namespace CyveZo.Core.UI.ViewModel
                 }
             }
             await RemoveWatchedFolders.ExecuteAsync(decrypting).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The cleanup: the decrypted copies of opened files are encrypted back where changed and
+        /// wiped unless still held open, then the secured folders' pending files are encrypted.
+        /// </summary>
+        private async Task CleanupAsync()
+        {
+            FileOperationContext result = await Task.Run(() => new ActiveFileAction().CheckActiveFiles(_fileSystemState, Resolve.KnownIdentities.Identities, TypeResolve.New<CyveZoFile>(), true));
+            TypeResolve.New<IStatusChecker>().CheckStatusAndShowMessage(result.ErrorStatus, result.FullName, result.InternalMessage);
+            await EncryptPendingFilesAsync();
         }
 
         private Task EncryptPendingFilesAsync()

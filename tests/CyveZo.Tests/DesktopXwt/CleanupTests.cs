@@ -23,15 +23,21 @@ namespace CyveZo.Tests.DesktopXwt
         }
 
         [Fact]
-        public void AFileLeftDecryptedIsPendingSoItCanBeCleanedUp()
+        public async Task AFileLeftDecryptedIsPendingAndCleanupWipesItsCopy()
         {
             var mainViewModel = new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings);
             IDataStore encrypted = TypeResolve.New<string, IDataStore>(Path.Combine(_app.Folder, "open-txt" + CyveZoFile.Extension));
-            IDataStore decrypted = TypeResolve.New<string, IDataStore>(Path.Combine(_app.Folder, "open.txt"));
+            string copy = Path.Combine(_app.Folder, "open.txt");
+            File.WriteAllText(copy, "opened");
+            IDataStore decrypted = TypeResolve.New<string, IDataStore>(copy);
 
-            Resolve.FileSystemState.Add(new ActiveFile(encrypted, decrypted, ActiveFileStatus.AssumedOpenAndDecrypted, new ActiveFileProperties(DateTime.UtcNow, DateTime.UtcNow, CyveZoFile.CryptoId), false, null));
-
+            Resolve.FileSystemState.Add(new ActiveFile(encrypted, decrypted, ActiveFileStatus.AssumedOpenAndDecrypted, new ActiveFileProperties(DateTime.UtcNow, File.GetLastWriteTimeUtc(copy), CyveZoFile.CryptoId), false, null));
             Assert.True(mainViewModel.FilesArePending);
+
+            await mainViewModel.EncryptPendingFiles.ExecuteAsync(null);
+
+            Assert.False(File.Exists(copy));
+            Assert.False(mainViewModel.FilesArePending);
         }
     }
 }
