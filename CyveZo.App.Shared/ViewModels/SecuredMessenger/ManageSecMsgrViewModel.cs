@@ -62,7 +62,8 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
 
         /// <summary>
         /// A page (from 1) of the tab's messages, newest first; an empty page past the last. The
-        /// messenger shows that tab and counts the page as loaded when it has messages.
+        /// first page is asked anew. The messenger shows that tab and counts the page as loaded
+        /// when it has messages.
         /// </summary>
         public async Task<SecuredMessengerModel> LoadMore(int pageNumber, SecureMsgrFilterTab tab)
         {
@@ -71,6 +72,10 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                 Messenger.SecMessengerFilterTab = tab;
                 Messenger.Messages = new List<SecuredMessage>();
                 Messenger.PageNumber = 0;
+            }
+            if (pageNumber == 1)
+            {
+                _service = null;
             }
 
             List<SecuredMessage> page = (await MessagesAsync(tab)).Skip((pageNumber - 1) * PageSize).Take(PageSize).ToList();

@@ -327,6 +327,24 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AMessageThatArrivesAfterTheInboxWasShownIsListedWhenTheInboxIsChosenAgain()
+        {
+            string user = await StartAndSignInAsync();
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage> messenger = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage>();
+            messenger.WaitForAssertion(() => messenger.Find("#noMoreNewMessagesText"), TimeSpan.FromSeconds(10));
+            await messenger.InvokeAsync(() => messenger.Find(".tab-label").Click());
+            NewSecMsgrViewModel elsewhere = new NewSecMsgrViewModel { ReceiverList = new List<MessengerReceiver> { new() { EmailAddress = user } }, EncryptedMessage = "arrived" };
+            await elsewhere.SentMessageAsync(elsewhere);
+
+            await messenger.InvokeAsync(() => messenger.Find(".tab-label").Click());
+
+            messenger.WaitForAssertion(() => Assert.Empty(messenger.FindAll("#noMoreNewMessagesText")), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public async Task TheAccountPageNamesTheUserWhoSignedIn()
         {
             string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
