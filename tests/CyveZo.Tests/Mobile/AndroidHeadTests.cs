@@ -333,11 +333,13 @@ namespace CyveZo.Tests.Mobile
             using BunitContext context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
             context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            AxCServiceProvider.GetService<ManageSecMsgrViewModel>().Messenger.SecMessengerFilterTab = CyveZo.Api.SecuredMessenger.SecureMsgrFilterTab.Inbox;
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage> messenger = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage>();
+            messenger.WaitForAssertion(() => Assert.Equal("Inbox", messenger.Find(".active-tab").TextContent), TimeSpan.FromSeconds(10));
             messenger.WaitForAssertion(() => messenger.Find("#noMoreNewMessagesText"), TimeSpan.FromSeconds(10));
-            await messenger.InvokeAsync(() => messenger.Find(".tab-label").Click());
             NewSecMsgrViewModel elsewhere = new NewSecMsgrViewModel { ReceiverList = new List<MessengerReceiver> { new() { EmailAddress = user } }, EncryptedMessage = "arrived" };
             await elsewhere.SentMessageAsync(elsewhere);
+            Assert.Equal(string.Empty, elsewhere.ErrorMessage);
 
             await messenger.InvokeAsync(() => messenger.Find(".tab-label").Click());
 
