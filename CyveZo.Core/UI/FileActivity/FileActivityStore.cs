@@ -16,6 +16,8 @@ namespace CyveZo.Core.UI.FileActivity
     {
         private readonly object _lock = new object();
 
+        private readonly List<string> _lines = new List<string>();
+
         public FileActivityStore()
         {
             Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
@@ -32,13 +34,15 @@ namespace CyveZo.Core.UI.FileActivity
         }
 
         /// <summary>
-        /// The lines of the log, the oldest first.
+        /// The lines of the log, the oldest first; the list follows later lines and a clearing.
         /// </summary>
         public IEnumerable<string> GetFileActivityLogs()
         {
             lock (_lock)
             {
-                return File.Exists(LogPath) ? File.ReadAllLines(LogPath) : Array.Empty<string>();
+                _lines.Clear();
+                _lines.AddRange(File.Exists(LogPath) ? File.ReadAllLines(LogPath) : Array.Empty<string>());
+                return _lines;
             }
         }
 
@@ -47,6 +51,7 @@ namespace CyveZo.Core.UI.FileActivity
             lock (_lock)
             {
                 File.WriteAllText(LogPath, string.Empty);
+                _lines.Clear();
             }
             OnUpdateViewState?.Invoke();
         }
@@ -61,7 +66,9 @@ namespace CyveZo.Core.UI.FileActivity
             string time = TypeResolve.New<INow>().Utc.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss");
             lock (_lock)
             {
-                File.AppendAllLines(LogPath, notification.FullNames.Select(name => $"{time} {notification.NotificationType}: {name}"));
+                string[] lines = notification.FullNames.Select(name => $"{time} {notification.NotificationType}: {name}").ToArray();
+                File.AppendAllLines(LogPath, lines);
+                _lines.AddRange(lines);
             }
             OnUpdateViewState?.Invoke();
             return Task.CompletedTask;
