@@ -19,7 +19,8 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
 {
     /// <summary>
     /// The phone's file actions on the signed-in user's files: a file chosen on the device goes
-    /// through the operation chosen for it (encrypted unless decrypt or open was), a listed file is opened, a handed-over file is decrypted and shown, and the file
+    /// through the operation chosen for it (encrypted unless decrypt or open was), a listed file
+    /// is opened, a handed-over file is decrypted and shown, and the file
     /// picker's chosen operation runs on the picked files. The work itself is done by the signed-in
     /// user's FileOperationViewModel.
     /// </summary>

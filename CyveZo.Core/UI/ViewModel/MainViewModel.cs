@@ -32,7 +32,7 @@ namespace CyveZo.Core.UI.ViewModel
             LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
             License = TypeResolve.New<LicensePolicy>().Capabilities;
             RecentFiles = _fileSystemState.ActiveFiles;
-            _fileSystemState.ActiveFilesChanged += (sender, e) => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = DecryptedFiles.Any() || PendingFiles().Any(); };
+            _fileSystemState.ActiveFilesChanged += (sender, e) => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = AnyFilesPending(); };
             Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
 
             WatchedFolders = LoadWatchedFolders();
@@ -50,7 +50,7 @@ namespace CyveZo.Core.UI.ViewModel
                 WatchedFoldersEnabled = license.Has(LicenseCapability.WatchedFolders);
                 RandomRenameEnabled = license.Has(LicenseCapability.RandomRename);
             });
-            BindPropertyChanged<IEnumerable<string>>(nameof(WatchedFolders), folders => FilesArePending = DecryptedFiles.Any() || PendingFiles().Any());
+            BindPropertyChanged<IEnumerable<string>>(nameof(WatchedFolders), folders => FilesArePending = AnyFilesPending());
 
             AddWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(AddWatchedFoldersAsync);
             RemoveWatchedFolders = new AsyncDelegateAction<IEnumerable<string>>(folders => { SaveWatchedFolders(WatchedFolders.Except(folders ?? Enumerable.Empty<string>(), StringComparer.Ordinal)); return Task.CompletedTask; });
@@ -330,7 +330,7 @@ namespace CyveZo.Core.UI.ViewModel
                     break;
 
                 case SessionNotificationType.FolderChange:
-                    FilesArePending = DecryptedFiles.Any() || PendingFiles().Any();
+                    FilesArePending = AnyFilesPending();
                     break;
             }
         }
@@ -369,6 +369,14 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
+        /// Recent files left decrypted, or files in secured folders not encrypted.
+        /// </summary>
+        private bool AnyFilesPending()
+        {
+            return DecryptedFiles.Any() || PendingFiles().Any();
+        }
+
+        /// <summary>
         /// The cleanup: the decrypted copies of opened files are encrypted back where changed and
         /// wiped unless still held open, then the secured folders' pending files are encrypted.
         /// </summary>
@@ -391,7 +399,7 @@ namespace CyveZo.Core.UI.ViewModel
                     TypeResolve.New<IStatusChecker>().CheckStatusAndShowMessage(status.ErrorStatus, status.FullName, status.InternalMessage);
                 }
             }
-            FilesArePending = DecryptedFiles.Any() || PendingFiles().Any();
+            FilesArePending = AnyFilesPending();
             return Task.CompletedTask;
         }
 
