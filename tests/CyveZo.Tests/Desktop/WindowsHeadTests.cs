@@ -50,24 +50,14 @@ namespace CyveZo.Tests.Desktop
             CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
             Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
             CyveZo.App.Windows.Program.StartSignIn();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
-            try
-            {
-                IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
-                page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
-                page.Find("#password-txtbox").Change("Secret#Pass123");
-                page.Find("form").Submit();
+            using BunitContext context = new WindowsHeadContext();
+            IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
+            page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
+            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.Find("form").Submit();
 
-                page.WaitForAssertion(() => Assert.DoesNotContain("paid-plan-required", page.Find("#help-secure-dlt").ClassName), TimeSpan.FromSeconds(20));
-                page.WaitForAssertion(() => Assert.Empty(page.FindAll("#help-sharekey[disabled]")), TimeSpan.FromSeconds(5));
-            }
-            finally
-            {
-                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
-            }
+            page.WaitForAssertion(() => Assert.DoesNotContain("paid-plan-required", page.Find("#help-secure-dlt").ClassName), TimeSpan.FromSeconds(20));
+            page.WaitForAssertion(() => Assert.Empty(page.FindAll("#help-sharekey[disabled]")), TimeSpan.FromSeconds(5));
         }
     }
 }

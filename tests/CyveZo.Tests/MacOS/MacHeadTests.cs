@@ -76,6 +76,20 @@ namespace CyveZo.Tests.MacOS
             await WaitUntil(() => logOn.IsLoggedOn);
         }
 
+        /// <summary>
+        /// Files encrypted with the password "pw", each holding its name, are what the picker answers.
+        /// </summary>
+        private void PickEncryptedFiles(params string[] names)
+        {
+            string[] encrypted = names.Select(name =>
+            {
+                string path = Path.Combine(_testHome, name + "-txt.axx");
+                File.WriteAllBytes(path, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes(name), name + ".txt", new LogOnIdentity(new Passphrase("pw"))));
+                return path;
+            }).ToArray();
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", string.Join(Path.PathSeparator, encrypted));
+        }
+
         private string ClearFile(string name)
         {
             string clear = Path.Combine(_testHome, name);
@@ -169,13 +183,7 @@ namespace CyveZo.Tests.MacOS
         public async Task TheHomePagesDecryptDecryptsEveryFileChosenInThePicker()
         {
             string user = await _app.CreateAccountAsync("pw");
-            string[] encrypted = new[] { "one", "two" }.Select(name =>
-            {
-                string path = Path.Combine(_testHome, name + "-txt.axx");
-                File.WriteAllBytes(path, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes(name), name + ".txt", new LogOnIdentity(new Passphrase("pw"))));
-                return path;
-            }).ToArray();
-            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", string.Join(Path.PathSeparator, encrypted));
+            PickEncryptedFiles("one", "two");
 
             Launch();
             await SignInAsync(user);
@@ -190,13 +198,7 @@ namespace CyveZo.Tests.MacOS
         public async Task TheHomePagesOpenOpensEveryFileChosenInThePicker()
         {
             string user = await _app.CreateAccountAsync("pw");
-            string[] encrypted = new[] { "one", "two" }.Select(name =>
-            {
-                string path = Path.Combine(_testHome, name + "-txt.axx");
-                File.WriteAllBytes(path, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes(name), name + ".txt", new LogOnIdentity(new Passphrase("pw"))));
-                return path;
-            }).ToArray();
-            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", string.Join(Path.PathSeparator, encrypted));
+            PickEncryptedFiles("one", "two");
             Launch();
             List<string> opened = new List<string>();
             TypeMap.Register.New<ILauncher>(() => new OpeningLauncher(opened));

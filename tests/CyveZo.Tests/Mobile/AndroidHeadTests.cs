@@ -168,9 +168,7 @@ namespace CyveZo.Tests.Mobile
         public void ThePhoneOpensOnTheCarouselAndGoesFromItToTheSignInPage()
         {
             CyveZo.App.Mobile.Program.Start();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
 
             IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
             routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#carousel-container")), TimeSpan.FromSeconds(10));
@@ -183,9 +181,7 @@ namespace CyveZo.Tests.Mobile
         public async Task SignedInTheSignInPageAskedForAFilesPasswordShows()
         {
             await StartAndSignInAsync();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
             LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
 
@@ -211,9 +207,7 @@ namespace CyveZo.Tests.Mobile
         public void ASecondFactorCodeTypedInFullCanBeSent()
         {
             CyveZo.App.Mobile.Program.Start();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
 
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent>();
             page.Find("#verify-code-txtbox").Input("123456");
@@ -225,9 +219,7 @@ namespace CyveZo.Tests.Mobile
         public void TheUpgradeDialogShows()
         {
             CyveZo.App.Mobile.Program.Start();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade> dialog = context.Render<CyveZo.App.Shared.Mobile.Components.PopupDialog.Upgrade>();
 
             AxCServiceProvider.LogOnViewModel.UpgradeDialog.Show();
@@ -244,9 +236,7 @@ namespace CyveZo.Tests.Mobile
             Guid secret = Guid.NewGuid();
             _app.Store.PutSecret(account, secret, 1, "secret");
             _app.Store.ShareSecret(account, secret, user, "shared");
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
 
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.NotificationComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.NotificationComponent>();
 
@@ -280,9 +270,7 @@ namespace CyveZo.Tests.Mobile
         {
             await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
             await WaitUntil(() => AxCServiceProvider.LogOnViewModel.License.Has(CyveZo.Core.Runtime.LicenseCapability.SendInvites));
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.SettingsComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.SettingsComponent>();
 
             page.Find("img.IcoInvtFrnd").ParentElement!.Click();
@@ -313,9 +301,7 @@ namespace CyveZo.Tests.Mobile
         public async Task AMessageSentIsShownAmongTheSentMessages()
         {
             string user = await StartAndSignInAsync();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage> compose = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.NewMessagePage>();
             compose.Find("input").Change(VerifiedInvitee(user));
             compose.Find("textarea").Change("to the sent ones");
@@ -330,9 +316,7 @@ namespace CyveZo.Tests.Mobile
         public async Task AMessageThatArrivesAfterTheInboxWasShownIsListedWhenTheInboxIsChosenAgain()
         {
             string user = await StartAndSignInAsync();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             AxCServiceProvider.GetService<ManageSecMsgrViewModel>().Messenger.SecMessengerFilterTab = CyveZo.Api.SecuredMessenger.SecureMsgrFilterTab.Inbox;
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage> messenger = context.Render<CyveZo.App.Shared.Mobile.Components.SecuredMessenger.SecuredMessengerPage>();
             messenger.WaitForAssertion(() => Assert.Equal("Inbox", messenger.Find(".active-tab").TextContent), TimeSpan.FromSeconds(10));
@@ -350,9 +334,7 @@ namespace CyveZo.Tests.Mobile
         public async Task TheAccountPageNamesTheUserWhoSignedIn()
         {
             string user = await StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel.Personal);
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
 
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Header.AccountComponent>();
 
@@ -373,11 +355,9 @@ namespace CyveZo.Tests.Mobile
             await list.UpdateFreeUserSubscriptionAsync();
             await list.FindSecrets();
             secrets.SetCurrentSecret(list.FilteredSecrets.Single());
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            using BunitContext context = PhoneContext();
             context.JSInterop.Setup<bool>("confirm", _ => true).SetResult(true);
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
-            IPlatformApplication.Current.Services.GetRequiredService<BrowserDialogs>().Opened(context.JSInterop.JSRuntime);
+            IPlatformApplication.Current!.Services.GetRequiredService<BrowserDialogs>().Opened(context.JSInterop.JSRuntime);
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.PasswordManager.ViewPasswordComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.PasswordManager.ViewPasswordComponent>();
 
             page.Find("#secret-delete-mbl").Click();
@@ -395,9 +375,7 @@ namespace CyveZo.Tests.Mobile
             added.Secret!.Password.SecretDesc = "Mail";
             added.Secret.Password.SecretValue = "s3cret";
             Assert.True(await added.SaveSecretAsync());
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            using BunitContext context = PhoneContext();
             IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage> first = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.PasswordManagerPage>();
             first.WaitForAssertion(() => Assert.Contains("Mail", first.Markup), TimeSpan.FromSeconds(10));
             first.FindAll("a").Single(a => a.TextContent == CyveZo.Content.Resource.SharedWithMeText).Click();
@@ -417,6 +395,17 @@ namespace CyveZo.Tests.Mobile
             _app.Store.Invite(_app.Store.SignIn(inviter, "pw")!, user, "en-US", string.Empty);
             _app.Store.SetPassword(user, _app.Store.SentCode(user), "pw");
             return user;
+        }
+
+        /// <summary>
+        /// Renders the phone's components with the services of the running head, as its web view does.
+        /// </summary>
+        private static BunitContext PhoneContext()
+        {
+            BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(IPlatformApplication.Current!.Services);
+            return context;
         }
 
         private static async Task WaitUntil(Func<bool> condition)

@@ -113,56 +113,33 @@ namespace CyveZo.Tests.Desktop.Settings
         [Fact]
         public void ExportingAnEmptyDebugLogTellsTheUserInTheWindowsAlert()
         {
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
-            try
-            {
-                IRenderedComponent<CyveZo.App.Windows.Components.Layout.MainLayout> window = context.Render<CyveZo.App.Windows.Components.Layout.MainLayout>(p => p.Add(l => l.Body, body => { body.OpenComponent<DebugLogOutput>(0); body.CloseComponent(); }));
+            using BunitContext context = new WindowsHeadContext();
+            IRenderedComponent<CyveZo.App.Windows.Components.Layout.MainLayout> window = context.Render<CyveZo.App.Windows.Components.Layout.MainLayout>(p => p.Add(l => l.Body, body => { body.OpenComponent<DebugLogOutput>(0); body.CloseComponent(); }));
 
-                window.Find("button").Click();
+            window.Find("button").Click();
 
-                window.WaitForAssertion(() => Assert.Contains(CyveZo.Content.Resource.NoLogToExportText, window.Find(".alert-box").TextContent));
-            }
-            finally
-            {
-                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
-            }
+            window.WaitForAssertion(() => Assert.Contains(CyveZo.Content.Resource.NoLogToExportText, window.Find(".alert-box").TextContent));
         }
 
         [Fact]
         public void TheVersionCheckOfTheHeaderAndOfTheDebugMenuRuns()
         {
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
-            try
-            {
-                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu> header = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu>();
+            using BunitContext context = new WindowsHeadContext();
+            IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu> header = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.TopMenu>();
 
-                header.Find("a.update-btn").Click();
-                Assert.Equal(VersionUpdateStatus.NoUpdatingPossible, TypeResolve.New<CyveZo.Core.UI.ViewModel.MainViewModel>().VersionUpdateStatus);
+            header.Find("a.update-btn").Click();
+            Assert.Equal(VersionUpdateStatus.NoUpdatingPossible, TypeResolve.New<CyveZo.Core.UI.ViewModel.MainViewModel>().VersionUpdateStatus);
 
-                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent> settings = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent>();
-                settings.Find("#debug-side-popup a").Click();
-                settings.WaitForAssertion(() => Assert.True(context.Services.GetRequiredService<AppSettingsViewModel>().ShowVersion));
-            }
-            finally
-            {
-                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
-            }
+            IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent> settings = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent>();
+            settings.Find("#debug-side-popup a").Click();
+            settings.WaitForAssertion(() => Assert.True(context.Services.GetRequiredService<AppSettingsViewModel>().ShowVersion));
         }
 
         [Fact]
         public async Task TheEncryptedTextIsCopiedToTheClipboard()
         {
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("copier@example.test"), new Passphrase("copier passphrase")));
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
-            _ = new AxCServiceProvider(context.Services);
+            using BunitContext context = new WindowsHeadContext();
             try
             {
                 IRenderedComponent<TextEncryptionComponent> page = context.Render<TextEncryptionComponent>();
@@ -175,7 +152,6 @@ namespace CyveZo.Tests.Desktop.Settings
             }
             finally
             {
-                _ = new AxCServiceProvider(new ServiceCollection().BuildServiceProvider());
                 await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
             }
         }
