@@ -22,7 +22,11 @@ public class NotificationPage : ComponentBase
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        builder.OpenComponent<NotificationPopup>(0);
+        // The header's dropdown, shown here as the page (app.css): it starts hidden.
+        builder.OpenElement(0, "div");
+        builder.AddAttribute(1, "class", "notification-page");
+        builder.OpenComponent<NotificationPopup>(2);
         builder.CloseComponent();
+        builder.CloseElement();
     }
 }
