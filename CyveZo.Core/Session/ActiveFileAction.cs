@@ -21,12 +21,13 @@ namespace CyveZo.Core.Session
         /// key of its encrypted file, which the identity that opened it or one of the identities
         /// given must open. With purge, each copy not held open by an application is then wiped.
         /// A copy held open is left alone. The first failure is returned; its copy is never wiped.
+        /// Given a choice, only the files it picks are checked.
         /// </summary>
-        public FileOperationContext CheckActiveFiles(FileSystemState fileSystemState, IEnumerable<LogOnIdentity> identities, CyveZoFile cyveZoFile, bool purge)
+        public FileOperationContext CheckActiveFiles(FileSystemState fileSystemState, IEnumerable<LogOnIdentity> identities, CyveZoFile cyveZoFile, bool purge, Func<ActiveFile, bool>? only = null)
         {
             FileOperationContext result = new FileOperationContext(string.Empty, string.Empty, ErrorStatus.Success);
             DateTime now = TypeResolve.New<INow>().Utc;
-            foreach (ActiveFile activeFile in fileSystemState.ActiveFiles.Where(f => f.IsDecrypted))
+            foreach (ActiveFile activeFile in fileSystemState.ActiveFiles.Where(f => f.IsDecrypted && (only == null || only(f))))
             {
                 IDataStore decrypted = activeFile.DecryptedFileInfo;
                 if (!decrypted.IsAvailable)

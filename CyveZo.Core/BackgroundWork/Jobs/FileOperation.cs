@@ -120,7 +120,8 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         /// <summary>
         /// Decrypts a copy into a folder of its own under the work folder, keeps it among the
         /// active files, watches it and launches it. The copy is encrypted back when changed and
-        /// wiped when the session or the application is done with it.
+        /// wiped when the session or the application is done with it. A kind of file that cannot
+        /// be opened from a copy is decrypted instead.
         /// </summary>
         public FileOperationContext OpenFile(IDataStore encryptedFile, LogOnIdentity identity)
         {
@@ -150,6 +151,12 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                     {
                         originalName = _cyveZoFile.Decrypt(encryptedIn, clearOut, identity);
                     }
+                }
+                if (!TypeResolve.New<CanOpenEncryptedFile>().CanOpen(originalName))
+                {
+                    Wipe(temporary);
+                    folder.Delete();
+                    return DecryptFile(encryptedFile, identity);
                 }
                 IDataStore decryptedFile = folder.FileItemInfo(Path.GetFileName(originalName));
                 temporary.MoveTo(decryptedFile.FullName);

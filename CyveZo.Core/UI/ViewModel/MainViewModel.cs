@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Content.Properties;
@@ -322,6 +324,7 @@ namespace CyveZo.Core.UI.ViewModel
                     // Without ConfigureAwait(false): the views bound to these properties are told
                     // where the session changed, on the user interface thread.
                     LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
+                    WatchedFolders = LoadWatchedFolders();
                     await UpdateLicenseAsync();
                     if (notification.NotificationType == SessionNotificationType.UserLoggedOn)
                     {
@@ -403,9 +406,15 @@ namespace CyveZo.Core.UI.ViewModel
             return Task.CompletedTask;
         }
 
+        /// <summary>
+        /// The decrypted copies of the files are first encrypted back where changed and wiped
+        /// unless held open: once off the list, no cleanup would find them.
+        /// </summary>
         private Task RemoveRecentFilesAsync(IEnumerable<string> encryptedFullNames)
         {
-            foreach (string fullName in (encryptedFullNames ?? Enumerable.Empty<string>()).ToList())
+            List<string> removed = (encryptedFullNames ?? Enumerable.Empty<string>()).ToList();
+            new ActiveFileAction().CheckActiveFiles(_fileSystemState, Resolve.KnownIdentities.Identities, TypeResolve.New<CyveZoFile>(), true, activeFile => removed.Contains(activeFile.EncryptedFileInfo.FullName));
+            foreach (string fullName in removed)
             {
                 ActiveFile? activeFile = _fileSystemState.FindActiveFileFromEncryptedPath(fullName);
                 if (activeFile != null)
@@ -441,9 +450,17 @@ namespace CyveZo.Core.UI.ViewModel
             return folders.Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder, "*", option)).Select(fullName => TypeResolve.New<string, IDataStore>(fullName));
         }
 
+        /// <summary>
+        /// The signed-in user's own list, so that the folders one user secured are not encrypted
+        /// for another who signs in on the same device.
+        /// </summary>
         private static IDataStore WatchedFoldersStore
         {
-            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("WatchedFolders.txt"); }
+            get
+            {
+                string user = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address.ToLowerInvariant())));
+                return Resolve.WorkFolder.FileInfo.FolderItemInfo("Accounts").FolderItemInfo(user).FileItemInfo("WatchedFolders.txt");
+            }
         }
 
         private static IEnumerable<string> LoadWatchedFolders()
@@ -462,7 +479,9 @@ namespace CyveZo.Core.UI.ViewModel
         private void SaveWatchedFolders(IEnumerable<string> folders)
         {
             List<string> kept = folders.ToList();
-            using (StreamWriter writer = new StreamWriter(WatchedFoldersStore.OpenWrite()))
+            IDataStore store = WatchedFoldersStore;
+            store.Container.CreateFolder();
+            using (StreamWriter writer = new StreamWriter(store.OpenWrite()))
             {
                 writer.Write(string.Join("\n", kept));
             }

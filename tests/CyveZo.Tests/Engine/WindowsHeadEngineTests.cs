@@ -87,6 +87,45 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
+        public async Task AnOpenedFileRemovedFromTheRecentFilesHasItsChangedCopyEncryptedBackAndWiped()
+        {
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("remover@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Removed")).FullName, "note.txt");
+            File.WriteAllText(clear, "before");
+            FileOperation operation = TypeResolve.New<FileOperation>();
+            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
+            string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
+            File.WriteAllText(copy, "after");
+            File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+
+            await TypeResolve.New<MainViewModel>().RemoveRecentFiles.ExecuteAsync(new[] { encrypted });
+
+            Assert.False(File.Exists(copy));
+            Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
+        }
+
+        [Fact]
+        public async Task AFolderSecuredByOneUserIsNeitherListedNorEncryptedForAnotherWhoSignsIn()
+        {
+            LogOnIdentity alice = new LogOnIdentity(EmailAddress.Parse("alice.secures@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(alice);
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "AlicesFolder")).FullName;
+            MainViewModel main = TypeResolve.New<MainViewModel>();
+            await main.AddWatchedFolders.ExecuteAsync(new[] { folder });
+            string clear = Path.Combine(folder, "dropped.txt");
+            File.WriteAllText(clear, "alice's");
+
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("bob.signs.in@example.test"), new Passphrase("pw")));
+
+            Assert.True(File.Exists(clear));
+            Assert.Empty(main.WatchedFolders);
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(alice);
+            Assert.Equal(new[] { folder }, main.WatchedFolders);
+        }
+
+        [Fact]
         public async Task AFilePasswordChosenForAllFilesIsTakenForTheNextFileWithoutAsking()
         {
             CyveZo.App.Shared.Desktop.Services.EncryptionOptionsService options = new CyveZo.App.Shared.Desktop.Services.EncryptionOptionsService();

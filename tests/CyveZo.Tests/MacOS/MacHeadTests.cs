@@ -211,6 +211,24 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
+        public async Task AnArchiveChosenToOpenIsDecryptedBesideItInstead()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string encrypted = Path.Combine(_testHome, "photos-zip.axx");
+            File.WriteAllBytes(encrypted, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "photos.zip", new LogOnIdentity(new Passphrase("pw"))));
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", encrypted);
+            Launch();
+            List<string> opened = new List<string>();
+            TypeMap.Register.New<ILauncher>(() => new OpeningLauncher(opened));
+            await SignInAsync(user);
+
+            await AxCServiceProvider.GetService<CyveZo.App.Shared.Desktop.ViewModels.Home.ActionsViewModel>().OpenFile();
+
+            await WaitUntil(() => File.Exists(Path.Combine(_testHome, "photos.zip")));
+            Assert.Empty(opened);
+        }
+
+        [Fact]
         public async Task AFolderChosenInThePickerBecomesASecuredFolder()
         {
             string user = await _app.CreateAccountAsync("pw");
