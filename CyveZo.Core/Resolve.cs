@@ -45,7 +45,7 @@ namespace CyveZo.Core
             TypeMap.Register.Singleton(() => FileSystemState.Create(WorkFolder.FileInfo.FileItemInfo("FileSystemState.txt")));
             TypeMap.Register.Singleton(() => new ParallelFileOperation());
             TypeMap.Register.Singleton(() => new ProcessMonitor());
-            TypeMap.Register.Singleton(() => new ActiveFileWatcher(WorkFolder.FileInfo.FolderItemInfo("Decrypted").FullName));
+            TypeMap.Register.Singleton(() => new ActiveFileWatcher(WorkFolder.DecryptedFolder.FullName));
             TypeMap.Register.Singleton(() => new FileFilter());
             TypeMap.Register.Singleton(() => new CanOpenEncryptedFile());
             TypeMap.Register.Singleton<IStatusChecker>(() => new StatusChecker());

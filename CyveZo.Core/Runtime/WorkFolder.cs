@@ -1,5 +1,6 @@
 using CyveZo.Abstractions;
 using CyveZo.Core.IO;
+using CyveZo.Core.UI;
 
 namespace CyveZo.Core.Runtime
 {
@@ -19,5 +20,18 @@ namespace CyveZo.Core.Runtime
         /// The work folder itself.
         /// </summary>
         public IDataContainer FileInfo { get; }
+
+        /// <summary>
+        /// Where opened files are decrypted to: the folder for temporary files chosen in the
+        /// advanced options, else the work folder's Decrypted.
+        /// </summary>
+        public IDataContainer DecryptedFolder
+        {
+            get
+            {
+                string chosen = TypeResolve.New<ISettingsStore>().Read("AdvancedOptions.TempConfigPath");
+                return chosen.Length > 0 ? TypeResolve.New<string, IDataContainer>(chosen) : FileInfo.FolderItemInfo("Decrypted");
+            }
+        }
     }
 }

@@ -136,7 +136,7 @@ namespace CyveZo.Core.BackgroundWork.Jobs
             {
                 return Launch(open.DecryptedFileInfo);
             }
-            IDataContainer folder = Resolve.WorkFolder.FileInfo.FolderItemInfo("Decrypted").FolderItemInfo(Guid.NewGuid().ToString("N"));
+            IDataContainer folder = Resolve.WorkFolder.DecryptedFolder.FolderItemInfo(Guid.NewGuid().ToString("N"));
             folder.CreateFolder();
             IDataStore temporary = folder.FileItemInfo("decrypting.tmp");
             try

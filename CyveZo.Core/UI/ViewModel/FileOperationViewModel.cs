@@ -262,7 +262,7 @@ namespace CyveZo.Core.UI.ViewModel
             {
                 if (_fileSystemState.FindActiveFileFromEncryptedPath(file.FullName) == null)
                 {
-                    IDataStore decrypted = Resolve.WorkFolder.FileInfo.FolderItemInfo("Decrypted").FileItemInfo(Path.GetFileNameWithoutExtension(file.Name));
+                    IDataStore decrypted = Resolve.WorkFolder.DecryptedFolder.FileItemInfo(Path.GetFileNameWithoutExtension(file.Name));
                     _fileSystemState.Add(new ActiveFile(file, decrypted, ActiveFileStatus.NotDecrypted, new ActiveFileProperties(now, file.LastWriteTimeUtc, CyveZoFile.CryptoId), false, null));
                 }
             }

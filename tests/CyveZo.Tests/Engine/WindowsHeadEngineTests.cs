@@ -107,6 +107,32 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
+        public async Task AFileOpenedAfterATemporaryFolderIsChosenInTheAdvancedOptionsIsDecryptedThere()
+        {
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("temp.chooser@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
+            string chosen = Directory.CreateDirectory(Path.Combine(_app.Folder, "ChosenTemporary")).FullName;
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "ToOpen")).FullName, "note.txt");
+            File.WriteAllText(clear, "text");
+            FileOperation operation = TypeResolve.New<FileOperation>();
+            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
+            CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel options = new CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel(new LogOnViewModel());
+            options.Initialize();
+            options.TempConfigPath = chosen;
+            options.ButtonOk_Click(EventArgs.Empty);
+
+            try
+            {
+                Assert.StartsWith(chosen, operation.OpenFile(new DataStore(encrypted), identity).FullName);
+            }
+            finally
+            {
+                TypeResolve.New<ISettingsStore>().Write("AdvancedOptions.TempConfigPath", string.Empty);
+            }
+        }
+
+        [Fact]
         public async Task AFolderSecuredByOneUserIsNeitherListedNorEncryptedForAnotherWhoSignsIn()
         {
             LogOnIdentity alice = new LogOnIdentity(EmailAddress.Parse("alice.secures@example.test"), new Passphrase("pw"));

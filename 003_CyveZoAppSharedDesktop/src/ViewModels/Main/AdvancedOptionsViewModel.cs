@@ -3,6 +3,7 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Content;
 using CyveZo.Core;
+using CyveZo.Core.Session;
 using CyveZo.Core.UI;
 using Microsoft.AspNetCore.Components;
 
@@ -35,8 +36,7 @@ public class AdvancedOptionsViewModel
     public void Initialize()
     {
         AppConfigPath = Resolve.WorkFolder.FileInfo.FullName;
-        string kept = TypeResolve.New<ISettingsStore>().Read(TempConfigPathKey);
-        TempConfigPath = kept.Length > 0 ? kept : Path.GetTempPath();
+        TempConfigPath = Resolve.WorkFolder.DecryptedFolder.FullName;
         ErrorMessage = string.Empty;
     }
 
@@ -71,6 +71,9 @@ public class AdvancedOptionsViewModel
             return;
         }
         TypeResolve.New<ISettingsStore>().Write(TempConfigPathKey, TempConfigPath);
+        // Files opened from now on are decrypted there, and watched there.
+        TypeResolve.New<ActiveFileWatcher>().Dispose();
+        TypeMap.Register.Singleton(() => new ActiveFileWatcher(Resolve.WorkFolder.DecryptedFolder.FullName));
         ErrorMessage = string.Empty;
         LogOnViewModel.AdvancedOptionsDialog.Close();
     }
