@@ -38,7 +38,12 @@ namespace CyveZo.App.Shared.Mobile.ViewModels
         public bool AlwaysOffline
         {
             get { return Resolve.UserSettings.OfflineMode; }
-            set { Resolve.UserSettings.OfflineMode = value; }
+            set
+            {
+                Resolve.UserSettings.OfflineMode = value;
+                // The choice takes effect now too: a sign-in while offline left the app offline.
+                TypeResolve.New<CyveZo.Common.CyveZoOnlineState>().IsOffline = value;
+            }
         }
 
         public bool DarkTheme

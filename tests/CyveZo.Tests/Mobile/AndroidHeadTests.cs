@@ -204,6 +204,26 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AlwaysOfflineTurnedOffAfterASignInOfflineBringsThePhoneOnline()
+        {
+            string user = await StartAndSignInAsync();
+            Task signedOutAndIn = AxCServiceProvider.GetService<ProfileViewModel>().SignOut();
+            await WaitUntil(() => AxCServiceProvider.LogOnViewModel.IsVisible);
+            AppSettingsViewModel settings = AxCServiceProvider.GetService<AppSettingsViewModel>();
+            settings.ToggleAlwaysOffline(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.LoginPage> page = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.LoginPage>();
+            page.Find("input.email-img").Change(user);
+            page.Find("#login-password-inp").Change("pw");
+            await page.Find("form").SubmitAsync();
+            await WaitUntil(() => signedOutAndIn.IsCompleted);
+
+            settings.ToggleAlwaysOffline(new Microsoft.AspNetCore.Components.Web.MouseEventArgs());
+
+            Assert.True(TypeResolve.New<CyveZo.Common.CyveZoOnlineState>().IsOnline);
+        }
+
+        [Fact]
         public void ASecondFactorCodeTypedInFullCanBeSent()
         {
             CyveZo.App.Mobile.Program.Start();
