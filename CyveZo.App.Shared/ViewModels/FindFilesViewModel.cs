@@ -7,7 +7,6 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.Core;
 using CyveZo.Core.Runtime;
-using CyveZo.Core.Session;
 using CyveZo.Core.UI.ViewModel;
 
 namespace CyveZo.App.Shared.ViewModels
@@ -112,11 +111,7 @@ namespace CyveZo.App.Shared.ViewModels
                     break;
 
                 case "Delete":
-                    ActiveFile? activeFile = Resolve.FileSystemState.FindActiveFileFromEncryptedPath(filePath);
-                    if (activeFile != null)
-                    {
-                        Resolve.FileSystemState.Remove(activeFile);
-                    }
+                    await TypeResolve.New<MainViewModel>().RemoveRecentFiles.ExecuteAsync(files);
                     _securedFiles.RemoveAll(file => string.Equals(file.FilePath, filePath, StringComparison.OrdinalIgnoreCase));
                     FilterSecuredFiles(_searchText);
                     return;

@@ -107,6 +107,26 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
+        public async Task AnOpenedFileRemovedFromTheFoundFilesHasItsChangedCopyEncryptedBackAndWiped()
+        {
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("finder@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
+            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Found")).FullName, "note.txt");
+            File.WriteAllText(clear, "before");
+            FileOperation operation = TypeResolve.New<FileOperation>();
+            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
+            string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
+            File.WriteAllText(copy, "after");
+            File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+
+            await new FindFilesViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()).HandleActionAsync("Delete", encrypted);
+
+            Assert.False(File.Exists(copy));
+            Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
+        }
+
+        [Fact]
         public async Task AFolderSecuredByOneUserIsNeitherListedNorEncryptedForAnotherWhoSignsIn()
         {
             LogOnIdentity alice = new LogOnIdentity(EmailAddress.Parse("alice.secures@example.test"), new Passphrase("pw"));
