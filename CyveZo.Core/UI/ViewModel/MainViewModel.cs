@@ -413,7 +413,8 @@ namespace CyveZo.Core.UI.ViewModel
         private Task RemoveRecentFilesAsync(IEnumerable<string> encryptedFullNames)
         {
             List<string> removed = (encryptedFullNames ?? Enumerable.Empty<string>()).ToList();
-            new ActiveFileAction().CheckActiveFiles(_fileSystemState, Resolve.KnownIdentities.Identities, TypeResolve.New<CyveZoFile>(), true, activeFile => removed.Contains(activeFile.EncryptedFileInfo.FullName));
+            FileOperationContext result = new ActiveFileAction().CheckActiveFiles(_fileSystemState, Resolve.KnownIdentities.Identities, TypeResolve.New<CyveZoFile>(), true, activeFile => removed.Contains(activeFile.EncryptedFileInfo.FullName));
+            TypeResolve.New<IStatusChecker>().CheckStatusAndShowMessage(result.ErrorStatus, result.FullName, result.InternalMessage);
             foreach (string fullName in removed)
             {
                 ActiveFile? activeFile = _fileSystemState.FindActiveFileFromEncryptedPath(fullName);

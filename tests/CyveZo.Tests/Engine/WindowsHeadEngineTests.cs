@@ -87,23 +87,31 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
-        public async Task AnOpenedFileRemovedFromTheRecentFilesHasItsChangedCopyEncryptedBackAndWiped()
+        public async Task AnOpenedFileRemovedFromTheRecentOrFoundFilesHasItsChangedCopyEncryptedBackAndWiped()
         {
             LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("remover@example.test"), new Passphrase("pw"));
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
             TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
-            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "Removed")).FullName, "note.txt");
-            File.WriteAllText(clear, "before");
             FileOperation operation = TypeResolve.New<FileOperation>();
-            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
-            string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
-            File.WriteAllText(copy, "after");
-            File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Removed")).FullName;
+            (string Encrypted, string Copy)[] opened = new[] { "recent.txt", "found.txt" }.Select(name =>
+            {
+                File.WriteAllText(Path.Combine(folder, name), "before");
+                string encrypted = operation.EncryptFile(new DataStore(Path.Combine(folder, name)), identity).FullName;
+                string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
+                File.WriteAllText(copy, "after");
+                File.SetLastWriteTimeUtc(copy, DateTime.UtcNow.AddMinutes(1));
+                return (encrypted, copy);
+            }).ToArray();
 
-            await TypeResolve.New<MainViewModel>().RemoveRecentFiles.ExecuteAsync(new[] { encrypted });
+            await TypeResolve.New<MainViewModel>().RemoveRecentFiles.ExecuteAsync(new[] { opened[0].Encrypted });
+            await new FindFilesViewModel(TypeResolve.New<LogOnViewModel>(), TypeResolve.New<RecentFoldersViewModel>()).HandleActionAsync("Delete", opened[1].Encrypted);
 
-            Assert.False(File.Exists(copy));
-            Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
+            foreach ((string encrypted, string copy) in opened)
+            {
+                Assert.False(File.Exists(copy));
+                Assert.Equal("after", System.Text.Encoding.UTF8.GetString(new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), identity, out _)));
+            }
         }
 
         [Fact]
