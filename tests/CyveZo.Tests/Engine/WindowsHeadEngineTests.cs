@@ -133,6 +133,46 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
+        public async Task AfterClearAllSettingsAFileOpenedIsDecryptedInTheWorkFolderAndItsChangeSeen()
+        {
+            string work = Path.Combine(_app.Folder, "ClearedWork");
+            CyveZo.App.Windows.Program.RegisterTypeFactories(work);
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("temp.clearer@example.test"), new Passphrase("pw"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "ToOpenAfterClear")).FullName;
+            File.WriteAllText(Path.Combine(folder, "before.txt"), "text");
+            File.WriteAllText(Path.Combine(folder, "after.txt"), "text");
+            FileOperation operation = TypeResolve.New<FileOperation>();
+            string before = operation.EncryptFile(new DataStore(Path.Combine(folder, "before.txt")), identity).FullName;
+            string encrypted = operation.EncryptFile(new DataStore(Path.Combine(folder, "after.txt")), identity).FullName;
+            CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel options = new CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel(new LogOnViewModel());
+            options.Initialize();
+            options.TempConfigPath = Directory.CreateDirectory(Path.Combine(_app.Folder, "ChosenBeforeClear")).FullName;
+            options.ButtonOk_Click(EventArgs.Empty);
+            operation.OpenFile(new DataStore(before), identity);
+            await new CyveZo.App.Shared.Desktop.ViewModels.ProfileViewModel(TypeResolve.New<LogOnViewModel>()).ClearAllSettingsAndRestartAsync();
+            string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
+            // What changed before is let settle: only the change of the copy is to be seen.
+            await Task.Delay(TimeSpan.FromSeconds(3));
+            TaskCompletionSource changed = new TaskCompletionSource();
+            Resolve.SessionNotify.AddCommand(notification =>
+            {
+                if (notification.NotificationType == SessionNotificationType.ActiveFileChange)
+                {
+                    changed.TrySetResult();
+                }
+                return Task.CompletedTask;
+            });
+
+            File.WriteAllText(copy, "changed");
+
+            Assert.StartsWith(Path.Combine(work, "Decrypted"), copy);
+            await changed.Task.WaitAsync(TimeSpan.FromSeconds(10));
+            CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
+        }
+
+        [Fact]
         public async Task AFolderSecuredByOneUserIsNeitherListedNorEncryptedForAnotherWhoSignsIn()
         {
             LogOnIdentity alice = new LogOnIdentity(EmailAddress.Parse("alice.secures@example.test"), new Passphrase("pw"));
