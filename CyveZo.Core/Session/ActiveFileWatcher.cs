@@ -18,6 +18,7 @@ namespace CyveZo.Core.Session
 
         public ActiveFileWatcher(string folder)
         {
+            Folder = folder;
             Directory.CreateDirectory(folder);
             _timer = new Timer(async _ => await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.ActiveFileChange)));
             _watcher = new FileSystemWatcher(folder) { IncludeSubdirectories = true };
@@ -26,6 +27,8 @@ namespace CyveZo.Core.Session
             _watcher.Renamed += (sender, e) => _timer.Change(_settle, Timeout.InfiniteTimeSpan);
             _watcher.EnableRaisingEvents = true;
         }
+
+        public string Folder { get; }
 
         public void Dispose()
         {

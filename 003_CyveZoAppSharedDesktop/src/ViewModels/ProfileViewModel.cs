@@ -15,7 +15,6 @@ using CyveZo.Core.Crypto;
 using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.IO;
 using CyveZo.Core.Service;
-using CyveZo.Core.Session;
 
 namespace CyveZo.App.Shared.Desktop.ViewModels
 {
@@ -191,9 +190,6 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
         public async Task ClearAllSettingsAndRestartAsync()
         {
             Resolve.UserSettings.Clear();
-            // Files opened from now on are decrypted in the work folder's Decrypted again, and watched there.
-            TypeResolve.New<ActiveFileWatcher>().Dispose();
-            TypeMap.Register.Singleton(() => new ActiveFileWatcher(Resolve.WorkFolder.DecryptedFolder.FullName));
             await SignOut();
         }
 

@@ -186,7 +186,14 @@ namespace CyveZo.Core.BackgroundWork.Jobs
 
         private static FileOperationContext Launch(IDataStore decryptedFile)
         {
-            TypeResolve.New<ActiveFileWatcher>();
+            // Copies are watched where they are decrypted now: that folder may have been chosen anew.
+            string folder = Resolve.WorkFolder.DecryptedFolder.FullName;
+            if (TypeResolve.New<ActiveFileWatcher>().Folder != folder)
+            {
+                TypeResolve.New<ActiveFileWatcher>().Dispose();
+                TypeMap.Register.Singleton(() => new ActiveFileWatcher(folder));
+                TypeResolve.New<ActiveFileWatcher>();
+            }
             ILauncher launcher = TypeResolve.New<ILauncher>();
             launcher.Launch(decryptedFile.FullName);
             TypeResolve.New<ProcessMonitor>().Watch(launcher);

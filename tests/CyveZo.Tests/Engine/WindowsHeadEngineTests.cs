@@ -115,33 +115,7 @@ namespace CyveZo.Tests.Engine
         }
 
         [Fact]
-        public async Task AFileOpenedAfterATemporaryFolderIsChosenInTheAdvancedOptionsIsDecryptedThere()
-        {
-            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("temp.chooser@example.test"), new Passphrase("pw"));
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
-            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher());
-            string chosen = Directory.CreateDirectory(Path.Combine(_app.Folder, "ChosenTemporary")).FullName;
-            string clear = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, "ToOpen")).FullName, "note.txt");
-            File.WriteAllText(clear, "text");
-            FileOperation operation = TypeResolve.New<FileOperation>();
-            string encrypted = operation.EncryptFile(new DataStore(clear), identity).FullName;
-            CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel options = new CyveZo.App.Shared.Desktop.ViewModels.Main.AdvancedOptionsViewModel(new LogOnViewModel());
-            options.Initialize();
-            options.TempConfigPath = chosen;
-            options.ButtonOk_Click(EventArgs.Empty);
-
-            try
-            {
-                Assert.StartsWith(chosen, operation.OpenFile(new DataStore(encrypted), identity).FullName);
-            }
-            finally
-            {
-                TypeResolve.New<ISettingsStore>().Write("AdvancedOptions.TempConfigPath", string.Empty);
-            }
-        }
-
-        [Fact]
-        public async Task AfterClearAllSettingsAFileOpenedIsDecryptedInTheWorkFolderAndItsChangeSeen()
+        public async Task AFileIsOpenedInTheTemporaryFolderChosenInTheAdvancedOptionsAndAfterClearAllSettingsInTheWorkFolderWithItsChangeSeen()
         {
             string work = Path.Combine(_app.Folder, "ClearedWork");
             CyveZo.App.Windows.Program.RegisterTypeFactories(work);
@@ -158,7 +132,7 @@ namespace CyveZo.Tests.Engine
             options.Initialize();
             options.TempConfigPath = Directory.CreateDirectory(Path.Combine(_app.Folder, "ChosenBeforeClear")).FullName;
             options.ButtonOk_Click(EventArgs.Empty);
-            operation.OpenFile(new DataStore(before), identity);
+            Assert.StartsWith(options.TempConfigPath, operation.OpenFile(new DataStore(before), identity).FullName);
             await new CyveZo.App.Shared.Desktop.ViewModels.ProfileViewModel(TypeResolve.New<LogOnViewModel>()).ClearAllSettingsAndRestartAsync();
             string copy = operation.OpenFile(new DataStore(encrypted), identity).FullName;
             // What changed before is let settle: only the change of the copy is to be seen.

@@ -3,7 +3,6 @@ using CyveZo.Abstractions;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.Content;
 using CyveZo.Core;
-using CyveZo.Core.Session;
 using CyveZo.Core.UI;
 using Microsoft.AspNetCore.Components;
 
@@ -71,9 +70,6 @@ public class AdvancedOptionsViewModel
             return;
         }
         TypeResolve.New<ISettingsStore>().Write(TempConfigPathKey, TempConfigPath);
-        // Files opened from now on are decrypted there, and watched there.
-        TypeResolve.New<ActiveFileWatcher>().Dispose();
-        TypeMap.Register.Singleton(() => new ActiveFileWatcher(Resolve.WorkFolder.DecryptedFolder.FullName));
         ErrorMessage = string.Empty;
         LogOnViewModel.AdvancedOptionsDialog.Close();
     }
