@@ -62,5 +62,21 @@ namespace CyveZo.Tests.App
             await new CyveZoApiClient(new RestIdentity(user, passphrase), BaseUrl, TimeSpan.FromSeconds(20)).PutAllAccountsUserPasswordAsync(Store.SentCode(user));
             return user;
         }
+
+        /// <summary>
+        /// A new user signed in with one notification: a secret shared by another new user, whose
+        /// address is returned.
+        /// </summary>
+        public async Task<string> SignInWithASharedSecretAsync()
+        {
+            string owner = await CreateAccountAsync("pw");
+            string user = await CreateAccountAsync("pw");
+            AccountServer.AccountRecord account = Store.SignIn(owner, "pw")!;
+            Guid secret = Guid.NewGuid();
+            Store.PutSecret(account, secret, 1, "secret");
+            Store.ShareSecret(account, secret, user, "shared");
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("pw")));
+            return owner;
+        }
     }
 }

@@ -37,13 +37,7 @@ namespace CyveZo.Tests.Server
         [Fact]
         public async Task ADeletedNotificationStaysGone()
         {
-            string owner = await _app.CreateAccountAsync("pw");
-            string user = await _app.CreateAccountAsync("pw");
-            AccountRecord account = _app.Store.SignIn(owner, "pw")!;
-            Guid secret = Guid.NewGuid();
-            _app.Store.PutSecret(account, secret, 1, "secret");
-            _app.Store.ShareSecret(account, secret, user, "shared");
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("pw")));
+            await _app.SignInWithASharedSecretAsync();
             UserNotificationService notifications = new UserNotificationService();
             await notifications.LoadNotificationListAsync();
 

@@ -1,10 +1,7 @@
-using AccountServer;
 using Bunit;
-using CyveZo.Abstractions;
 using CyveZo.App.Windows.Components.Pages;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Xunit;
 
@@ -28,13 +25,7 @@ namespace CyveZo.Tests.Desktop.Notifications
         [Fact]
         public async Task ThePageShowsTheSignedInUsersNotifications()
         {
-            string owner = await _app.CreateAccountAsync("pw");
-            string user = await _app.CreateAccountAsync("pw");
-            AccountRecord account = _app.Store.SignIn(owner, "pw")!;
-            Guid secret = Guid.NewGuid();
-            _app.Store.PutSecret(account, secret, 1, "secret");
-            _app.Store.ShareSecret(account, secret, user, "shared");
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(user), new Passphrase("pw")));
+            string owner = await _app.SignInWithASharedSecretAsync();
             try
             {
                 using BunitContext context = new WindowsHeadContext();
