@@ -1,4 +1,8 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
 using CyveZo.Abstractions;
+using CyveZo.Core.Crypto;
 using CyveZo.Core.IO;
 using CyveZo.Core.UI;
 
@@ -32,6 +36,16 @@ namespace CyveZo.Core.Runtime
                 string chosen = TypeResolve.New<ISettingsStore>().Read("AdvancedOptions.TempConfigPath");
                 return chosen.Length > 0 ? TypeResolve.New<string, IDataContainer>(chosen) : FileInfo.FolderItemInfo("Decrypted");
             }
+        }
+
+        /// <summary>
+        /// What is kept for one user: a folder under the work folder's Accounts, named by a hash of
+        /// the user's address.
+        /// </summary>
+        public static IDataContainer UserFolder(IDataContainer workFolder, EmailAddress userEmail)
+        {
+            string user = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(userEmail.Address.ToLowerInvariant())));
+            return workFolder.FolderItemInfo("Accounts").FolderItemInfo(user);
         }
     }
 }

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
-using System.Security.Cryptography;
 using System.Text;
 using CyveZo.Api;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
 using CyveZo.Core.UI;
 using Newtonsoft.Json;
 
@@ -29,8 +29,7 @@ namespace CyveZo.Core.Service
         public LocalStore(LogOnIdentity identity, IDataContainer workFolder, string name)
         {
             _identity = identity ?? throw new ArgumentNullException(nameof(identity));
-            string user = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(identity.UserEmail.Address.ToLowerInvariant())));
-            _file = workFolder.FolderItemInfo("Accounts").FolderItemInfo(user).FileItemInfo(name + ".axx");
+            _file = WorkFolder.UserFolder(workFolder, identity.UserEmail).FileItemInfo(name + ".axx");
         }
 
         public bool Exists

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Content.Properties;
@@ -457,11 +455,7 @@ namespace CyveZo.Core.UI.ViewModel
         /// </summary>
         private static IDataStore WatchedFoldersStore
         {
-            get
-            {
-                string user = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address.ToLowerInvariant())));
-                return Resolve.WorkFolder.FileInfo.FolderItemInfo("Accounts").FolderItemInfo(user).FileItemInfo("WatchedFolders.txt");
-            }
+            get { return WorkFolder.UserFolder(Resolve.WorkFolder.FileInfo, Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail).FileItemInfo("WatchedFolders.txt"); }
         }
 
         private static IEnumerable<string> LoadWatchedFolders()
