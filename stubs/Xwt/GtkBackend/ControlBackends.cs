@@ -94,6 +94,8 @@ namespace Xwt.GtkBackend
 
         public override Gtk.Widget EventWidget => Tree;
 
+        public override Gtk.Widget KeyWidget => Widget;
+
         protected override Gtk.Widget CreateWidget()
         {
             Tree = new Gtk.TreeView(new Gtk.ListStore(typeof(string))) { HeadersVisible = false };

@@ -35,6 +35,12 @@ namespace Xwt.GtkBackend
         /// </summary>
         public virtual Gtk.Widget EventWidget => EventBox;
 
+        /// <summary>
+        /// The widget whose key events are reported; a list reports those its tree view leaves
+        /// (Return on a row raises RowActivated alone, as GTK activates the row).
+        /// </summary>
+        public virtual Gtk.Widget KeyWidget => FocusWidget;
+
         public virtual void InitializeBackend(object frontend)
         {
             Frontend = (Widget)frontend;
@@ -51,7 +57,7 @@ namespace Xwt.GtkBackend
             EventWidget.ButtonPressEvent += OnButtonPress;
             EventBox.SizeAllocated += (o, e) => Frontend.RaiseBoundsChanged();
             EventBox.Realized += (o, e) => ApplyCursor();
-            ConnectKeyEvents(FocusWidget);
+            ConnectKeyEvents(KeyWidget);
         }
 
         protected virtual Gtk.Widget CreateWidget()
@@ -61,7 +67,7 @@ namespace Xwt.GtkBackend
 
         /// <summary>
         /// Key events go to the focused GTK widget, which may handle them before they reach a
-        /// parent; they are reported from the widget that takes the focus, before it acts.
+        /// parent; they are reported from KeyWidget (most often the widget that takes the focus), before it acts.
         /// </summary>
         protected void ConnectKeyEvents(Gtk.Widget widget)
         {

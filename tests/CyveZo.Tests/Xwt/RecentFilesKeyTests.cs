@@ -1,0 +1,90 @@
+using CyveZo.Abstractions;
+using CyveZo.Core;
+using CyveZo.Core.Crypto;
+using CyveZo.Core.BackgroundWork.Jobs;
+using CyveZo.Core.IO;
+using CyveZo.Core.Runtime;
+using CyveZo.Core.UI;
+using CyveZo.Mono;
+using CyveZo.DesktopXwt.Controls;
+using CyveZo.DesktopXwt.ViewModels;
+using CyveZo.DesktopXwt.Views;
+using CyveZo.DesktopXwt.XwtBackend.Gtk3;
+using CyveZo.Tests.App;
+using Xunit;
+
+namespace CyveZo.Tests.DesktopXwt
+{
+    /// <summary>
+    /// The main window's recent files: Return on the row the user clicked opens its file once
+    /// (the list's key press and GTK's row activation both opened it, two copies and two viewers).
+    /// </summary>
+    public class RecentFilesKeyTests : IClassFixture<AppFixture>
+    {
+        private readonly AppFixture _app;
+
+        public RecentFilesKeyTests(AppFixture app)
+        {
+            _app = app;
+        }
+
+        [Fact]
+        public void ReturnOnTheClickedRowOpensItsFileOnce()
+        {
+            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
+            Gtk3Backends.Register();
+            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
+            var launched = new List<string>();
+            TypeMap.Register.New<ILauncher>(() => new ViewerLauncher(launched));
+            var identity = new LogOnIdentity(EmailAddress.Parse("return@example.test"), new Passphrase("pw"));
+            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).GetAwaiter().GetResult();
+            string clear = Path.Combine(_app.Folder, "return.txt");
+            File.WriteAllText(clear, "return");
+            TypeResolve.New<FileOperation>().EncryptFile(new DataStore(clear), identity);
+
+            var recentFiles = new RecentFilesControl(TypeResolve.New<RootViewModel>());
+            var window = new Xwt.Window { Content = recentFiles };
+            window.Show();
+            Gtk.TreeView tree = ((Xwt.GtkBackend.ListViewBackend)recentFiles.Children.OfType<SortableListView>().Single().BackendHost.Backend).Tree;
+            Pump(() => tree.Model.IterNChildren() > 0);
+            // The user's click on the row: the window active, the row the list's cursor.
+            tree.GrabFocus();
+            window.Present();
+            Pump(() => tree.HasFocus);
+            tree.SetCursor(new Gtk.TreePath("0"), null, false);
+            Gdk.KeymapKey[] keys = Gdk.Keymap.Default.GetEntriesForKeyval((uint)Gdk.Key.Return);
+            var returnKey = new Gdk.EventKey(Gdk.EventHelper.New(Gdk.EventType.KeyPress).Handle) { Window = tree.Window, KeyValue = (uint)Gdk.Key.Return, HardwareKeycode = (ushort)keys[0].Keycode };
+            Gtk.Main.DoEvent(returnKey);
+            Pump(() => launched.Count > 0);
+            Pump(() => false, 100);
+
+            Assert.Single(launched);
+        }
+
+        private static void Pump(Func<bool> done, int times = 500)
+        {
+            for (int i = 0; i < times && !done(); i++)
+            {
+                Xwt.Application.MainLoop.DispatchPendingEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private sealed class ViewerLauncher(List<string> launched) : ILauncher
+        {
+            public event EventHandler? Exited;
+
+            public string Path => launched.LastOrDefault() ?? string.Empty;
+
+            public void Launch(string path) => launched.Add(path);
+
+            public bool HasExited => false;
+
+            public bool WasStarted => true;
+
+            public string Name => "viewer";
+
+            public void Dispose() => Exited?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
