@@ -93,7 +93,7 @@ namespace Java.IO
             {
                 string full = System.IO.Path.GetFullPath(path);
                 FileSystemInfo info = Directory.Exists(full) ? new DirectoryInfo(full) : new FileInfo(full);
-                return info.ResolveLinkTarget(true)?.FullName ?? full;
+                return info.Exists ? info.ResolveLinkTarget(true)?.FullName ?? full : full;
             }
         }
 

@@ -60,14 +60,14 @@ namespace CyveZo.Tests.Mobile
             }
         }
 
-        private async Task<string> StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel? plan = null)
+        private async Task<string> StartAndSignInAsync(CyveZo.Api.Model.SubscriptionLevel? plan = null, string? openedFile = null)
         {
             string user = await _app.CreateAccountAsync("pw");
             if (plan != null)
             {
                 _app.Store.SignIn(user, "pw")!.SubscriptionLevel = (int)plan;
             }
-            CyveZo.App.Mobile.Program.Start();
+            CyveZo.App.Mobile.Program.Start(openedFile);
             LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
             await WaitUntil(() => logOn.IsVisible);
             logOn.LogOnAccountModel.UserEmail = user;
@@ -96,6 +96,18 @@ namespace CyveZo.Tests.Mobile
             TypeResolve.New<IProgressBackground>().WaitForIdle();
             byte[] decrypted = new CyveZoFile().Decrypt(File.ReadAllBytes(encrypted), Resolve.KnownIdentities.DefaultEncryptionIdentity, out _);
             Assert.Equal("on the phone", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Fact]
+        public async Task AFileOpenedWithTheAppAtItsStartIsOpenedOnceTheUserSignsIn()
+        {
+            string file = Path.Combine(_testHome, "Download", "letter-txt.axx");
+            Directory.CreateDirectory(Path.GetDirectoryName(file)!);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(System.Text.Encoding.UTF8.GetBytes("dear"), "letter.txt", new CyveZo.Core.Crypto.LogOnIdentity(new CyveZo.Core.Crypto.Passphrase("pw"))));
+
+            await StartAndSignInAsync(openedFile: file);
+
+            await WaitUntil(() => Directory.Exists(Path.Combine(_testHome, "CyveZo", "Decrypted")) && Directory.GetFiles(Path.Combine(_testHome, "CyveZo", "Decrypted"), "letter.txt", SearchOption.AllDirectories).Any());
         }
 
         [Fact]
