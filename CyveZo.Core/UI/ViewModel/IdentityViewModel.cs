@@ -100,6 +100,7 @@ namespace CyveZo.Core.UI.ViewModel
             // told of the sign-in may need.
             LogOnIdentity = await AccountKeyPair.WithKeyPairAsync(new LogOnIdentity(email, e.Passphrase));
             _userSettings.UserEmail = email.Address;
+            _userSettings.IsFirstSignIn = false;
             await _knownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity).ConfigureAwait(false);
         }
     }

@@ -178,6 +178,17 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AfterASignInTheCarouselOpensOnItsLastSlide()
+        {
+            await StartAndSignInAsync();
+            using BunitContext context = PhoneContext();
+
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.CarouselComponent> carousel = context.Render<CyveZo.App.Shared.Mobile.Components.CarouselComponent>();
+
+            carousel.WaitForAssertion(() => Assert.Empty(carousel.FindAll(".carousel-indicators")), TimeSpan.FromSeconds(5));
+        }
+
+        [Fact]
         public async Task SignedInTheSignInPageAskedForAFilesPasswordShows()
         {
             await StartAndSignInAsync();
