@@ -69,8 +69,8 @@ namespace CyveZo.Core.UI.ViewModel
         public IAsyncAction OpenFilesFromFolder { get; }
 
         /// <summary>
-        /// Decrypts the encrypted files of the folders in place until the secured folders are
-        /// encrypted again.
+        /// Decrypts the encrypted files of the folders (with their subfolders when the folder
+        /// operations include them) in place until the secured folders are encrypted again.
         /// </summary>
         public IAsyncAction DecryptFolders { get; }
 
@@ -134,7 +134,7 @@ namespace CyveZo.Core.UI.ViewModel
 
         private static IEnumerable<string> EncryptedFilesIn(IEnumerable<string>? folders)
         {
-            return (folders ?? Enumerable.Empty<string>()).Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder)).Where(file => !TypeResolve.New<string, IDataStore>(file).IsEncryptable).ToList();
+            return (folders ?? Enumerable.Empty<string>()).Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder, "*", TypeResolve.New<MainViewModel>().FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)).Where(file => !TypeResolve.New<string, IDataStore>(file).IsEncryptable).ToList();
         }
 
         private async Task WipeFilesAsync(IEnumerable<string> fullNames)

@@ -23,6 +23,7 @@ namespace CyveZo.Tests.DesktopXwt
         {
             _app = app;
             TypeMap.Register.Singleton<IVersion>(() => new DesktopVersion());
+            TypeMap.Register.Singleton(() => new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings));
         }
 
         [Fact]
@@ -63,6 +64,23 @@ namespace CyveZo.Tests.DesktopXwt
 
             Assert.False(mainViewModel.FilesArePending);
             Assert.Equal("pending-txt" + CyveZoFile.Extension, Path.GetFileName(Assert.Single(Directory.GetFiles(folder))));
+        }
+
+        [Fact]
+        public async Task WithSubfoldersIncludedASecuredFolderIsDecryptedWithItsSubfolders()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("subfolders@example.test"), new Passphrase("subfolders passphrase")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "WithSubfolders", "Sub")).Parent!.FullName;
+            File.WriteAllText(Path.Combine(folder, "Sub", "inner.txt"), "inner");
+            var mainViewModel = new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings) { FolderOperationMode = FolderOperationMode.Recursive };
+            await mainViewModel.AddWatchedFolders.ExecuteAsync(new[] { folder });
+            await mainViewModel.EncryptPendingFiles.ExecuteAsync(null);
+            FileOperationViewModel viewModel = new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), new IdentityViewModel(Resolve.FileSystemState, Resolve.KnownIdentities, Resolve.UserSettings, Resolve.SessionNotify));
+
+            await viewModel.DecryptFolders.ExecuteAsync(new[] { folder });
+
+            mainViewModel.FolderOperationMode = FolderOperationMode.NonRecursive;
+            Assert.Equal("inner.txt", Path.GetFileName(Assert.Single(Directory.GetFiles(Path.Combine(folder, "Sub")))));
         }
 
         [Fact]
