@@ -15,6 +15,7 @@ namespace CyveZo.Tests.DesktopXwt
     /// one decrypted there for a while is pending until cleaned up, and a wipe skipped at its
     /// confirmation leaves the file.
     /// </summary>
+    [Collection("UserSettingsTests")] // apart from the others: the identity and the settings are the process's
     public class SecuredFolderTests : IClassFixture<AppFixture>
     {
         private readonly AppFixture _app;
