@@ -29,9 +29,7 @@ namespace CyveZo.Tests.Desktop
             CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
             Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
             CyveZo.App.Windows.Program.StartSignIn();
-            using BunitContext context = new BunitContext();
-            context.JSInterop.Mode = JSRuntimeMode.Loose;
-            CyveZo.App.Windows.Program.AddServices(context.Services);
+            using BunitContext context = new WindowsHeadContext();
 
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
