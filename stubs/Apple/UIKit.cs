@@ -40,7 +40,8 @@ namespace UIKit
         /// application:didFinishLaunchingWithOptions: on the stand-in UI thread (to the method exported
         /// for that selector, if the delegate has one), then runs until the process ends. A file named
         /// first on the command line is handed over as the launch URL, as Finder hands over the file
-        /// the app is opened with. The Apple system libraries the app's assembly imports by path are
+        /// the app is opened with. A line typed on the console is a path to drop on the window,
+        /// "open" and a file opened with the running app, or a dock shortcut's title. The Apple system libraries the app's assembly imports by path are
         /// loaded as this system's (libdl), so what they lack fails where it is called.
         /// </summary>
         public static void Main(string[]? args, Type? principalClass, Type delegateClass)
@@ -67,6 +68,17 @@ namespace UIKit
             }).GetAwaiter().GetResult();
             while (Console.ReadLine() is string line)
             {
+                // The dock: a shortcut's title performs it; Finder: "open <file>" opens the file with the running app.
+                if (SharedApplication.ShortcutItems.FirstOrDefault(s => s.LocalizedTitle == line.Trim()) is UIApplicationShortcutItem shortcut)
+                {
+                    StandInDispatcherProvider.Dispatcher.DispatchAsync(() => appDelegate.PerformActionForShortcutItem(SharedApplication, shortcut, _ => { }));
+                    continue;
+                }
+                if (line.StartsWith("open ") && File.Exists(line[5..].Trim()))
+                {
+                    StandInDispatcherProvider.Dispatcher.DispatchAsync(() => appDelegate.OpenUrl(SharedApplication, NSUrl.FromFilename(line[5..].Trim()), new NSDictionary()));
+                    continue;
+                }
                 string[] paths = line.Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
                 if (paths.Length > 0 && paths.All(p => File.Exists(p) || Directory.Exists(p)))
                 {
@@ -96,6 +108,8 @@ namespace UIKit
     public class UIApplicationShortcutItem(string type, string localizedTitle, string? localizedSubtitle, UIApplicationShortcutIcon? icon, NSDictionary? userInfo) : NSObject
     {
         public string Type { get; } = type;
+
+        public string LocalizedTitle { get; } = localizedTitle;
     }
 
     public enum UIMenuIdentifier
