@@ -7,7 +7,8 @@ namespace CyveZo.App.Shared.Desktop.Services;
 
 /// <summary>
 /// The question before a file is wiped, shown by the ConfirmWipeDialog: wipe it, skip it, or
-/// stop. The answer goes into the selection's Skip and Cancel.
+/// stop, and whether to ask no more. The answer goes into the selection's Skip, Cancel and
+/// ConfirmAll.
 /// </summary>
 public class ConfirmWipeService
 {
@@ -21,6 +22,11 @@ public class ConfirmWipeService
     public string FileName { get; private set; } = string.Empty;
 
     public bool IsVisible => _selection != null;
+
+    /// <summary>
+    /// The dialog's "confirm all" choice for the question being asked.
+    /// </summary>
+    public bool ConfirmAll { get; set; }
 
     private FileSelectionEventArgs? _selection;
 
@@ -45,7 +51,9 @@ public class ConfirmWipeService
         {
             _selection.Skip = skip;
             _selection.Cancel = cancel;
+            _selection.ConfirmAll = ConfirmAll;
         }
+        ConfirmAll = false;
         _selection = null;
         FileName = string.Empty;
         OnChange?.Invoke();

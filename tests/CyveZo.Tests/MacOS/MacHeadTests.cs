@@ -278,22 +278,25 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
-        public async Task AWipeAsksItsConfirmationFirst()
+        public async Task AWipeAsksItsConfirmationFirstAndConfirmAllAsksNoMore()
         {
             string clear = ClearFile("wiped.txt");
+            string other = ClearFile("also wiped.txt");
             Launch();
             ConfirmWipeDialogViewModel confirmation = AxCServiceProvider.GetService<ConfirmWipeDialogViewModel>();
             ConfirmWipeService question = TypeResolve.New<ConfirmWipeService>();
 
-            Task wiping = Task.Run(() => AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear }));
+            Task wiping = Task.Run(() => AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear, other }));
             await WaitUntil(() => question.IsVisible);
             Assert.True(File.Exists(clear));
+            question.ConfirmAll = true;
             question.Wipe();
-            await wiping;
+            await wiping.WaitAsync(TimeSpan.FromSeconds(20));
 
             Assert.False(confirmation.IsVisible);
             Assert.Equal("wiped.txt", confirmation.FileName);
             Assert.False(File.Exists(clear));
+            Assert.False(File.Exists(other));
         }
 
         [Fact]

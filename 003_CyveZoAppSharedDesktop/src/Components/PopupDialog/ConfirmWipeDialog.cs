@@ -7,7 +7,8 @@ using Microsoft.AspNetCore.Components.Web;
 namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 
 /// <summary>
-/// Asks before each file is wiped for good: wipe, skip the file, or cancel the rest.
+/// Asks before each file is wiped for good: wipe, skip the file, or cancel the rest; with
+/// "confirm all" ticked, the answer holds for the rest.
 /// </summary>
 public class ConfirmWipeDialog : ComponentBase, IDisposable
 {
@@ -30,6 +31,14 @@ public class ConfirmWipeDialog : ComponentBase, IDisposable
         builder.CloseElement();
         builder.OpenElement(7, "p");
         builder.AddContent(8, ConfirmWipeService.FileName);
+        builder.CloseElement();
+        builder.OpenElement(23, "label");
+        builder.OpenElement(24, "input");
+        builder.AddAttribute(25, "type", "checkbox");
+        builder.AddAttribute(26, "checked", ConfirmWipeService.ConfirmAll);
+        builder.AddAttribute(27, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, e => ConfirmWipeService.ConfirmAll = e.Value is true));
+        builder.CloseElement();
+        builder.AddContent(28, CyveZo.Content.Properties.Resources.ConfirmAllCheckBoxText);
         builder.CloseElement();
         builder.OpenElement(9, "div");
         builder.AddAttribute(10, "class", "modal-footer");

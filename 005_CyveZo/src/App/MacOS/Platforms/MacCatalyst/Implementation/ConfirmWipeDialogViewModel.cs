@@ -27,6 +27,7 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
             IsVisible = true;
             await TypeResolve.New<ConfirmWipeService>().ConfirmAsync(question);
             IsVisible = false;
+            OptedCheckAllFiles = question.ConfirmAll;
             OptedNo = question.Skip;
             OptedCancel = question.Cancel;
         }
