@@ -287,7 +287,7 @@ namespace CyveZo.App.Shared.Utility.View
         }
 
         /// <summary>
-        /// The files of the folder and its subfolders that are still to be encrypted.
+        /// The files of the folder (and its subfolders, when folder operations include them) that are still to be encrypted.
         /// </summary>
         private IEnumerable<IDataStore> PendingFiles(string path)
         {
@@ -297,7 +297,7 @@ namespace CyveZo.App.Shared.Utility.View
             }
             FileFilter filter = TypeResolve.New<FileFilter>();
             IReadOnlyList<string> ignored = IgnoredFolders(path);
-            return Directory.EnumerateFiles(path, "*", SearchOption.AllDirectories)
+            return Directory.EnumerateFiles(path, "*", FolderSearchOption)
                 .Where(file => !ignored.Any(folder => file.StartsWith(folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase)))
                 .Select(file => TypeResolve.New<IDataStore>(file))
                 .Where(file => filter.IsEncryptable(file))
@@ -330,7 +330,9 @@ namespace CyveZo.App.Shared.Utility.View
             }
         }
 
-        private static void DecryptFiles(string path)
+        private SearchOption FolderSearchOption => _mainViewModel.FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
+
+        private void DecryptFiles(string path)
         {
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
             if (identity == LogOnIdentity.Empty || !Directory.Exists(path))
@@ -338,7 +340,7 @@ namespace CyveZo.App.Shared.Utility.View
                 return;
             }
             string extension = TypeResolve.New<IRuntimeEnvironment>().CyveZoExtension;
-            foreach (string file in Directory.EnumerateFiles(path, "*" + extension, SearchOption.AllDirectories).ToList())
+            foreach (string file in Directory.EnumerateFiles(path, "*" + extension, FolderSearchOption).ToList())
             {
                 TypeResolve.New<FileOperation>().DecryptFile(TypeResolve.New<IDataStore>(file), identity);
             }

@@ -4,6 +4,8 @@ using CyveZo.App.Shared.ViewModels;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.Session;
+using CyveZo.Core.UI;
+using CyveZo.Core.UI.ViewModel;
 using CyveZo.Tests.App;
 using Xunit;
 
@@ -28,12 +30,17 @@ namespace CyveZo.Tests.Desktop.Folders
         /// <summary>
         /// Signs out, as the other tests of the collection start signed out.
         /// </summary>
-        public Task DisposeAsync() => Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+        public Task DisposeAsync()
+        {
+            TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.NonRecursive;
+            return Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+        }
 
         [Fact]
         public async Task FilesOfAnExcludedSubfolderStayPlainWhenPendingFilesAreEncrypted()
         {
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(new Passphrase("folder settings")));
+            TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.Recursive;
             string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Secured")).FullName;
             string excluded = Directory.CreateDirectory(Path.Combine(folder, "Build")).FullName;
             RecentFoldersViewModel folders = TypeResolve.New<RecentFoldersViewModel>();
