@@ -16,7 +16,6 @@ using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
-using Newtonsoft.Json;
 
 namespace CyveZo.App.Shared.Utility.View
 {
@@ -90,43 +89,13 @@ namespace CyveZo.App.Shared.Utility.View
         /// </summary>
         public IReadOnlyList<string> IgnoredFolders(string path)
         {
-            lock (_lock)
-            {
-                return IgnoredFoldersStore.TryGetValue(path, out List<string>? ignored) ? ignored.ToList() : new List<string>();
-            }
+            return MainViewModel.IgnoredFolders(path);
         }
 
         public void SetIgnoredFolders(string path, IEnumerable<string> ignoredFolders)
         {
-            lock (_lock)
-            {
-                IgnoredFoldersStore[path] = ignoredFolders.ToList();
-                File.WriteAllText(StorePath, JsonConvert.SerializeObject(IgnoredFoldersStore, Formatting.Indented));
-            }
+            MainViewModel.SetIgnoredFolders(path, ignoredFolders);
             RefreshPendingState(false);
-        }
-
-        private static string StorePath
-        {
-            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("FolderSettings.txt").FullName; }
-        }
-
-        private Dictionary<string, List<string>>? _ignoredFolders;
-
-        /// <summary>
-        /// The folder settings: each secured folder's ignored subfolders, kept beside the engine's watched folders.
-        /// </summary>
-        private Dictionary<string, List<string>> IgnoredFoldersStore
-        {
-            get
-            {
-                if (_ignoredFolders is null)
-                {
-                    Dictionary<string, List<string>>? stored = File.Exists(StorePath) ? JsonConvert.DeserializeObject<Dictionary<string, List<string>>>(File.ReadAllText(StorePath)) : null;
-                    _ignoredFolders = new Dictionary<string, List<string>>(stored ?? new Dictionary<string, List<string>>(), StringComparer.OrdinalIgnoreCase);
-                }
-                return _ignoredFolders;
-            }
         }
 
         /// <summary>
@@ -296,9 +265,9 @@ namespace CyveZo.App.Shared.Utility.View
                 return Enumerable.Empty<IDataStore>();
             }
             FileFilter filter = TypeResolve.New<FileFilter>();
-            IReadOnlyList<string> ignored = IgnoredFolders(path);
+            Func<string, bool> isIgnored = MainViewModel.IgnoredIn(path);
             return Directory.EnumerateFiles(path, "*", FolderSearchOption)
-                .Where(file => !ignored.Any(folder => file.StartsWith(folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase)))
+                .Where(file => !isIgnored(file))
                 .Select(file => TypeResolve.New<IDataStore>(file))
                 .Where(file => filter.IsEncryptable(file))
                 .ToList();

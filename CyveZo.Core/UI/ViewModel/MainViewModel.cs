@@ -11,6 +11,7 @@ using CyveZo.Core.IO;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Session;
 using CyveZo.Core.Verify;
+using Newtonsoft.Json;
 
 namespace CyveZo.Core.UI.ViewModel
 {
@@ -435,12 +436,62 @@ namespace CyveZo.Core.UI.ViewModel
         }
 
         /// <summary>
-        /// The files of the secured folders the file filter lets be encrypted.
+        /// The files of the secured folders the file filter lets be encrypted, but those of the
+        /// subfolders the folder settings leave as they are.
         /// </summary>
         private IEnumerable<IDataStore> PendingFiles()
         {
             FileFilter filter = TypeResolve.New<FileFilter>();
-            return FilesIn(WatchedFolders).Where(file => filter.IsEncryptable(file)).ToList();
+            return WatchedFolders.SelectMany(folder =>
+            {
+                Func<string, bool> isIgnored = IgnoredIn(folder);
+                return FilesIn(new[] { folder }).Where(file => !isIgnored(file.FullName));
+            }).Where(file => filter.IsEncryptable(file)).ToList();
+        }
+
+        /// <summary>
+        /// Tells whether a file is in a subfolder of the secured folder that the folder settings
+        /// leave as it is.
+        /// </summary>
+        public static Func<string, bool> IgnoredIn(string folder)
+        {
+            IReadOnlyList<string> ignored = IgnoredFolders(folder);
+            return file => ignored.Any(subfolder => file.StartsWith(subfolder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static readonly object _folderSettingsLock = new object();
+
+        /// <summary>
+        /// The subfolders of the secured folder whose files are left as they are (the folder
+        /// settings, kept in the work folder's FolderSettings.txt).
+        /// </summary>
+        public static IReadOnlyList<string> IgnoredFolders(string folder)
+        {
+            lock (_folderSettingsLock)
+            {
+                return LoadFolderSettings().TryGetValue(folder, out List<string>? ignored) ? ignored : new List<string>();
+            }
+        }
+
+        public static void SetIgnoredFolders(string folder, IEnumerable<string> ignoredFolders)
+        {
+            lock (_folderSettingsLock)
+            {
+                Dictionary<string, List<string>> settings = LoadFolderSettings();
+                settings[folder] = ignoredFolders.ToList();
+                File.WriteAllText(FolderSettingsPath, JsonConvert.SerializeObject(settings, Formatting.Indented));
+            }
+        }
+
+        private static string FolderSettingsPath
+        {
+            get { return Resolve.WorkFolder.FileInfo.FileItemInfo("FolderSettings.txt").FullName; }
+        }
+
+        private static Dictionary<string, List<string>> LoadFolderSettings()
+        {
+            Dictionary<string, List<string>>? stored = File.Exists(FolderSettingsPath) ? JsonConvert.DeserializeObject<Dictionary<string, List<string>>>(File.ReadAllText(FolderSettingsPath)) : null;
+            return new Dictionary<string, List<string>>(stored ?? new Dictionary<string, List<string>>(), StringComparer.OrdinalIgnoreCase);
         }
 
         private IEnumerable<IDataStore> FilesIn(IEnumerable<string> folders)

@@ -37,7 +37,7 @@ namespace CyveZo.Tests.Desktop.Folders
         }
 
         [Fact]
-        public async Task FilesOfAnExcludedSubfolderStayPlainWhenPendingFilesAreEncrypted()
+        public async Task FilesOfAnExcludedSubfolderStayPlainWhenPendingFilesAreEncryptedOrCleanedUp()
         {
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(new Passphrase("folder settings")));
             TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.Recursive;
@@ -54,6 +54,7 @@ namespace CyveZo.Tests.Desktop.Folders
             File.WriteAllText(Path.Combine(folder, "secret.txt"), "secret");
 
             await Resolve.SessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.EncryptPendingFiles));
+            await TypeResolve.New<MainViewModel>().EncryptPendingFiles.ExecuteAsync(null);
 
             Assert.True(File.Exists(Path.Combine(excluded, "output.log")));
             Assert.False(File.Exists(Path.Combine(folder, "secret.txt")));
