@@ -56,7 +56,14 @@ namespace CyveZo.Tests.MacOS
             Environment.SetEnvironmentVariable("HOME", _home);
             Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", null);
             Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", null);
-            Directory.Delete(_testHome, true);
+            try
+            {
+                Directory.Delete(_testHome, true);
+            }
+            catch (IOException)
+            {
+                // The app may still be writing its work folder; the temp folder is left for the system.
+            }
         }
 
         private static AppDelegate Launch(NSDictionary? launchOptions = null)
