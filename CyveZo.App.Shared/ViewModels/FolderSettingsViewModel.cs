@@ -102,7 +102,7 @@ namespace CyveZo.App.Shared.ViewModels
             }
             if (_ignoredFolders.Contains(folder, StringComparer.OrdinalIgnoreCase))
             {
-                ErrorMessage = Resource.SelectedSubFolderPathAlreadyExistText;
+                ErrorMessage = string.Format(Resource.SelectedSubFolderPathAlreadyExistText, folder);
                 return;
             }
             _ignoredFolders.Add(folder);

@@ -62,10 +62,11 @@ namespace CyveZo.Tests.Desktop.Folders
         }
 
         [Fact]
-        public void AFolderOutsideTheSecuredFolderCannotBeExcluded()
+        public void AFolderOutsideTheSecuredFolderOrExcludedAlreadyCannotBeExcluded()
         {
             string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Inside")).FullName;
             string outside = Directory.CreateDirectory(Path.Combine(_app.Folder, "Outside")).FullName;
+            string sub = Directory.CreateDirectory(Path.Combine(folder, "Sub")).FullName;
             FolderSettingsViewModel settings = TypeResolve.New<FolderSettingsViewModel>();
             settings.Show(folder);
             settings.FoldersInput = outside;
@@ -74,6 +75,14 @@ namespace CyveZo.Tests.Desktop.Folders
 
             Assert.Empty(settings.IgnoredFoldersList);
             Assert.False(settings.HasFolderChanges);
+
+            settings.FoldersInput = sub;
+            settings.AddIgnoredFolder();
+            settings.FoldersInput = sub;
+            settings.AddIgnoredFolder();
+
+            Assert.Single(settings.IgnoredFoldersList);
+            Assert.Contains(sub, settings.ErrorMessage);
         }
     }
 }
