@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Content.Properties;
@@ -33,7 +34,10 @@ namespace CyveZo.Core.UI.ViewModel
             LoggedOn = Resolve.KnownIdentities.IsLoggedOn;
             License = TypeResolve.New<LicensePolicy>().Capabilities;
             RecentFiles = _fileSystemState.ActiveFiles;
-            _fileSystemState.ActiveFilesChanged += (sender, e) => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = AnyFilesPending(); };
+            // File work changes the active files on a worker thread; the views bound here are told
+            // on the thread that made this view model (the user interface's).
+            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
+            _fileSystemState.ActiveFilesChanged += (sender, e) => context.Send(state => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = AnyFilesPending(); }, null);
             Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
 
             WatchedFolders = LoadWatchedFolders();

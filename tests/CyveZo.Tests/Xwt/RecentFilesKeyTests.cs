@@ -17,7 +17,8 @@ namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
     /// The main window's recent files: Return on the row the user clicked opens its file once
-    /// (the list's key press and GTK's row activation both opened it, two copies and two viewers).
+    /// (the list's key press and GTK's row activation both opened it, two copies and two viewers);
+    /// a recent file decrypted changes the list on the window's thread, not the file work's.
     /// </summary>
     public class RecentFilesKeyTests : IClassFixture<AppFixture>
     {
@@ -59,6 +60,35 @@ namespace CyveZo.Tests.DesktopXwt
             Pump(() => false, 100);
 
             Assert.Single(launched);
+        }
+
+        [Fact]
+        public void DecryptingARecentFileChangesTheListOnTheWindowsThread()
+        {
+            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
+            Gtk3Backends.Register();
+            // The window's thread, as the head's start makes it (Application.Initialize in Main).
+            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
+            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
+            var identity = new LogOnIdentity(EmailAddress.Parse("thread@example.test"), new Passphrase("pw"));
+            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).GetAwaiter().GetResult();
+            string clear = Path.Combine(_app.Folder, "thread.txt");
+            File.WriteAllText(clear, "thread");
+            TypeResolve.New<FileOperation>().EncryptFile(new DataStore(clear), identity);
+            var root = TypeResolve.New<RootViewModel>();
+            var recentFiles = new RecentFilesControl(root);
+            new Xwt.Window { Content = recentFiles }.Show();
+            Gtk.TreeView tree = ((Xwt.GtkBackend.ListViewBackend)recentFiles.Children.OfType<SortableListView>().Single().BackendHost.Backend).Tree;
+            Pump(() => tree.Model.IterNChildren() > 0);
+            var threads = new List<int>();
+            tree.Model.RowDeleted += (s, e) => threads.Add(Environment.CurrentManagedThreadId);
+
+            // The recent file's Decrypt and remove from list.
+            Task decrypting = root.FileOperationViewModel.DecryptFiles.ExecuteAsync(root.MainViewModel.RecentFiles.Select(file => file.EncryptedFileInfo.FullName).ToList());
+            Pump(() => decrypting.IsCompleted && tree.Model.IterNChildren() == 0);
+
+            Assert.NotEmpty(threads);
+            Assert.All(threads, thread => Assert.Equal(Environment.CurrentManagedThreadId, thread));
         }
 
         private static void Pump(Func<bool> done, int times = 500)
