@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Content.Properties;
@@ -35,9 +34,8 @@ namespace CyveZo.Core.UI.ViewModel
             License = TypeResolve.New<LicensePolicy>().Capabilities;
             RecentFiles = _fileSystemState.ActiveFiles;
             // File work changes the active files on a worker thread; the views bound here are told
-            // on the thread that made this view model (the user interface's).
-            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
-            _fileSystemState.ActiveFilesChanged += (sender, e) => context.Send(state => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = AnyFilesPending(); }, null);
+            // on the user interface's thread.
+            _fileSystemState.ActiveFilesChanged += (sender, e) => Resolve.UIThread.SendTo(() => { RecentFiles = _fileSystemState.ActiveFiles; FilesArePending = AnyFilesPending(); });
             Resolve.SessionNotify.AddCommand(HandleSessionChangedAsync);
 
             WatchedFolders = LoadWatchedFolders();

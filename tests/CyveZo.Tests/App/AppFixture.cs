@@ -37,6 +37,7 @@ namespace CyveZo.Tests.App
             TypeMap.Register.New<ISystemCryptoPolicy>(() => new ProCryptoPolicy());
             TypeMap.Register.Singleton(() => new LicensePolicy());
             TypeMap.Register.Singleton<IVersion>(() => new CyveZo.App.Windows.Services.WindowsVersion());
+            TypeMap.Register.Singleton<IUIThread>(() => new CyveZo.App.Windows.Services.UIThread());
             TypeMap.Register.Singleton(() => new KeyPairService(0, 0, 1024));
             TypeMap.Register.Singleton<CyveZo.Core.Authenticator.Service.IMultiFactorAuthService>(() => new CyveZo.Core.Authenticator.Service.MultiFactorAuthService());
             TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(
