@@ -50,12 +50,14 @@ namespace CyveZo.App.Shared.CloudCore
         }
 
         /// <summary>
-        /// Takes the files off the recent list; their encrypted files stay. False when one of them
-        /// was not on the list.
+        /// Takes the files off the recent list; their encrypted files stay, and their decrypted
+        /// copies are first encrypted back where changed and wiped unless held open (no cleanup
+        /// finds them once off the list). False when one of them was not on the list.
         /// </summary>
         public async Task<bool> RemoveFilesFromRecent(IList<IDataStore> files)
         {
             FileSystemState state = Resolve.FileSystemState;
+            new ActiveFileAction().CheckActiveFiles(state, Resolve.KnownIdentities.Identities, new CyveZoFile(), true, activeFile => files.Any(f => f.FullName == activeFile.EncryptedFileInfo.FullName));
             bool allRemoved = true;
             foreach (IDataStore file in files)
             {

@@ -151,6 +151,36 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AnOpenedFileRemovedFromTheRecentFilesHasItsDecryptedCopyWiped()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "picked.txt");
+            File.WriteAllText(clear, "picked");
+            HomeViewModel home = AxCServiceProvider.GetService<HomeViewModel>();
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
+            home.ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", encrypted);
+            home.ShowFileProviderSelectionPopup(FileOperationOption.OpenSecured);
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            await WaitUntil(() => Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)?.IsDecrypted == true);
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+            string copy = Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)!.DecryptedFileInfo.FullName;
+            RecentFilesViewModel recent = AxCServiceProvider.GetService<RecentFilesViewModel>();
+            await WaitUntil(() => recent.RecentFilesList.Any(f => f.FilePath == encrypted));
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Main.Footer> footer = context.Render<CyveZo.App.Shared.Mobile.Components.Main.Footer>();
+
+            await footer.InvokeAsync(() => footer.Instance.RemoveFile(recent.RecentFilesList.Single(f => f.FilePath == encrypted)));
+
+            Assert.False(File.Exists(copy));
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
