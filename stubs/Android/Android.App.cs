@@ -82,7 +82,8 @@ namespace Android.App
 
         /// <summary>
         /// No other activity is there to answer, later on the UI thread: a request for content (the system's file picker)
-        /// gets the first file named in the variable ANDROID_PICKER_PATHS (separated by ':'), as if the user picked it;
+        /// gets the first file named in the variable ANDROID_PICKER_PATHS (separated by ':'), as if the user picked it
+        /// (a moment after, as a person's pick comes after the caller has started waiting);
         /// any other request, or no such file, comes back cancelled.
         /// </summary>
         public void StartActivityForResult(Intent intent, int requestCode)
@@ -91,7 +92,7 @@ namespace Android.App
             string? picked = intent.Action == Intent.ActionGetContent
                 ? (System.Environment.GetEnvironmentVariable("ANDROID_PICKER_PATHS") ?? "").Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault(File.Exists)
                 : null;
-            StandInDispatcherProvider.Dispatcher.Dispatch(() => OnActivityResult(requestCode, picked == null ? Result.Canceled : Result.Ok, picked == null ? null : new Intent().SetData(Android.Net.Uri.Parse(picked))));
+            StandInDispatcherProvider.Dispatcher.DispatchDelayed(TimeSpan.FromMilliseconds(200), () => OnActivityResult(requestCode, picked == null ? Result.Canceled : Result.Ok, picked == null ? null : new Intent().SetData(Android.Net.Uri.Parse(picked))));
         }
     }
 
