@@ -266,7 +266,7 @@ namespace CyveZo.App.Shared.Utility.View
             }
             FileFilter filter = TypeResolve.New<FileFilter>();
             Func<string, bool> isIgnored = MainViewModel.IgnoredIn(path);
-            return Directory.EnumerateFiles(path, "*", FolderSearchOption)
+            return Directory.EnumerateFiles(path, "*", _mainViewModel.FolderSearchOption)
                 .Where(file => !isIgnored(file))
                 .Select(file => TypeResolve.New<IDataStore>(file))
                 .Where(file => filter.IsEncryptable(file))
@@ -299,8 +299,6 @@ namespace CyveZo.App.Shared.Utility.View
             }
         }
 
-        private SearchOption FolderSearchOption => _mainViewModel.FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-
         private void DecryptFiles(string path)
         {
             LogOnIdentity identity = Resolve.KnownIdentities.DefaultEncryptionIdentity;
@@ -309,7 +307,7 @@ namespace CyveZo.App.Shared.Utility.View
                 return;
             }
             string extension = TypeResolve.New<IRuntimeEnvironment>().CyveZoExtension;
-            foreach (string file in Directory.EnumerateFiles(path, "*" + extension, FolderSearchOption).ToList())
+            foreach (string file in Directory.EnumerateFiles(path, "*" + extension, _mainViewModel.FolderSearchOption).ToList())
             {
                 TypeResolve.New<FileOperation>().DecryptFile(TypeResolve.New<IDataStore>(file), identity);
             }

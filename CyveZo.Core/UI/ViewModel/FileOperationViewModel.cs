@@ -134,7 +134,7 @@ namespace CyveZo.Core.UI.ViewModel
 
         private static IEnumerable<string> EncryptedFilesIn(IEnumerable<string>? folders)
         {
-            return (folders ?? Enumerable.Empty<string>()).Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder, "*", TypeResolve.New<MainViewModel>().FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)).Where(file => !TypeResolve.New<string, IDataStore>(file).IsEncryptable).ToList();
+            return (folders ?? Enumerable.Empty<string>()).Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder, "*", TypeResolve.New<MainViewModel>().FolderSearchOption)).Where(file => !TypeResolve.New<string, IDataStore>(file).IsEncryptable).ToList();
         }
 
         private async Task WipeFilesAsync(IEnumerable<string> fullNames)

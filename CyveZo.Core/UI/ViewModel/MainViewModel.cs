@@ -233,6 +233,14 @@ namespace CyveZo.Core.UI.ViewModel
             set { Setting(nameof(FolderOperationMode), value.ToString()); }
         }
 
+        /// <summary>
+        /// How far into a folder the folder operations go: its subfolders too when they are included.
+        /// </summary>
+        public SearchOption FolderSearchOption
+        {
+            get { return FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly; }
+        }
+
         public EncryptionUpgradeMode EncryptionUpgradeMode
         {
             get { return Enum.TryParse(Setting(nameof(EncryptionUpgradeMode)), out EncryptionUpgradeMode mode) ? mode : EncryptionUpgradeMode.DoNotUpgrade; }
@@ -498,7 +506,7 @@ namespace CyveZo.Core.UI.ViewModel
 
         private IEnumerable<IDataStore> FilesIn(IEnumerable<string> folders)
         {
-            SearchOption option = FolderOperationMode == FolderOperationMode.Recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
+            SearchOption option = FolderSearchOption;
             return folders.Where(Directory.Exists).SelectMany(folder => Directory.EnumerateFiles(folder, "*", option)).Select(fullName => TypeResolve.New<string, IDataStore>(fullName));
         }
 

@@ -123,6 +123,7 @@ namespace CyveZo.Tests.Mobile
             await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
 
             await WaitUntil(() => File.Exists(CyveZoFile.MakeCyveZoFileName(clear)));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
         }
 
