@@ -116,14 +116,8 @@ namespace CyveZo.Tests.Mobile
             await StartAndSignInAsync();
             string clear = Path.Combine(_testHome, "picked.txt");
             File.WriteAllText(clear, "picked");
-            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
 
-            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
-            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
-
-            await WaitUntil(() => File.Exists(CyveZoFile.MakeCyveZoFileName(clear)));
-            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            await EncryptInTheAppsOwnPlaceAsync(clear);
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
         }
 
@@ -133,22 +127,36 @@ namespace CyveZo.Tests.Mobile
             await StartAndSignInAsync();
             string clear = Path.Combine(_testHome, "picked.txt");
             File.WriteAllText(clear, "picked");
-            HomeViewModel home = AxCServiceProvider.GetService<HomeViewModel>();
-            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
-            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
-            home.ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
-            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
-            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
-            TypeResolve.New<IProgressBackground>().WaitForIdle();
-            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", encrypted);
+            string encrypted = await EncryptInTheAppsOwnPlaceAsync(clear);
 
-            home.ShowFileProviderSelectionPopup(FileOperationOption.Decrypt);
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            await PickInTheAppsOwnPlaceAsync(FileOperationOption.Decrypt, encrypted);
 
             await WaitUntil(() => File.Exists(clear));
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
             Assert.Equal("picked", File.ReadAllText(clear));
+        }
+
+        /// <summary>
+        /// Chooses the operation on the home and the place "CyveZo", whose system picker answers the path.
+        /// </summary>
+        private static async Task PickInTheAppsOwnPlaceAsync(FileOperationOption operation, string path)
+        {
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", path);
+            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(operation);
+            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+        }
+
+        /// <summary>
+        /// Encrypts the file picked in the place "CyveZo" and waits until the work is done; the encrypted file's name.
+        /// </summary>
+        private static async Task<string> EncryptInTheAppsOwnPlaceAsync(string clear)
+        {
+            await PickInTheAppsOwnPlaceAsync(FileOperationOption.Encrypt, clear);
+            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
+            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+            return encrypted;
         }
 
         [Fact]
@@ -157,17 +165,8 @@ namespace CyveZo.Tests.Mobile
             await StartAndSignInAsync();
             string clear = Path.Combine(_testHome, "picked.txt");
             File.WriteAllText(clear, "picked");
-            HomeViewModel home = AxCServiceProvider.GetService<HomeViewModel>();
-            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
-            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", clear);
-            home.ShowFileProviderSelectionPopup(FileOperationOption.Encrypt);
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
-            string encrypted = CyveZoFile.MakeCyveZoFileName(clear);
-            await WaitUntil(() => File.Exists(encrypted) && !File.Exists(clear));
-            TypeResolve.New<IProgressBackground>().WaitForIdle();
-            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", encrypted);
-            home.ShowFileProviderSelectionPopup(FileOperationOption.OpenSecured);
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+            string encrypted = await EncryptInTheAppsOwnPlaceAsync(clear);
+            await PickInTheAppsOwnPlaceAsync(FileOperationOption.OpenSecured, encrypted);
             await WaitUntil(() => Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)?.IsDecrypted == true);
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
             string copy = Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)!.DecryptedFileInfo.FullName;

@@ -12,7 +12,8 @@ using Xunit;
 namespace CyveZo.Tests.Desktop.Folders
 {
     /// <summary>
-    /// A secured folder's settings: subfolders left out of its encryption.
+    /// A secured folder's settings, and the settings menu's Include subfolders: subfolders left
+    /// out of its encryption.
     /// </summary>
     [Collection("App")]
     public class FolderSettingsTests : IClassFixture<AppFixture>, IAsyncLifetime
@@ -83,6 +84,36 @@ namespace CyveZo.Tests.Desktop.Folders
 
             Assert.Single(settings.IgnoredFoldersList);
             Assert.Contains(sub, settings.ErrorMessage);
+        }
+
+        [Fact]
+        public async Task WithSubfoldersLeftOutSecuringAFolderLeavesTheFilesOfItsSubfolders()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(new Passphrase("include subfolders")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "SecuredWithSub", "Sub")).Parent!.FullName;
+            File.WriteAllText(Path.Combine(folder, "Sub", "inner.txt"), "inner");
+            TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.NonRecursive;
+
+            await TypeResolve.New<RecentFoldersViewModel>().EncryptDroppedFolders(new[] { folder });
+
+            Assert.True(File.Exists(Path.Combine(folder, "Sub", "inner.txt")));
+        }
+
+        [Fact]
+        public async Task WithSubfoldersLeftOutDecryptingAFolderTemporarilyLeavesTheFilesOfItsSubfolders()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(new Passphrase("include subfolders")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "DecryptedWithSub", "Sub")).Parent!.FullName;
+            File.WriteAllText(Path.Combine(folder, "Sub", "inner.txt"), "inner");
+            TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.Recursive;
+            RecentFoldersViewModel folders = TypeResolve.New<RecentFoldersViewModel>();
+            await folders.EncryptDroppedFolders(new[] { folder });
+            TypeResolve.New<MainViewModel>().FolderOperationMode = FolderOperationMode.NonRecursive;
+
+            folders.SecuredContextMenu(new(), folder);
+            await folders.OnContextMenuAction(new(), SecuredFolderContextMenu.DecryptTemporarily);
+
+            Assert.False(File.Exists(Path.Combine(folder, "Sub", "inner.txt")));
         }
     }
 }
