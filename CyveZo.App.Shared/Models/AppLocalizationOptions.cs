@@ -27,15 +27,26 @@ namespace CyveZo.App.Shared.Models
         }
 
         /// <summary>
+        /// The language the strings are given in: the chosen one (or its language), else English.
+        /// </summary>
+        public CultureOption Chosen
+        {
+            get
+            {
+                string chosen = Resolve.UserSettings.CultureName;
+                return SupportedCultures.FirstOrDefault(culture => culture.Name == chosen)
+                    ?? SupportedCultures.FirstOrDefault(culture => chosen.StartsWith(culture.Name + "-", System.StringComparison.Ordinal))
+                    ?? SupportedCultures.First();
+            }
+        }
+
+        /// <summary>
         /// Makes the chosen language the one the strings are given in, falling back to English for
         /// a language not supported.
         /// </summary>
         public void SetLanguage()
         {
-            string chosen = Resolve.UserSettings.CultureName;
-            CultureOption? option = SupportedCultures.FirstOrDefault(culture => culture.Name == chosen)
-                ?? SupportedCultures.FirstOrDefault(culture => chosen.StartsWith(culture.Name + "-", System.StringComparison.Ordinal));
-            CultureInfo culture = CultureInfo.GetCultureInfo(option?.Name ?? NeutralCulture);
+            CultureInfo culture = CultureInfo.GetCultureInfo(Chosen.Name);
             CultureInfo.DefaultThreadCurrentUICulture = culture;
             CultureInfo.CurrentUICulture = culture;
         }

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Models;
 using CyveZo.App.Shared.Services.Interface;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
@@ -34,12 +35,15 @@ public class AppSettingsViewModel
 
     private readonly ICustomNavigationService _navigationService;
 
-    public AppSettingsViewModel(LogOnViewModel logOnViewModel, MainViewModel mainViewModel, InviteViewModel inviteViewModel, ICustomNavigationService navigationService)
+    private readonly AppLocalizationOptions _localizationOptions;
+
+    public AppSettingsViewModel(LogOnViewModel logOnViewModel, MainViewModel mainViewModel, InviteViewModel inviteViewModel, ICustomNavigationService navigationService, AppLocalizationOptions localizationOptions)
     {
         _logOnViewModel = logOnViewModel;
         _mainViewModel = mainViewModel;
         _inviteViewModel = inviteViewModel;
         _navigationService = navigationService;
+        _localizationOptions = localizationOptions;
         SignOutAfter(StoredInactivitySignOut());
     }
 
@@ -133,6 +137,8 @@ public class AppSettingsViewModel
     {
         UserSettings settings = Resolve.UserSettings;
         SelectedLanguage = settings.CultureName;
+        SelectedLanguageImageUrl = _localizationOptions.Chosen.ImageUrl;
+        SelectedLanguageDisplayName = _localizationOptions.Chosen.DisplayName;
         HideRecentFiles = settings.HideRecentFiles;
         DarkTheme = settings.DarkMode;
         AlwaysOffline = settings.OfflineMode;

@@ -156,6 +156,24 @@ namespace CyveZo.Tests.Desktop.Settings
             }
         }
 
+        [Fact]
+        public void TheSettingsMenuNamesTheLanguageShownForASystemCultureNotOffered()
+        {
+            string saved = Resolve.UserSettings.CultureName;
+            Resolve.UserSettings.CultureName = "en-US";
+            using BunitContext context = new WindowsHeadContext();
+            try
+            {
+                IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent> menu = context.Render<CyveZo.App.Shared.Desktop.Components.Main.Header.AppSettingsComponent>();
+
+                Assert.Equal("App Language (English)", menu.Find("#language-selection-button-action span").TextContent);
+            }
+            finally
+            {
+                Resolve.UserSettings.CultureName = saved;
+            }
+        }
+
         private static ServiceProvider Services()
         {
             ServiceCollection services = new ServiceCollection();
