@@ -174,6 +174,24 @@ namespace CyveZo.Tests.Desktop.Settings
             }
         }
 
+        [Fact]
+        public void AWindowLoadedAgainKeepsTheDarkThemeChosen()
+        {
+            bool saved = Resolve.UserSettings.DarkMode;
+            Resolve.UserSettings.DarkMode = true;
+            using BunitContext context = new WindowsHeadContext();
+            try
+            {
+                context.Render<CyveZo.App.Windows.Components.Layout.MainLayout>();
+
+                Assert.Equal("dark", context.JSInterop.VerifyInvoke("setTheme").Arguments[0]);
+            }
+            finally
+            {
+                Resolve.UserSettings.DarkMode = saved;
+            }
+        }
+
         private static ServiceProvider Services()
         {
             ServiceCollection services = new ServiceCollection();
