@@ -33,9 +33,10 @@ namespace CyveZo.Core.BackgroundWork.Jobs
 
         /// <summary>
         /// Encrypts the file to its encrypted name beside it, then wipes the original and puts the
-        /// encrypted file on the recent list. Files the file filter keeps out are refused.
+        /// encrypted file on the recent list. Files the file filter keeps out are refused. Where
+        /// that name is taken, saveAs (when given) tells another name, or null to cancel.
         /// </summary>
-        public FileOperationContext EncryptFile(IDataStore clearFile, LogOnIdentity identity, IEnumerable<UserPublicKey>? recipients = null)
+        public FileOperationContext EncryptFile(IDataStore clearFile, LogOnIdentity identity, IEnumerable<UserPublicKey>? recipients = null, Func<string, string?>? saveAs = null)
         {
             if (!clearFile.IsAvailable)
             {
@@ -46,9 +47,9 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 return Failed(clearFile, clearFile.IsEncryptable ? ErrorStatus.Unencryptable : ErrorStatus.FileAlreadyEncrypted);
             }
             IDataStore encryptedFile = TypeResolve.New<IDataStore>(CyveZoFile.MakeCyveZoFileName(clearFile.FullName));
-            if (encryptedFile.IsAvailable)
+            if (encryptedFile.IsAvailable && !SavedAs(ref encryptedFile, saveAs, out FileOperationContext refused))
             {
-                return Failed(encryptedFile, ErrorStatus.FileAlreadyExists);
+                return refused;
             }
             if (clearFile.IsLocked())
             {
@@ -75,9 +76,10 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         }
 
         /// <summary>
-        /// Decrypts the file to its original name beside it, then deletes the encrypted file.
+        /// Decrypts the file to its original name beside it, then deletes the encrypted file. Where
+        /// that name is taken, saveAs (when given) tells another name, or null to cancel.
         /// </summary>
-        public FileOperationContext DecryptFile(IDataStore encryptedFile, LogOnIdentity identity)
+        public FileOperationContext DecryptFile(IDataStore encryptedFile, LogOnIdentity identity, Func<string, string?>? saveAs = null)
         {
             if (!encryptedFile.IsAvailable)
             {
@@ -93,10 +95,10 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                     originalName = _cyveZoFile.Decrypt(encryptedIn, clearOut, identity);
                 }
                 IDataStore clearFile = encryptedFile.Container.FileItemInfo(Path.GetFileName(originalName));
-                if (clearFile.IsAvailable)
+                if (clearFile.IsAvailable && !SavedAs(ref clearFile, saveAs, out FileOperationContext refused))
                 {
                     Wipe(temporary);
-                    return Failed(clearFile, ErrorStatus.FileAlreadyExists);
+                    return refused;
                 }
                 temporary.MoveTo(clearFile.FullName);
                 encryptedFile.Delete();
@@ -247,6 +249,22 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         private static FileOperationContext Failed(IDataStore file, ErrorStatus status)
         {
             return new FileOperationContext(file.FullName, status.ToString(), status);
+        }
+
+        /// <summary>
+        /// Takes the other name saveAs tells for a file whose name is taken; false, with the
+        /// outcome, when there is no saveAs (the name is taken) or it cancels.
+        /// </summary>
+        private static bool SavedAs(ref IDataStore file, Func<string, string?>? saveAs, out FileOperationContext refused)
+        {
+            string? other = saveAs?.Invoke(file.FullName);
+            refused = saveAs == null ? Failed(file, ErrorStatus.FileAlreadyExists) : new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled);
+            if (string.IsNullOrEmpty(other))
+            {
+                return false;
+            }
+            file = TypeResolve.New<string, IDataStore>(other);
+            return true;
         }
 
         private static void DeleteIfThere(IDataStore file)

@@ -43,8 +43,8 @@ namespace CyveZo.Core.UI.ViewModel
             _statusChecker = statusChecker;
             IdentityViewModel = identityViewModel;
 
-            EncryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Encrypt), (operation, file, identity) => operation.EncryptFile(file, identity)));
-            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity), true));
+            EncryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Encrypt), (operation, file, identity) => operation.EncryptFile(file, identity, null, SaveAs(FileSelectionType.SaveEncryptedAs))));
+            DecryptFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.Decrypt), (operation, file, identity) => operation.DecryptFile(file, identity, SaveAs(FileSelectionType.SaveDecryptedAs)), true));
             OpenFiles = new AsyncDelegateAction<IEnumerable<string>>(files => DoFilesAsync(Selected(files, FileSelectionType.OpenEncrypted), (operation, file, identity) => operation.OpenFile(file, identity), true));
             OpenFilesFromFolder = new AsyncDelegateAction<string>(folder => DoFilesAsync(Select(FileSelectionType.OpenEncrypted, folder), (operation, file, identity) => operation.OpenFile(file, identity), true));
             DecryptFolders = new AsyncDelegateAction<IEnumerable<string>>(async folders => { await DoFilesAsync(EncryptedFilesIn(folders), (operation, file, identity) => operation.DecryptFile(file, identity), true); await _sessionNotify.NotifyAsync(new SessionNotification(SessionNotificationType.FolderChange)); });
@@ -130,6 +130,20 @@ namespace CyveZo.Core.UI.ViewModel
                 return Enumerable.Empty<string>();
             }
             return e.SelectedFiles.ToList();
+        }
+
+        /// <summary>
+        /// Asks the front end for another name for a file whose name is taken (null when it
+        /// cancels); null when no front end chooses files.
+        /// </summary>
+        private Func<string, string?>? SaveAs(FileSelectionType selectionType)
+        {
+            return SelectingFiles == null ? null : fullName =>
+            {
+                FileSelectionEventArgs e = new FileSelectionEventArgs(new[] { fullName }) { FileSelectionType = selectionType };
+                SelectingFiles?.Invoke(this, e);
+                return e.Cancel ? null : e.SelectedFiles.FirstOrDefault();
+            };
         }
 
         private static IEnumerable<string> EncryptedFilesIn(IEnumerable<string>? folders)
