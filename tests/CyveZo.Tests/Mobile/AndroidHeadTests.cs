@@ -257,6 +257,23 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task ALayoutLeftWithinItsFirstSecondNoLongerHearsTheSignIn()
+        {
+            await StartAndSignInAsync();
+            using BunitContext context = PhoneContext();
+            context.Render<CyveZo.App.Mobile.Components.Layout.MainLayout>();
+            await context.DisposeComponentsAsync();
+            await Task.Delay(1500);
+
+            Task signedOutAndAskedAgain = AxCServiceProvider.GetService<ProfileViewModel>().SignOut();
+            await WaitUntil(() => AxCServiceProvider.LogOnViewModel.IsVisible);
+            AxCServiceProvider.LogOnViewModel.PageResult = DialogResult.Cancel;
+            await signedOutAndAskedAgain;
+
+            Assert.Empty(context.JSInterop.Invocations["addCssFile"]);
+        }
+
+        [Fact]
         public async Task AlwaysOfflineTurnedOffAfterASignInOfflineBringsThePhoneOnline()
         {
             string user = await StartAndSignInAsync();

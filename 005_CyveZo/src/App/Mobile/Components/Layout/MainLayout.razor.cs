@@ -47,6 +47,11 @@ public partial class MainLayout : IDisposable
         // The fixed delay runs first, so the loading overlay stays up for at least a second before
         // any handler is attached.
         await InitiateDelayToRenderPage();
+        // A page loaded anew within the delay has left this layout: it does not start hearing.
+        if (_disposed)
+        {
+            return;
+        }
         // Takes the current visibility before subscribing, so changes that come later arrive
         // through the handlers.
         CanShowSignInPage = LogOnViewModel.IsVisible;
@@ -66,6 +71,8 @@ public partial class MainLayout : IDisposable
         base.OnInitialized();
     }
 
+    private bool _disposed;
+
     private async void SignInPageStateChanged(bool canShow) => await UpdateSignInPageState(canShow);
 
     private async void SubscriptionStateChanged() => await UpdateSubscriptionState();
@@ -75,6 +82,7 @@ public partial class MainLayout : IDisposable
     /// </summary>
     public void Dispose()
     {
+        _disposed = true;
         LogOnViewModel.OnLogOnDialogVisibilityChanged -= SignInPageStateChanged;
         LogOnViewModel.OnMFADialogVisibilityChanged -= SignInPageStateChanged;
         LogOnViewModel.OnSubscriptionChanged -= SubscriptionStateChanged;
