@@ -279,7 +279,8 @@ namespace CyveZo.App.Shared.ViewModels
         /// <summary>
         /// Shows the sign-in page and waits until it is left. It is only left with OK when the
         /// form's passphrase opens the account (or the named encrypted file); otherwise the page
-        /// stays with ErrorMessage telling why.
+        /// stays with ErrorMessage telling why. Signed in, a page hidden by its back arrow (the
+        /// phone's) leaves it too.
         /// </summary>
         public async Task<DialogResult> ShowLogOnPageAsync()
         {
@@ -288,7 +289,7 @@ namespace CyveZo.App.Shared.ViewModels
             IsVisible = true;
             while (true)
             {
-                while (PageResult == DialogResult.None)
+                while (PageResult == DialogResult.None && (IsVisible || !IsLoggedOn))
                 {
                     await Task.Delay(100).ConfigureAwait(false);
                 }
