@@ -41,6 +41,8 @@ namespace CyveZo.Tests.CrossHeads
             Environment.SetEnvironmentVariable("HOME", _home);
             Environment.SetEnvironmentVariable("BLAZORWEBVIEW_URLS", null);
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+            // The next start of the head in this process opens as the app's first (on the carousel).
+            typeof(CyveZo.App.Mobile.Components.Routes).GetField("_opened", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.SetValue(null, false);
         }
 
         [Fact]
@@ -62,14 +64,18 @@ namespace CyveZo.Tests.CrossHeads
             IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
 
             Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", file);
-            AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.OpenSecured);
-            FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
-            await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
-            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#login-password-inp")), TimeSpan.FromSeconds(10));
-            routes.Find("a:has(img.login-back)").Click();
 
-            await WaitUntil(() => !TypeResolve.New<IProgressBackground>().Busy);
-            routes.WaitForAssertion(() => Assert.Empty(routes.FindAll("#login-password-inp")));
+            for (int open = 0; open < 2; open++)
+            {
+                AxCServiceProvider.GetService<HomeViewModel>().ShowFileProviderSelectionPopup(FileOperationOption.OpenSecured);
+                FileProviderSelectionViewModel places = AxCServiceProvider.GetService<FileProviderSelectionViewModel>();
+                await places.SelectProvider(places.EncryptableFileProviders.Single(p => p.Value == ProviderName.CyveZo));
+                routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("#login-password-inp")), TimeSpan.FromSeconds(10));
+                routes.Find("a:has(img.login-back)").Click();
+
+                await WaitUntil(() => !TypeResolve.New<IProgressBackground>().Busy);
+                routes.WaitForAssertion(() => Assert.Empty(routes.FindAll("#login-password-inp")));
+            }
         }
 
         private static async Task WaitUntil(Func<bool> condition)
