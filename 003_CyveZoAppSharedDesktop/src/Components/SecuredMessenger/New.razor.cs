@@ -441,6 +441,8 @@ public class New : ComponentBase, IDisposable
         var recipients = newSecMsgrViewModel.ReceiverList?.Count ?? 0;
         // Success is read afterwards from IsVisible, not from a return value.
         await newSecMsgrViewModel.SentMessageAsync(newSecMsgrViewModel);
+        // A message not sent keeps its draft, and the view model tells why.
+        ErrorMessage = newSecMsgrViewModel.ErrorMessage;
 
         // Only count successful sends: the draft is hidden after a successful send.
         if (!newSecMsgrViewModel.IsVisible)
