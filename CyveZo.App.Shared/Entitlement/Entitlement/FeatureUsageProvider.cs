@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using CyveZo.Api.Model;
 using CyveZo.App.Entitlement.Contracts;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.Core;
 
 namespace CyveZo.App.Entitlement.Entitlement
 {
@@ -72,6 +73,7 @@ namespace CyveZo.App.Entitlement.Entitlement
 
             lock (_lock)
             {
+                FollowUser();
                 _used.TryGetValue(meter, out int used);
                 return new FeatureUsage(used, isFree && FreeLimits.TryGetValue(meter, out int limit) ? limit : null, _lastSyncedUtc);
             }
@@ -82,10 +84,24 @@ namespace CyveZo.App.Entitlement.Entitlement
             FeatureKey meter = MeterOf(feature);
             lock (_lock)
             {
+                FollowUser();
                 _used.TryGetValue(meter, out int used);
                 _used[meter] = used + 1;
             }
             OnChange?.Invoke();
+        }
+
+        /// <summary>
+        /// Another user signed in begins a session of their own.
+        /// </summary>
+        private void FollowUser()
+        {
+            string user = Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
+            if (!string.Equals(_userEmail, user, StringComparison.OrdinalIgnoreCase))
+            {
+                _used.Clear();
+                _userEmail = user;
+            }
         }
 
         private static FeatureKey MeterOf(FeatureKey feature)

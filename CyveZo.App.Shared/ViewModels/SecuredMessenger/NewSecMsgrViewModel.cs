@@ -1,6 +1,7 @@
 using CyveZo.Abstractions;
 using CyveZo.Api.Model.SecuredMessenger;
 using CyveZo.Api.SecuredMessenger;
+using CyveZo.App.Entitlement.Contracts;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Utility;
 using CyveZo.Common;
@@ -162,6 +163,10 @@ namespace CyveZo.App.Shared.ViewModels.SecuredMessenger
                         _ => DateTime.MaxValue,
                     },
                 });
+                // The free plan's messages are counted per app session (FreeLimitSecuredMessage).
+                IFeatureUsageProvider usage = TypeResolve.New<IFeatureUsageProvider>();
+                usage.SetTier(level);
+                usage.RecordUse(FeatureKey.MessagesSent);
                 return string.Empty;
             }
             catch (ApiException ex)

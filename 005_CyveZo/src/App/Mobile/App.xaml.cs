@@ -84,6 +84,7 @@ namespace CyveZo.App.Mobile
             TypeMap.Register.New(() => new FileOperationViewModel(Resolve.FileSystemState, Resolve.SessionNotify, Resolve.KnownIdentities, Resolve.ParallelFileOperation, TypeResolve.New<IStatusChecker>(), TypeResolve.New<IdentityViewModel>()));
             TypeMap.Register.New(() => new MainViewModel(Resolve.FileSystemState, Resolve.UserSettings));
             TypeMap.Register.Singleton(() => new DeviceAppSettings());
+            TypeMap.Register.Singleton<global::CyveZo.App.Entitlement.Contracts.IFeatureUsageProvider>(() => new global::CyveZo.App.Entitlement.Entitlement.FeatureUsageProvider());
             TypeMap.Register.Singleton(() => new AccountStatusViewModel());
 
             TypeMap.Register.Singleton(() => new Shared.Mobile.ViewModels.UI.FileImportViewModel());

@@ -8,8 +8,13 @@ using Xunit;
 
 namespace CyveZo.Tests.App.Folders
 {
-    public class EntitlementTests
+    [Collection("App")]
+    public class EntitlementTests : IClassFixture<AppFixture>
     {
+        public EntitlementTests(AppFixture app)
+        {
+        }
+
         [Fact]
         public async Task SharedKeysRunOutOnTheFreePlanAndNeverOnAPaidOne()
         {

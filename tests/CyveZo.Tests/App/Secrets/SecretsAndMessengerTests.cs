@@ -38,6 +38,7 @@ namespace CyveZo.Tests.App.Secrets
                 new LocalSecretsService(identity, folder), new ApiSecretsService(new AxSecretsApiClient(identity.ToRestIdentity(), app.BaseUrl, timeout))));
             TypeMap.Register.New<LogOnIdentity, ISecuredMessengerService>(identity => new DeviceSecuredMessengerService(
                 new LocalSecuredMessengerService(identity, folder), new ApiSecuredMessengerService(new SecureMsgrDbApiClient(identity.ToRestIdentity(), app.BaseUrl, timeout))));
+            TypeMap.Register.Singleton<CyveZo.App.Entitlement.Contracts.IFeatureUsageProvider>(() => new CyveZo.App.Entitlement.Entitlement.FeatureUsageProvider());
         }
 
         /// <summary>

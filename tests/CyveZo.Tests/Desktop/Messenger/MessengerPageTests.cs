@@ -1,5 +1,6 @@
 using Bunit;
 using CyveZo.Abstractions;
+using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Windows.Components.Pages.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
@@ -8,6 +9,7 @@ using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
 using Microsoft.AspNetCore.Components.Web;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace CyveZo.Tests.Desktop.Messenger
@@ -75,6 +77,25 @@ namespace CyveZo.Tests.Desktop.Messenger
             await WriteAsync(page, "nobody-" + Guid.NewGuid().ToString("N") + "@example.test", "to nobody");
 
             page.WaitForAssertion(() => Assert.NotEmpty(page.Find(".ncm-error").TextContent.Trim()), TimeSpan.FromSeconds(20));
+        }
+
+        [Fact]
+        public async Task TheFreePlansThirdMessageOfTheSessionIsItsLast()
+        {
+            LogOnIdentity receiver = await SignInAsync();
+            await SignInAsync();
+            using BunitContext context = new WindowsHeadContext();
+            IRenderedComponent<_Messages> page = context.Render<_Messages>();
+            for (int i = 1; i <= 3; ++i)
+            {
+                await WriteAsync(page, receiver.UserEmail.Address, "message " + i);
+                page.WaitForAssertion(() => Assert.Contains("message " + i, page.Find("#load-message-list").TextContent), TimeSpan.FromSeconds(20));
+            }
+
+            await page.InvokeAsync(() => page.Find("#create-new-message").Click());
+
+            Assert.Empty(page.FindAll("#ncm-body"));
+            Assert.Equal(CyveZo.Content.Resource.NewMessageText, context.Services.GetRequiredService<PaidFeaturegateService>().PaidGateFeature);
         }
     }
 }
