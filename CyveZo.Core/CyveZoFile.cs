@@ -205,7 +205,8 @@ namespace CyveZo.Core
         }
 
         /// <summary>
-        /// Tells whether the identity opens the file, reading the header only.
+        /// Tells whether the identity opens the file, reading the header only; a header that
+        /// cannot be read throws FileOperationException with ErrorStatus.DataError.
         /// </summary>
         public bool CanOpen(Stream encryptedIn, LogOnIdentity identity)
         {
@@ -214,7 +215,7 @@ namespace CyveZo.Core
                 CryptographicOperations.ZeroMemory(OpenFileKey(encryptedIn, identity, out _));
                 return true;
             }
-            catch (FileOperationException)
+            catch (FileOperationException ex) when (ex.ErrorStatus == ErrorStatus.InvalidKey)
             {
                 return false;
             }
