@@ -172,6 +172,7 @@ namespace CyveZo.Core.UI.ViewModel
         /// </summary>
         private async Task<bool> SignUpWhenNewAsync(EmailAddress email)
         {
+            TypeResolve.New<CyveZoOnlineState>().IsOnline = TypeResolve.New<IInternetState>().Connected;
             AccountStatus status;
             try
             {

@@ -30,6 +30,7 @@ namespace CyveZo.Tests.App
             RuntimeEnvironment.RegisterTypeFactories();
             Resolve.RegisterTypeFactories(_folder, Array.Empty<System.Reflection.Assembly>());
             TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+            TypeMap.Register.Singleton<IInternetState>(() => new InternetState());
             TypeMap.Register.Singleton<ICache>(() => new ItemCache());
             TypeMap.Register.Singleton(() => new FileLocker());
             TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new DataStore(Path.Combine(_folder, "UserProfiles.txt"))));
