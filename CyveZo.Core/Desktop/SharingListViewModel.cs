@@ -175,7 +175,7 @@ namespace CyveZo.Core.UI.ViewModel
             try
             {
                 AccountStatus status = await email.GetValidEmailAccountStatusAsync(_identity);
-                NewKeyShareStatus = status == AccountStatus.None ? AccountStatus.Unknown : status == AccountStatus.Unknown ? AccountStatus.Deleted : status;
+                NewKeyShareStatus = status == AccountStatus.None || status == AccountStatus.CannotVerify ? AccountStatus.Unknown : status == AccountStatus.Unknown ? AccountStatus.Deleted : status;
             }
             catch (ApiException)
             {

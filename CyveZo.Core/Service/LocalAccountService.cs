@@ -35,12 +35,13 @@ namespace CyveZo.Core.Service
         }
 
         /// <summary>
-        /// LocalOnly for an account kept on this device, else Unknown.
+        /// LocalOnly for an account kept on this device, else CannotVerify: only the account server
+        /// knows.
         /// </summary>
         public Task<AccountStatus> StatusAsync(EmailAddress email)
         {
             LocalStore<UserAccount> store = new LocalStore<UserAccount>(new LogOnIdentity(email, Passphrase.Empty), _workFolder, AccountName);
-            return Task.FromResult(store.Exists ? AccountStatus.LocalOnly : AccountStatus.Unknown);
+            return Task.FromResult(store.Exists ? AccountStatus.LocalOnly : AccountStatus.CannotVerify);
         }
 
         /// <summary>

@@ -87,6 +87,31 @@ namespace CyveZo.Tests.Mobile
             Assert.Single(_popups);
         }
 
+        [Fact]
+        public async Task AnAddressThatTheServerCannotBeAskedAboutIsToldOfTheMissingConnection()
+        {
+            RegistrationViewModel registration = new RegistrationViewModel(new RegisterViewModel()) { Email = Guid.NewGuid().ToString("N") + "@example.test" };
+            try
+            {
+                AccountsAt(new Uri("http://127.0.0.1:1/"));
+                await registration.RegisterEmail();
+            }
+            finally
+            {
+                AccountsAt(_app.BaseUrl);
+            }
+
+            Assert.False(registration.AccountCreationInitiated);
+            Assert.Equal(new[] { CyveZo.Content.Resource.MessageErrorTitle }, _popups);
+        }
+
+        private void AccountsAt(Uri server)
+        {
+            TypeMap.Register.New<LogOnIdentity, IAccountService>(identity => new DeviceAccountService(
+                new LocalAccountService(identity, new CyveZo.Mono.DataContainer(_app.Folder)),
+                new ApiAccountService(new CyveZo.Api.CyveZoApiClient(identity.ToRestIdentity(), server, TimeSpan.FromSeconds(20)))));
+        }
+
         private sealed class Online : IInternetState
         {
             public bool Connected => true;
