@@ -186,6 +186,27 @@ namespace CyveZo.Tests.MacOS
             await AssertEncryptedForSignedInUser(clear);
         }
 
+        /// <summary>
+        /// The picker answers with the file to encrypt, whose encrypted name is taken; the other
+        /// name is asked in the save dialog, which the stand-in cancels.
+        /// </summary>
+        [Fact]
+        public async Task AnEncryptedNameTakenIsAskedInTheSaveDialogAndNoFileIsLost()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            string clear = ClearFile("taken.txt");
+            File.WriteAllText(CyveZoFile.MakeCyveZoFileName(clear), "kept");
+            Environment.SetEnvironmentVariable("UIDOCUMENTPICKER_PATHS", clear);
+
+            Launch();
+            await SignInAsync(user);
+            await AxCServiceProvider.GetService<CyveZo.App.Shared.Desktop.ViewModels.Home.ActionsViewModel>().SecureFile(new MouseEventArgs());
+            TypeResolve.New<IProgressBackground>().WaitForIdle();
+
+            Assert.Equal("secret text", File.ReadAllText(clear));
+            Assert.Equal("kept", File.ReadAllText(CyveZoFile.MakeCyveZoFileName(clear)));
+        }
+
         [Fact]
         public async Task TheHomePagesDecryptDecryptsEveryFileChosenInThePicker()
         {

@@ -161,6 +161,8 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
             switch (e.FileSelectionType)
             {
                 case FileSelectionType.SaveAs:
+                case FileSelectionType.SaveEncryptedAs:
+                case FileSelectionType.SaveDecryptedAs:
                 case FileSelectionType.BackupAs:
                     await HandleSaveAsFileSelection(e);
                     break;
