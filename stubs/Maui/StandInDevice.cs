@@ -1,5 +1,5 @@
 // Stands in for the device facts MAUI Essentials reads from a native host (device info, app info, app package files, secure storage,
-// the system browser, the clipboard), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
+// the system browser and launcher, the clipboard), which throw on plain net10.0: the device is this machine, the app package is the app's folder.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
@@ -20,6 +20,7 @@ public static class StandInDevice
         SetCurrent(typeof(AppInfo), "SetCurrent", new StandInAppInfo());
         SetCurrent(typeof(FileSystem), "SetCurrent", new StandInFileSystem());
         SetCurrent(typeof(Browser), "SetDefault", new StandInBrowser());
+        SetCurrent(typeof(Launcher), "SetDefault", new StandInLauncher());
         SetCurrent(typeof(SecureStorage), "SetDefault", new StandInSecureStorage());
         InstallClipboard();
     }
@@ -170,6 +171,22 @@ public static class StandInDevice
         public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
         {
             Console.WriteLine($"[Browser] {uri}");
+            return Task.FromResult(false);
+        }
+    }
+
+    /// <summary>No program is here to open an address with: the address is written to the output and reported as not opened.</summary>
+    private sealed class StandInLauncher : ILauncher
+    {
+        public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(false);
+
+        public Task<bool> OpenAsync(Uri uri) => TryOpenAsync(uri);
+
+        public Task<bool> OpenAsync(OpenFileRequest request) => TryOpenAsync(new Uri(request.File.FullPath));
+
+        public Task<bool> TryOpenAsync(Uri uri)
+        {
+            Console.WriteLine($"[Launcher] {uri}");
             return Task.FromResult(false);
         }
     }

@@ -10,6 +10,7 @@ using CyveZo.App.Shared.Desktop.ViewModels;
 using CyveZo.App.Shared.Helpers;
 using CyveZo.App.Shared.Services;
 using CyveZo.App.Shared.ViewModels;
+using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.Utility.View;
 using CyveZo.App.Windows.Components.Pages;
@@ -205,6 +206,40 @@ namespace CyveZo.Tests.MacOS
 
             Assert.Equal("secret text", File.ReadAllText(clear));
             Assert.Equal("kept", File.ReadAllText(CyveZoFile.MakeCyveZoFileName(clear)));
+        }
+
+        [Fact]
+        public async Task ThePasswordManagerOpensTheWebAddressOfALogin()
+        {
+            string user = await _app.CreateAccountAsync("pw");
+            AppDelegate appDelegate = Launch();
+            await SignInAsync(user);
+            SecretService secretService = AxCServiceProvider.GetService<SecretService>();
+            secretService.SecretType = SecretType.Password;
+            NewSecretViewModel newSecret = new NewSecretViewModel(secretService);
+            newSecret.Secret!.Password.SecretDesc = "Mail";
+            newSecret.Secret.Password.SecretValue = "mail-pass";
+            newSecret.Secret.Password.Url = "www.mail.example";
+            Assert.True(await newSecret.SaveSecretAsync());
+            using BunitContext context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            context.Services.AddFallbackServiceProvider(appDelegate.Services);
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> page = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
+            page.WaitForElement("li.pmx-row", TimeSpan.FromSeconds(20)).Click();
+
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                page.WaitForElement("a.pmx-input").Click();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("[Launcher] https://www.mail.example/", output.ToString());
         }
 
         [Fact]
