@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Api;
+using CyveZo.Common;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.IO;
 using CyveZo.Core.Service;
@@ -148,6 +149,9 @@ namespace CyveZo.Core.UI.ViewModel
             {
                 return false;
             }
+            // Each attempt asks the account server again when the network is up: a call that
+            // failed before left the application offline.
+            TypeResolve.New<CyveZoOnlineState>().IsOnline = TypeResolve.New<IInternetState>().Connected;
             try
             {
                 await TypeResolve.New<LogOnIdentity, IAccountService>(Identity).Refresh().AccountAsync().ConfigureAwait(false);

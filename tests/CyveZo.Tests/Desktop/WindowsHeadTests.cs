@@ -1,5 +1,7 @@
 using Bunit;
+using CyveZo.Abstractions;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.Common;
 using CyveZo.App.Windows.Components.Pages;
 using CyveZo.Core;
 using CyveZo.Tests.App;
@@ -38,6 +40,25 @@ namespace CyveZo.Tests.Desktop
 
             page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
             Assert.True(Resolve.KnownIdentities.IsLoggedOn);
+        }
+
+        [Fact]
+        public async Task SigningInAfterTheServerWasOutOfReachAsksItAgain()
+        {
+            string user = await _app.CreateAccountAsync("Secret#Pass123");
+            CyveZo.App.Windows.Program.RegisterTypeFactories(_app.Folder);
+            Resolve.UserSettings.RestApiBaseUrl = _app.BaseUrl;
+            TypeResolve.New<CyveZoOnlineState>().IsOffline = true;
+            CyveZo.App.Windows.Program.StartSignIn();
+            using BunitContext context = new WindowsHeadContext();
+
+            IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
+            page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
+            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.Find("form").Submit();
+
+            page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
+            Assert.True(TypeResolve.New<CyveZoOnlineState>().IsOnline);
         }
 
         [Fact]

@@ -95,6 +95,7 @@ public class Program
         TypeMap.Register.Singleton<IReport>(() => new Report(workFolderPath, 1000 * 1000));
         TypeMap.Register.Singleton<ICache>(() => new ItemCache());
         TypeMap.Register.Singleton(() => new CyveZoOnlineState());
+        TypeMap.Register.Singleton<IInternetState>(() => new InternetState());
         TypeMap.Register.Singleton<IProgressBackground>(() => new ProgressBackground());
         TypeMap.Register.Singleton(() => new FileLocker());
         TypeMap.Register.Singleton<IUserProfilesStore>(() => new UserProfilesStore(new Mono.DataStore(Path.Combine(workFolderPath, "UserProfiles.txt"))));
