@@ -253,17 +253,19 @@ namespace CyveZo.Core.BackgroundWork.Jobs
 
         /// <summary>
         /// Takes the other name saveAs tells for a file whose name is taken; false, with the
-        /// outcome, when there is no saveAs (the name is taken) or it cancels.
+        /// outcome, when there is no saveAs or the name told is taken too (the name is taken), or
+        /// it cancels.
         /// </summary>
         private static bool SavedAs(ref IDataStore file, Func<string, string?>? saveAs, out FileOperationContext refused)
         {
             string? other = saveAs?.Invoke(file.FullName);
-            refused = saveAs == null ? Failed(file, ErrorStatus.FileAlreadyExists) : new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled);
-            if (string.IsNullOrEmpty(other))
+            IDataStore chosen = string.IsNullOrEmpty(other) ? file : TypeResolve.New<string, IDataStore>(other);
+            refused = saveAs == null || chosen.IsAvailable ? Failed(chosen, ErrorStatus.FileAlreadyExists) : new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled);
+            if (string.IsNullOrEmpty(other) || chosen.IsAvailable)
             {
                 return false;
             }
-            file = TypeResolve.New<string, IDataStore>(other);
+            file = chosen;
             return true;
         }
 

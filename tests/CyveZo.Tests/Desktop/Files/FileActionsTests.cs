@@ -75,6 +75,25 @@ namespace CyveZo.Tests.Desktop.Files
         }
 
         [Fact]
+        public async Task AnEncryptedNameTakenAndAnsweredWithANameTakenTooLosesNoFile()
+        {
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("taken@example.test"), new Passphrase("taken passphrase")));
+            string folder = Directory.CreateDirectory(Path.Combine(_app.Folder, "Taken")).FullName;
+            string clear = Path.Combine(folder, "note.txt");
+            string taken = CyveZoFile.MakeCyveZoFileName(clear);
+            File.WriteAllText(clear, "clear");
+            File.WriteAllText(taken, "taken");
+            FileSelection dialog = TypeResolve.New<FileSelection>();
+
+            Task encrypting = TypeResolve.New<FileOperationViewModel>().EncryptFiles.ExecuteAsync(new[] { clear });
+            await WaitForAsync(() => dialog.Request != null);
+            dialog.Answer(clear);
+            await encrypting;
+
+            Assert.Equal(("clear", "taken"), (File.ReadAllText(clear), File.ReadAllText(taken)));
+        }
+
+        [Fact]
         public async Task AFileRenamedAnonymouslyStaysOnTheRecentFilesWhereItsNameIsRestored()
         {
             await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse("rename@example.test"), new Passphrase("rename passphrase")));
