@@ -53,8 +53,8 @@ public class SecureFilesViewModel
                 await operations.EncryptFiles.ExecuteAsync(copies.Keys.ToList());
                 foreach (KeyValuePair<string, FilePickerItemViewModel> copy in copies)
                 {
-                    ActiveFile? encrypted = Resolve.FileSystemState.FindActiveFileFromEncryptedPath(CyveZoFile.MakeCyveZoFileName(copy.Key));
-                    if (encrypted != null)
+                    ActiveFile? encrypted = Resolve.FileSystemState.ActiveFiles.FirstOrDefault(file => file.DecryptedFileInfo.FullName == copy.Key);
+                    if (encrypted != null && !File.Exists(copy.Key))
                     {
                         await provider.UpdateFile(copy.Value, encrypted);
                     }
