@@ -181,6 +181,30 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AnOwnFileOpenedBeforeASignOutIsNotShownAsSharedAfterTheNextSignIn()
+        {
+            string user = await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "own.txt");
+            File.WriteAllText(clear, "own");
+            string encrypted = await EncryptInTheAppsOwnPlaceAsync(clear);
+            await PickInTheAppsOwnPlaceAsync(FileOperationOption.OpenSecured, encrypted);
+            await WaitUntil(() => Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)?.IsDecrypted == true);
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+
+            Task signedOutAndIn = AxCServiceProvider.GetService<ProfileViewModel>().SignOut();
+            LogOnViewModel logOn = AxCServiceProvider.LogOnViewModel;
+            await WaitUntil(() => logOn.IsVisible);
+            logOn.LogOnAccountModel.UserEmail = user;
+            logOn.LogOnAccountModel.PasswordText = "pw";
+            logOn.PageResult = DialogResult.OK;
+            await signedOutAndIn;
+            RecentFilesViewModel recent = AxCServiceProvider.GetService<RecentFilesViewModel>();
+            await WaitUntil(() => recent.RecentFilesList.Any(f => f.FilePath == encrypted));
+
+            Assert.Empty(recent.RecentFilesList.Single(f => f.FilePath == encrypted).SharedWith);
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
