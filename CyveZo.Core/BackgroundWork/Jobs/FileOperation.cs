@@ -134,7 +134,7 @@ namespace CyveZo.Core.BackgroundWork.Jobs
             // A file already open is shown again from its copy, which may hold changes not yet
             // encrypted back; a second copy would leave the first unknown to the session.
             ActiveFile? open = _fileSystemState.FindActiveFileFromEncryptedPath(encryptedFile.FullName);
-            if (open != null && open.DecryptedFileInfo.IsAvailable && CanOpen(encryptedFile, identity))
+            if (open != null && open.IsDecrypted && open.DecryptedFileInfo.IsAvailable && CanOpen(encryptedFile, identity))
             {
                 return Launch(open.DecryptedFileInfo);
             }

@@ -205,6 +205,22 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task AFileOpenedAfterItsClearNameWasTakenAgainIsOpenedFromItsOwnCopy()
+        {
+            await StartAndSignInAsync();
+            string clear = Path.Combine(_testHome, "note.txt");
+            File.WriteAllText(clear, "encrypted note");
+            string encrypted = await EncryptInTheAppsOwnPlaceAsync(clear);
+            File.WriteAllText(clear, "another note");
+
+            await PickInTheAppsOwnPlaceAsync(FileOperationOption.OpenSecured, encrypted);
+
+            await WaitUntil(() => Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)?.IsDecrypted == true);
+            Environment.SetEnvironmentVariable("ANDROID_PICKER_PATHS", null);
+            Assert.Equal("encrypted note", File.ReadAllText(Resolve.FileSystemState.FindActiveFileFromEncryptedPath(encrypted)!.DecryptedFileInfo.FullName));
+        }
+
+        [Fact]
         public async Task AFilePickedOnACloudDriveIsEncryptedOnTheDrive()
         {
             await StartAndSignInAsync();
