@@ -259,9 +259,9 @@ namespace CyveZo.Core.BackgroundWork.Jobs
         private static bool SavedAs(ref IDataStore file, Func<string, string?>? saveAs, out FileOperationContext refused)
         {
             string? other = saveAs?.Invoke(file.FullName);
-            IDataStore chosen = string.IsNullOrEmpty(other) ? file : TypeResolve.New<string, IDataStore>(other);
-            refused = saveAs == null || chosen.IsAvailable ? Failed(chosen, ErrorStatus.FileAlreadyExists) : new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled);
-            if (string.IsNullOrEmpty(other) || chosen.IsAvailable)
+            IDataStore? chosen = string.IsNullOrEmpty(other) ? null : TypeResolve.New<string, IDataStore>(other);
+            refused = saveAs == null || chosen?.IsAvailable == true ? Failed(chosen ?? file, ErrorStatus.FileAlreadyExists) : new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Canceled);
+            if (chosen == null || chosen.IsAvailable)
             {
                 return false;
             }
