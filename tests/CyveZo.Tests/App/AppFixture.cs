@@ -6,6 +6,7 @@ using CyveZo.Core;
 using CyveZo.Core.UI;
 using CyveZo.Core.UI.User;
 using CyveZo.Core.Crypto;
+using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.Runtime;
 using CyveZo.Core.Service;
 using CyveZo.Mono;
@@ -63,6 +64,22 @@ namespace CyveZo.Tests.App
             await new CyveZoApiClient(new RestIdentity(string.Empty, string.Empty), BaseUrl, TimeSpan.FromSeconds(20)).PostAllAccountsUserAsync(user, CultureInfo.InvariantCulture, string.Empty);
             await new CyveZoApiClient(new RestIdentity(user, passphrase), BaseUrl, TimeSpan.FromSeconds(20)).PutAllAccountsUserPasswordAsync(Store.SentCode(user));
             return user;
+        }
+
+        /// <summary>
+        /// A new account signed in with a new key pair, which this device knows as its public key.
+        /// </summary>
+        public async Task<LogOnIdentity> SignInWithKeyPairAsync()
+        {
+            string user = await CreateAccountAsync("passphrase");
+            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse(user), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(2048));
+            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
+            {
+                knownPublicKeys.AddOrReplace(new UserPublicKey(keyPair.UserEmail, keyPair.KeyPair.PublicKey));
+            }
+            LogOnIdentity identity = new LogOnIdentity(new[] { keyPair }, new Passphrase("passphrase"));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            return identity;
         }
 
         /// <summary>

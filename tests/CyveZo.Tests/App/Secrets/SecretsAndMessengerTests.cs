@@ -9,7 +9,6 @@ using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.IO;
 using CyveZo.Core.SecuredMessenger;
 using CyveZo.Core.Service;
@@ -41,22 +40,6 @@ namespace CyveZo.Tests.App.Secrets
             TypeMap.Register.Singleton<CyveZo.App.Entitlement.Contracts.IFeatureUsageProvider>(() => new CyveZo.App.Entitlement.Entitlement.FeatureUsageProvider());
         }
 
-        /// <summary>
-        /// A new account signed in with a new key pair, which this device knows as its public key.
-        /// </summary>
-        private async Task<LogOnIdentity> SignInAsync()
-        {
-            string user = await _app.CreateAccountAsync("passphrase");
-            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse(user), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(2048));
-            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
-            {
-                knownPublicKeys.AddOrReplace(new UserPublicKey(keyPair.UserEmail, keyPair.KeyPair.PublicKey));
-            }
-            LogOnIdentity identity = new LogOnIdentity(new[] { keyPair }, new Passphrase("passphrase"));
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
-            return identity;
-        }
-
         private static async Task<bool> AddPasswordAsync(SecretService secretService, string description, string password)
         {
             secretService.SecretType = SecretType.Password;
@@ -69,7 +52,7 @@ namespace CyveZo.Tests.App.Secrets
         [Fact]
         public async Task ANewPasswordReachesTheServerEncryptedAndIsListed()
         {
-            LogOnIdentity identity = await SignInAsync();
+            LogOnIdentity identity = await _app.SignInWithKeyPairAsync();
             SecretService secretService = new SecretService();
 
             Assert.True(await AddPasswordAsync(secretService, "Mail", "s3cret-value"));
@@ -89,7 +72,7 @@ namespace CyveZo.Tests.App.Secrets
         [Fact]
         public async Task AnEditedSecretIsSavedAndTheCurrentSecretChangesOnlyAfterTheSave()
         {
-            await SignInAsync();
+            await _app.SignInWithKeyPairAsync();
             SecretService secretService = new SecretService();
             Assert.True(await AddPasswordAsync(secretService, "Bank", "old password"));
             SecretsListViewModel list = new SecretsListViewModel(secretService);
@@ -109,8 +92,8 @@ namespace CyveZo.Tests.App.Secrets
         [Fact]
         public async Task ASharedSecretOpensForTheUserItIsSharedWithInTheSharedList()
         {
-            LogOnIdentity other = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity other = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             SecretService secretService = new SecretService();
             Assert.True(await AddPasswordAsync(secretService, "Team wifi", "wifi password"));
             SecretsListViewModel list = new SecretsListViewModel(secretService);
@@ -133,7 +116,7 @@ namespace CyveZo.Tests.App.Secrets
         [Fact]
         public async Task TheFreePlanKeepsSixEntriesAndRefusesTheSeventh()
         {
-            await SignInAsync();
+            await _app.SignInWithKeyPairAsync();
             SecretService secretService = new SecretService();
             for (int i = 0; i < ViewModelHelper.FreeSecretsLimit; i++)
             {
@@ -151,8 +134,8 @@ namespace CyveZo.Tests.App.Secrets
         [Fact]
         public async Task AMessageToBeSeenOnceIsReadByItsReceiverAndThenGoneFromTheInbox()
         {
-            LogOnIdentity receiver = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             ManageSecMsgrViewModel senderMessenger = new ManageSecMsgrViewModel(new NewSecMsgrViewModel());
             senderMessenger.ComposeNewMessage();
             NewSecMsgrViewModel message = senderMessenger.NewSecMsgrViewModel;

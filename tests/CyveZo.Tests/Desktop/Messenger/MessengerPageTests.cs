@@ -4,7 +4,6 @@ using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Windows.Components.Pages.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.Service;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
@@ -30,19 +29,6 @@ namespace CyveZo.Tests.Desktop.Messenger
             Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
         }
 
-        private async Task<LogOnIdentity> SignInAsync()
-        {
-            string user = await _app.CreateAccountAsync("passphrase");
-            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse(user), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(2048));
-            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
-            {
-                knownPublicKeys.AddOrReplace(new UserPublicKey(keyPair.UserEmail, keyPair.KeyPair.PublicKey));
-            }
-            LogOnIdentity identity = new LogOnIdentity(new[] { keyPair }, new Passphrase("passphrase"));
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
-            return identity;
-        }
-
         private static Task WriteAsync(IRenderedComponent<_Messages> page, string to, string text) => page.InvokeAsync(() =>
         {
             page.Find("#create-new-message").Click();
@@ -55,8 +41,8 @@ namespace CyveZo.Tests.Desktop.Messenger
         [Fact]
         public async Task AMessageSentFromTheSentTabIsListedThere()
         {
-            LogOnIdentity receiver = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             using BunitContext context = new WindowsHeadContext();
             IRenderedComponent<_Messages> page = context.Render<_Messages>();
             await page.InvokeAsync(() => page.Find(".act-tab:nth-child(2)").Click());
@@ -70,7 +56,7 @@ namespace CyveZo.Tests.Desktop.Messenger
         [Fact]
         public async Task AMessageToAnAddressWithoutAnAccountTellsWhyItIsNotSent()
         {
-            await SignInAsync();
+            await _app.SignInWithKeyPairAsync();
             using BunitContext context = new WindowsHeadContext();
             IRenderedComponent<_Messages> page = context.Render<_Messages>();
 
@@ -82,8 +68,8 @@ namespace CyveZo.Tests.Desktop.Messenger
         [Fact]
         public async Task TheFreePlansThirdMessageOfTheSessionIsItsLast()
         {
-            LogOnIdentity receiver = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             using BunitContext context = new WindowsHeadContext();
             IRenderedComponent<_Messages> page = context.Render<_Messages>();
             for (int i = 1; i <= 3; ++i)

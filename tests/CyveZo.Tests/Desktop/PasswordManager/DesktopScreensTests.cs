@@ -14,7 +14,6 @@ using CyveZo.App.Shared.ViewModels.Secret;
 using CyveZo.App.Shared.ViewModels.SecuredMessenger;
 using CyveZo.Core;
 using CyveZo.Core.Crypto;
-using CyveZo.Core.Crypto.Asymmetric;
 using CyveZo.Core.IO;
 using CyveZo.Core.Service;
 using CyveZo.Core.Service.Secrets;
@@ -43,19 +42,6 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             Resolve.UserSettings.RestApiBaseUrl = app.BaseUrl;
         }
 
-        private async Task<LogOnIdentity> SignInAsync()
-        {
-            string user = await _app.CreateAccountAsync("passphrase");
-            UserKeyPair keyPair = new UserKeyPair(EmailAddress.Parse(user), DateTime.UtcNow, TypeResolve.New<IAsymmetricFactory>().CreateKeyPair(2048));
-            using (KnownPublicKeys knownPublicKeys = TypeResolve.New<KnownPublicKeys>())
-            {
-                knownPublicKeys.AddOrReplace(new UserPublicKey(keyPair.UserEmail, keyPair.KeyPair.PublicKey));
-            }
-            LogOnIdentity identity = new LogOnIdentity(new[] { keyPair }, new Passphrase("passphrase"));
-            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
-            return identity;
-        }
-
         private static BunitContext NewContext()
         {
             BunitContext context = new BunitContext();
@@ -67,7 +53,7 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         [Fact]
         public async Task AFreeAccountSeesItsPasswordLimitOnThePasswordManager()
         {
-            await SignInAsync();
+            await _app.SignInWithKeyPairAsync();
             using BunitContext context = NewContext();
 
             IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> page = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
@@ -78,8 +64,8 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         [Fact]
         public async Task APasswordSharedFromTheDetailPaneIsListedForTheOtherAccount()
         {
-            LogOnIdentity receiver = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             using BunitContext context = NewContext();
             SecretService secretService = context.Services.GetRequiredService<SecretService>();
             secretService.SecretType = SecretType.Password;
@@ -107,8 +93,8 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         [Fact]
         public async Task AMessageFromOneAccountIsListedAndReadByTheOther()
         {
-            LogOnIdentity receiver = await SignInAsync();
-            await SignInAsync();
+            LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
+            await _app.SignInWithKeyPairAsync();
             ManageSecMsgrViewModel sender = new ManageSecMsgrViewModel(new NewSecMsgrViewModel());
             sender.ComposeNewMessage();
             NewSecMsgrViewModel message = sender.NewSecMsgrViewModel;
