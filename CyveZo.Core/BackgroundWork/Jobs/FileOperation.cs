@@ -69,10 +69,10 @@ namespace CyveZo.Core.BackgroundWork.Jobs
                 DeleteIfThere(encryptedFile);
                 return new FileOperationContext(clearFile.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
             }
-            Wipe(clearFile);
+            FileOperationContext wiped = WipeFile(clearFile);
             ActiveFileProperties properties = new ActiveFileProperties(TypeResolve.New<INow>().Utc, encryptedFile.LastWriteTimeUtc, CyveZoFile.CryptoId);
             _fileSystemState.Add(new ActiveFile(encryptedFile, clearFile, ActiveFileStatus.NotDecrypted, properties, recipients?.Any(r => !r.Email.Equals(identity.UserEmail)) ?? false, identity));
-            return new FileOperationContext(encryptedFile.FullName, string.Empty, ErrorStatus.Success);
+            return wiped.ErrorStatus == ErrorStatus.Success ? new FileOperationContext(encryptedFile.FullName, string.Empty, ErrorStatus.Success) : wiped;
         }
 
         /// <summary>
@@ -242,7 +242,14 @@ namespace CyveZo.Core.BackgroundWork.Jobs
             {
                 return Failed(file, ErrorStatus.FileLocked);
             }
-            Wipe(file);
+            try
+            {
+                Wipe(file);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return new FileOperationContext(file.FullName, ex.Message, ErrorStatus.Exception);
+            }
             return new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Success);
         }
 
