@@ -201,9 +201,9 @@ namespace CyveZo.Core.UI.ViewModel
                     }
                     return new FileOperationContext(renamed.FullName, string.Empty, ErrorStatus.Success);
                 }
-                catch (FileOperationException foe)
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
                 {
-                    return new FileOperationContext(file.FullName, foe.Message, foe.ErrorStatus);
+                    return new FileOperationContext(file.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
                 }
             });
         }
@@ -252,7 +252,7 @@ namespace CyveZo.Core.UI.ViewModel
                 }
                 return new FileOperationContext(file.FullName, string.Empty, ErrorStatus.Success);
             }
-            catch (Exception ex) when (ex is IOException || ex is FileOperationException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is FileOperationException)
             {
                 return new FileOperationContext(file.FullName, ex.Message, ex is FileOperationException foe ? foe.ErrorStatus : ErrorStatus.Exception);
             }

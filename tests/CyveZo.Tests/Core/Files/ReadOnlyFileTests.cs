@@ -18,11 +18,11 @@ namespace CyveZo.Tests.Core.Files
     /// registrations and dialogs.
     /// </summary>
     [Collection("App")]
-    public class UndeletableFileTests : IClassFixture<AppFixture>
+    public class ReadOnlyFileTests : IClassFixture<AppFixture>
     {
         private readonly AppFixture _app;
 
-        public UndeletableFileTests(AppFixture app)
+        public ReadOnlyFileTests(AppFixture app)
         {
             _app = app;
             CyveZo.App.Windows.Program.RegisterTypeFactories(app.Folder);
@@ -82,6 +82,57 @@ namespace CyveZo.Tests.Core.Files
                 Immutable(file, false);
                 await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
             }
+        }
+
+        [Fact]
+        public async Task UpgradingAReadOnlyFileTellsWhy()
+        {
+            string file = await EncryptedFileAsync("ReadOnlyUpgrade");
+            Immutable(file, true);
+            try
+            {
+                await TypeResolve.New<FileOperationViewModel>().AsyncEncryptionUpgrade.ExecuteAsync(new[] { file }).WaitAsync(TimeSpan.FromSeconds(20));
+
+                Assert.StartsWith(file + ": ", TypeResolve.New<LogOnViewModel>().GlobalViewModel.MessageText);
+                TypeResolve.New<GlobalDialogViewModel>().Button_OkClicked();
+            }
+            finally
+            {
+                Immutable(file, false);
+                await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+            }
+        }
+
+        [Fact]
+        public async Task RenamingAFileInAReadOnlyFolderTellsWhy()
+        {
+            string file = await EncryptedFileAsync("ReadOnlyRename");
+            Immutable(Path.GetDirectoryName(file)!, true);
+            try
+            {
+                await TypeResolve.New<FileOperationViewModel>().RandomRenameFiles.ExecuteAsync(new[] { file }).WaitAsync(TimeSpan.FromSeconds(20));
+
+                Assert.StartsWith(file + ": ", TypeResolve.New<LogOnViewModel>().GlobalViewModel.MessageText);
+                TypeResolve.New<GlobalDialogViewModel>().Button_OkClicked();
+            }
+            finally
+            {
+                Immutable(Path.GetDirectoryName(file)!, false);
+                await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
+            }
+        }
+
+        /// <summary>
+        /// An encrypted file in a folder of its own, for the identity then signed in.
+        /// </summary>
+        private async Task<string> EncryptedFileAsync(string folder)
+        {
+            LogOnIdentity identity = new LogOnIdentity(EmailAddress.Parse("readonly@example.test"), new Passphrase("readonly passphrase"));
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(_app.Folder, folder)).FullName, "kept" + CyveZoFile.Extension);
+            File.WriteAllBytes(file, new CyveZoFile().Encrypt(new byte[] { 1, 2, 3 }, "kept.bin", identity));
+            await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity);
+            TypeResolve.New<LogOnViewModel>().GlobalViewModel = new GlobalPopupViewModel();
+            return file;
         }
 
         private static void Immutable(string path, bool on)
