@@ -48,7 +48,8 @@ namespace CyveZo.Core.UI
             long done = Interlocked.Add(ref _count, count);
             long total = Interlocked.Read(ref _total);
             int percent = total <= 0 ? 0 : (int)Math.Min(100, done * 100 / total);
-            Progressing?.Invoke(this, new ProgressEventArgs(percent, Display));
+            // The views bound here are told on the user interface's thread.
+            Resolve.UIThread.SendTo(() => Progressing?.Invoke(this, new ProgressEventArgs(percent, Display)));
         }
     }
 }
