@@ -45,13 +45,18 @@ namespace CyveZo.Core.Ipc
 
         private async Task ListenAsync(CancellationToken cancellationToken)
         {
+            NamedPipeServerStream? next = null;
             while (!cancellationToken.IsCancellationRequested)
             {
-                using (NamedPipeServerStream server = new NamedPipeServerStream(_pipeName, PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+                using (NamedPipeServerStream server = next ?? new NamedPipeServerStream(_pipeName, PipeDirection.In, 2, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
                 {
+                    next = null;
                     try
                     {
                         await server.WaitForConnectionAsync(cancellationToken).ConfigureAwait(false);
+                        // The next one listens before this one closes: a caller that comes meanwhile
+                        // is kept for it, not dropped with this one.
+                        next = new NamedPipeServerStream(_pipeName, PipeDirection.In, 2, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
                         using (StreamReader reader = new StreamReader(server))
                         {
                             string? line = await reader.ReadLineAsync(cancellationToken).ConfigureAwait(false);
@@ -64,7 +69,7 @@ namespace CyveZo.Core.Ipc
                     }
                     catch (OperationCanceledException)
                     {
-                        return;
+                        break;
                     }
                     catch (Exception ex) when (ex is IOException || ex is JsonException)
                     {
@@ -72,6 +77,7 @@ namespace CyveZo.Core.Ipc
                     }
                 }
             }
+            next?.Dispose();
         }
 
         public bool Call(CommandVerb verb, IEnumerable<string> arguments)
