@@ -282,7 +282,7 @@ public class Program
         services.AddSingleton<ViewSecretViewModel>();
         services.AddSingleton<EditSecretViewModel>();
         services.AddSingleton<NewSecretViewModel>();
-        services.AddSingleton<SecretsListViewModel>();
+        services.AddTransient<SecretsListViewModel>();
         services.AddSingleton(_ => TypeResolve.New<IStatusAlertService>());
         services.AddSingleton<CopyToClipboardUtility>();
         services.AddSingleton<NewSecMsgrViewModel>();

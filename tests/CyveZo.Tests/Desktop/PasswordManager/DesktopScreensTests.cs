@@ -62,6 +62,27 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         }
 
         [Fact]
+        public async Task ThePasswordManagerOpensAgainOnTheOwnEntriesItShowsAsChosen()
+        {
+            await _app.SignInWithKeyPairAsync();
+            using BunitContext context = NewContext();
+            SecretService secretService = context.Services.GetRequiredService<SecretService>();
+            secretService.SecretType = SecretType.Password;
+            NewSecretViewModel newSecret = new NewSecretViewModel(secretService);
+            newSecret.Secret!.Password.SecretDesc = "Mailbox";
+            newSecret.Secret.Password.SecretValue = "mail-pass";
+            Assert.True(await newSecret.SaveSecretAsync());
+
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> first = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
+            first.WaitForAssertion(() => Assert.Contains("Mailbox", first.Find(".pmx-row-title").TextContent), TimeSpan.FromSeconds(20));
+            first.FindAll(".pmx-scope-tab")[1].Click();
+            first.WaitForAssertion(() => Assert.Empty(first.FindAll(".pmx-row-title")), TimeSpan.FromSeconds(20));
+
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> again = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
+            again.WaitForAssertion(() => Assert.Contains("Mailbox", again.Find(".pmx-row-title").TextContent), TimeSpan.FromSeconds(20));
+        }
+
+        [Fact]
         public async Task APasswordSharedFromTheDetailPaneIsListedForTheOtherAccount()
         {
             LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
