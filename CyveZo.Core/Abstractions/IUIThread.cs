@@ -8,6 +8,8 @@ namespace CyveZo.Abstractions
     /// </summary>
     public interface IUIThread
     {
+        bool IsOn { get; }
+
         /// <summary>
         /// Runs the action on the user interface thread and waits for it.
         /// </summary>
@@ -22,6 +24,11 @@ namespace CyveZo.Abstractions
         /// Queues the action on the user interface thread and returns at once.
         /// </summary>
         void PostTo(Action action);
+
+        /// <summary>
+        /// Lets the user interface thread handle the events waiting for it.
+        /// </summary>
+        void Yield();
 
         void ExitApplication();
     }

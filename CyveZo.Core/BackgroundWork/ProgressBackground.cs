@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using CyveZo.Abstractions;
 
 namespace CyveZo.Core.UI
 {
@@ -44,8 +45,18 @@ namespace CyveZo.Core.UI
             }
         }
 
+        /// <summary>
+        /// On the user interface thread the waiting lets its events through: the work's end
+        /// (progress, recent files, completion) is told there.
+        /// </summary>
         public void WaitForIdle()
         {
+            IUIThread uiThread = Resolve.UIThread;
+            while (uiThread.IsOn && Busy)
+            {
+                uiThread.Yield();
+                Thread.Sleep(10);
+            }
             lock (_idleLock)
             {
                 while (Busy)
