@@ -157,18 +157,19 @@ document.addEventListener("click", function () {
 });
 
 // The header's dropdowns (settings, notifications, account) and their side popups: a click on
-// "<name>-click-action" shows or hides "<name>-popup"; one on "<name>-button-action" shows
-// "<name>-side-popup" (or "<name>-popup") beside it; a click outside every popup hides them.
+// "<name>-click-action" (or the sign-in page's "<name>-action-btn") shows or hides "<name>-popup";
+// one on "<name>-button-action" shows "<name>-side-popup" (or "<name>-popup") beside it; a click
+// outside every popup hides them.
 document.addEventListener("click", function (event) {
     var target = event.target.closest ? event.target : event.target.parentElement;
-    var dropdown = target.closest("[id$='-dropdown-click-action']");
+    var dropdown = target.closest("[id$='-dropdown-click-action'], [id$='-dropdown-action-btn']");
     var side = target.closest("[id$='-button-action']");
     var popups = document.querySelectorAll("[id$='-dropdown-popup'], [id$='-side-popup'], #key-management-popup");
     var inPopup = Array.prototype.some.call(popups, function (popup) { return popup.contains(target); });
     popups.forEach(function (popup) {
         var isSide = !/-dropdown-popup$/.test(popup.id);
         if (dropdown) {
-            var open = popup.id === dropdown.id.replace("-click-action", "-popup") && popup.style.display === "none";
+            var open = popup.id === dropdown.id.replace(/-(click-action|action-btn)$/, "-popup") && popup.style.display === "none";
             popup.style.display = open ? "block" : "none";
         } else if (side && isSide) {
             var name = side.id.replace("-button-action", "");
