@@ -11,9 +11,10 @@ using Xunit;
 namespace CyveZo.Tests.DesktopXwt
 {
     /// <summary>
-    /// The window's progress bars of file work: shown on the window's thread (several files
+    /// File work and the window's thread: its progress bars are shown there (several files
     /// encrypted at once, as a second start's --encrypt asks, showed them from the file work's
-    /// thread and GTK hung or ended the program).
+    /// thread and GTK hung or ended the program), and the shutdown (tray Exit, File Exit, --stop)
+    /// that waits there for the work lets the work's end through (the wait hung the window).
     /// </summary>
     public class ProgressTests : IClassFixture<AppFixture>
     {
@@ -27,19 +28,9 @@ namespace CyveZo.Tests.DesktopXwt
         [Fact]
         public void ProgressOfSeveralFilesIsShownOnTheWindowsThread()
         {
-            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
-            Gtk3Backends.Register();
-            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
-            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
-            // The window's thread, as the main window resolves it first.
-            TypeResolve.New<IUIThread>();
-            var identity = new LogOnIdentity(EmailAddress.Parse("progress@example.test"), new Passphrase("pw"));
-            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).GetAwaiter().GetResult();
             var files = new[] { "progress1.txt", "progress2.txt", "progress3.txt" }.Select(name => Path.Combine(_app.Folder, name)).ToList();
+            RootViewModel root = WindowWithBottomBar("progress@example.test");
             files.ForEach(file => File.WriteAllText(file, file));
-            var root = TypeResolve.New<RootViewModel>();
-            // The window's bottom bar makes its progress view the file work's background.
-            new BottomPanelControl(root);
             var progressView = (TasksProgressView)TypeResolve.New<IProgressBackground>();
             var threads = new List<int>();
             ((Xwt.Backends.IWidgetBackend)progressView.BackendHost.Backend).NativeWidget.Shown += (s, e) => threads.Add(Environment.CurrentManagedThreadId);
@@ -54,6 +45,48 @@ namespace CyveZo.Tests.DesktopXwt
             Assert.True(encrypting.IsCompleted);
             Assert.NotEmpty(threads);
             Assert.All(threads, thread => Assert.Equal(Environment.CurrentManagedThreadId, thread));
+        }
+
+        [Fact]
+        public void TheShutdownsWaitForFileWorkEndsOnTheWindowsThread()
+        {
+            List<string> files = new[] { "shutdown1.txt", "shutdown2.txt" }.Select(name => Path.Combine(_app.Folder, name)).ToList();
+            Thread window = new Thread(() =>
+            {
+                RootViewModel root = WindowWithBottomBar("shutdown@example.test");
+                files.ForEach(file => File.WriteAllText(file, file));
+
+                _ = root.FileOperationViewModel.EncryptFiles.ExecuteAsync(files);
+                while (!TypeResolve.New<IProgressBackground>().Busy)
+                {
+                    Xwt.Application.MainLoop.DispatchPendingEvents();
+                }
+                // As RootViewModel's shutdown waits before it encrypts pending files and exits.
+                TypeResolve.New<IProgressBackground>().WaitForIdle();
+            }) { IsBackground = true };
+
+            window.Start();
+
+            Assert.True(window.Join(TimeSpan.FromSeconds(30)));
+            Assert.All(files, file => Assert.True(File.Exists(Path.ChangeExtension(file, null) + "-txt.axx")));
+        }
+
+        /// <summary>
+        /// The Xwt head's registrations with the calling thread as the window's, a user signed in,
+        /// and the window's bottom bar, which makes its progress view the file work's background.
+        /// </summary>
+        private RootViewModel WindowWithBottomBar(string email)
+        {
+            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
+            Gtk3Backends.Register();
+            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
+            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
+            // The window's thread, as the main window resolves it first.
+            TypeResolve.New<IUIThread>();
+            Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(email), new Passphrase("pw"))).GetAwaiter().GetResult();
+            var root = TypeResolve.New<RootViewModel>();
+            new BottomPanelControl(root);
+            return root;
         }
     }
 }
