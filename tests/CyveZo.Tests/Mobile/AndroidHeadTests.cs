@@ -358,6 +358,19 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public async Task UpgradeNowOnTheHomeOfAFreeAccountOpensThePurchasePage()
+        {
+            await StartAndSignInAsync();
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<CyveZo.App.Mobile.Components.Routes> routes = context.Render<CyveZo.App.Mobile.Components.Routes>();
+            routes.WaitForAssertion(() => Assert.NotEmpty(routes.FindAll("button.upgrd-btn")), TimeSpan.FromSeconds(10));
+
+            routes.Find("button.upgrd-btn").Click();
+
+            routes.WaitForAssertion(() => Assert.Contains(CyveZo.Content.Resource.TermsOfUseLinkLabel, routes.Markup), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public async Task TheSignedInUsersNotificationsAreListed()
         {
             string user = await StartAndSignInAsync();
