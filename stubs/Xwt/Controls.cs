@@ -118,7 +118,7 @@ namespace Xwt
 
     /// <summary>
     /// A label drawn as a link; a click raises NavigateToUrl, and unless handled opens the Uri
-    /// with the desktop's handler.
+    /// (if it has one) with the desktop's handler.
     /// </summary>
     public class LinkLabel : Label
     {
@@ -127,11 +127,11 @@ namespace Xwt
 
         public LinkLabel()
         {
-            GtkLabel.ActivateLink += (o, e) =>
+            GtkLabel.ActivateLink += [GLib.ConnectBefore] (o, e) =>
             {
                 var args = new NavigateToUrlEventArgs(_uri);
                 NavigateToUrl?.Invoke(this, args);
-                e.RetVal = args.Handled;
+                e.RetVal = args.Handled || _uri == null;
             };
         }
 
@@ -168,7 +168,7 @@ namespace Xwt
         private void Update()
         {
             string escaped = System.Security.SecurityElement.Escape(_text);
-            GtkLabel.Markup = _uri == null ? escaped : "<a href=\"" + System.Security.SecurityElement.Escape(_uri.ToString()) + "\">" + escaped + "</a>";
+            GtkLabel.Markup = "<a href=\"" + System.Security.SecurityElement.Escape(_uri?.ToString() ?? string.Empty) + "\">" + escaped + "</a>";
         }
     }
 
