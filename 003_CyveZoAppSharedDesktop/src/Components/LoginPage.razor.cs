@@ -756,7 +756,7 @@ namespace CyveZo.App.Shared.Desktop.Components
 
         private void ForgetPassword_ButtonClicked(EventArgs e)
         {
-            BrowseUtility.RedirectToAccountWebUrl(Resource.PasswordResetHyperLink);
+            BrowseUtility.RedirectToAccountWebUrl(Content.Properties.Resources.PasswordResetHyperLink);
         }
 
         private void RedirectToTermsOfUse(EventArgs e)

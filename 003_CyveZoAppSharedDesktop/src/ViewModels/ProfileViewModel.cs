@@ -162,7 +162,7 @@ namespace CyveZo.App.Shared.Desktop.ViewModels
         /// </summary>
         public void ChangePassphraseMenuItem_Click(EventArgs e)
         {
-            BrowseUtility.RedirectToAccountWebUrl(Resource.PasswordResetHyperLink);
+            BrowseUtility.RedirectToAccountWebUrl(Content.Properties.Resources.PasswordResetHyperLink);
         }
 
         public void RedirectToMyCyveZoIDPage()

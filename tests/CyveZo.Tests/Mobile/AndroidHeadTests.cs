@@ -260,6 +260,28 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public void ForgotPasswordOnTheSignInPageOpensTheAccountSitesResetPage()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Pages.LoginPage> page = context.Render<CyveZo.App.Shared.Mobile.Components.Pages.LoginPage>();
+
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                page.FindAll("a.nav-link").Single(a => a.TextContent == "Forgot password?").Click();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("[Android] StartActivity: android.intent.action.VIEW https://account.vendor.example/en/Home/ResetPassword", output.ToString());
+        }
+
+        [Fact]
         public async Task AfterASignInTheCarouselOpensOnItsLastSlide()
         {
             await StartAndSignInAsync();

@@ -283,7 +283,7 @@ public class LoginPage : ComponentBase
 
     private void ForgetPassword_ButtonClicked(EventArgs e)
     {
-        BrowseUtility.RedirectToAccountWebUrl(CyveZo.Content.Resource.PasswordResetHyperLink);
+        BrowseUtility.RedirectToAccountWebUrl(CyveZo.Content.Properties.Resources.PasswordResetHyperLink);
     }
 
     private void RedirectToTermsOfUse(EventArgs e)
