@@ -35,6 +35,12 @@ namespace CyveZo.App.Entitlement.Entitlement
 
         private DateTime _lastSyncedUtc;
 
+        public FeatureUsageProvider()
+        {
+            // The password manager's meter is the user's own entries, counted by ViewModelHelper.
+            ViewModelHelper.OwnSecretsCountChanged += () => OnChange?.Invoke();
+        }
+
         public event Action? OnChange;
 
         public bool IsLoading { get; private set; } = true;

@@ -22,7 +22,12 @@ namespace CyveZo.App.Shared.Helpers
         /// </summary>
         private static LicensePolicy? _licensePolicy;
 
-        public static int OwnSecretsCount { get; private set; }
+        /// <summary>
+        /// Raised each time the count is set, fetched or counted.
+        /// </summary>
+        public static event Action? OwnSecretsCountChanged;
+
+        public static int OwnSecretsCount { get; private set { field = value; OwnSecretsCountChanged?.Invoke(); } }
 
         public static bool HasPaidSubscription => _licensePolicy?.Capabilities.Has(LicenseCapability.Premium) ?? false;
 

@@ -62,6 +62,25 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         }
 
         [Fact]
+        public async Task TheFreePlanBarCountsAnEntryAddedOnTheOpenPage()
+        {
+            await _app.SignInWithKeyPairAsync();
+            await ViewModelHelper.CheckFreeUserSecretsCountasync();
+            using BunitContext context = NewContext();
+
+            IRenderedComponent<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage> page = context.Render<CyveZo.App.Windows.Components.Pages.PasswordManager.PasswordManagerPage>();
+            page.WaitForAssertion(() => Assert.Equal("0 / 6", page.Find(".free-limit-bar strong").TextContent), TimeSpan.FromSeconds(20));
+            page.Find(".pmx-add-btn").Click();
+            page.WaitForElement(".pmx-picker-card", TimeSpan.FromSeconds(20));
+            page.FindAll(".pmx-picker-card")[2].Click();
+            page.FindAll(".pmx-detail-pane textarea")[0].Input("Wifi");
+            page.FindAll(".pmx-detail-pane textarea")[1].Input("router-pass");
+            page.Find(".pmx-detail-pane .pmx-btn--primary").Click();
+
+            page.WaitForAssertion(() => Assert.Equal("1 / 6", page.Find(".free-limit-bar strong").TextContent), TimeSpan.FromSeconds(20));
+        }
+
+        [Fact]
         public async Task ThePasswordManagerOpensAgainOnTheOwnEntriesItShowsAsChosen()
         {
             await _app.SignInWithKeyPairAsync();
