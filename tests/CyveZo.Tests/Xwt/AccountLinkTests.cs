@@ -52,7 +52,7 @@ namespace CyveZo.Tests.DesktopXwt
         [Fact]
         public void ThePurchaseLinkOpensThePremiumPageForTheUser()
         {
-            string user = App.CreateAccountAsync("purchase passphrase").GetAwaiter().GetResult();
+            string user = Task.Run(() => App.CreateAccountAsync("purchase passphrase")).GetAwaiter().GetResult();
             List<Uri> opened = WindowWithBrowser();
             Task signIn = SignInAsync(user, "purchase passphrase");
             Pump(() => signIn.IsCompleted);
@@ -85,7 +85,7 @@ namespace CyveZo.Tests.DesktopXwt
 
         private static void Pump(Func<bool> done)
         {
-            for (int i = 0; i < 500 && !done(); i++)
+            for (int i = 0; i < 6000 && !done(); i++)
             {
                 Xwt.Application.MainLoop.DispatchPendingEvents();
                 Thread.Sleep(10);

@@ -73,8 +73,9 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             page.Find(".pmx-add-btn").Click();
             page.WaitForElement(".pmx-picker-card", TimeSpan.FromSeconds(20));
             page.FindAll(".pmx-picker-card")[2].Click();
-            page.FindAll(".pmx-detail-pane textarea")[0].Input("Wifi");
-            page.FindAll(".pmx-detail-pane textarea")[1].Input("router-pass");
+            // The page renders again while the form loads, so each field is looked up anew until it takes the text.
+            page.WaitForAssertion(() => page.FindAll(".pmx-detail-pane textarea")[0].Input("Wifi"), TimeSpan.FromSeconds(20));
+            page.WaitForAssertion(() => page.FindAll(".pmx-detail-pane textarea")[1].Input("router-pass"), TimeSpan.FromSeconds(20));
             page.Find(".pmx-detail-pane .pmx-btn--primary").Click();
 
             page.WaitForAssertion(() => Assert.Equal("1 / 6", page.Find(".free-limit-bar strong").TextContent), TimeSpan.FromSeconds(20));
