@@ -4,7 +4,6 @@ using CyveZo.Core.UI;
 using CyveZo.Core.UI.ViewModel;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.Views;
-using CyveZo.DesktopXwt.XwtBackend.Gtk3;
 using CyveZo.Tests.App;
 using Xunit;
 
@@ -37,14 +36,14 @@ namespace CyveZo.Tests.DesktopXwt
                 Assert.NotEmpty(((IDataErrorInfo)viewModel)["PasswordText"]);
             }
             var link = (Gtk.Label)((Gtk.EventBox)((Xwt.Backends.IWidgetBackend)panel.Children.Single().BackendHost.Backend).NativeWidget).Child;
-            Pump(() => link.IsMapped);
+            WindowThread.Pump(() => link.IsMapped);
             // The user's activation of the link: the window active, Return on the focused link.
             link.GrabFocus();
             window.Present();
-            Pump(() => link.HasFocus);
+            WindowThread.Pump(() => link.HasFocus);
             Gdk.KeymapKey[] keys = Gdk.Keymap.Default.GetEntriesForKeyval((uint)Gdk.Key.Return);
             Gtk.Main.DoEvent(new Gdk.EventKey(Gdk.EventHelper.New(Gdk.EventType.KeyPress).Handle) { Window = link.Window, KeyValue = (uint)Gdk.Key.Return, HardwareKeycode = (ushort)keys[0].Keycode });
-            Pump(() => opened.Count > 0);
+            WindowThread.Pump(() => opened.Count > 0);
 
             Assert.Equal("https://account.vendor.example/en/Home/ResetPassword?email=reset%40example.test", Assert.Single(opened).AbsoluteUri);
         }
@@ -55,14 +54,14 @@ namespace CyveZo.Tests.DesktopXwt
             string user = Task.Run(() => App.CreateAccountAsync("purchase passphrase")).GetAwaiter().GetResult();
             List<Uri> opened = WindowWithBrowser();
             Task signIn = SignInAsync(user, "purchase passphrase");
-            Pump(() => signIn.IsCompleted);
+            WindowThread.Pump(() => signIn.IsCompleted, 6000);
             signIn.GetAwaiter().GetResult();
             // Offline, the free plan's account status offers the purchase page.
             Resolve.UserSettings.OfflineMode = true;
             var status = new AccountStatusControl(TypeResolve.New<RootViewModel>());
 
             ((Gtk.Button)((Xwt.GtkBackend.WidgetBackend)status.Children.Single().BackendHost.Backend).Widget).Click();
-            Pump(() => opened.Count > 0);
+            WindowThread.Pump(() => opened.Count > 0);
 
             Assert.Equal("https://account.vendor.example/en/HomeUser/Login?reqFrom=Premium&email=" + Uri.EscapeDataString(user) + "&tag=", Assert.Single(opened).AbsoluteUri);
         }
@@ -73,23 +72,10 @@ namespace CyveZo.Tests.DesktopXwt
         /// </summary>
         private List<Uri> WindowWithBrowser()
         {
-            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
-            Gtk3Backends.Register();
-            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
-            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { App.Folder });
-            TypeResolve.New<IUIThread>();
+            WindowThread.Start(App.Folder);
             var opened = new List<Uri>();
             TypeMap.Register.Singleton<IBrowser>(() => new Browser(opened));
             return opened;
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            for (int i = 0; i < 6000 && !done(); i++)
-            {
-                Xwt.Application.MainLoop.DispatchPendingEvents();
-                Thread.Sleep(10);
-            }
         }
 
         private sealed class Browser(List<Uri> opened) : IBrowser

@@ -4,7 +4,6 @@ using CyveZo.Core.Crypto;
 using CyveZo.Core.UI;
 using CyveZo.DesktopXwt.ViewModels;
 using CyveZo.DesktopXwt.Views;
-using CyveZo.DesktopXwt.XwtBackend.Gtk3;
 using CyveZo.Tests.App;
 using Xunit;
 
@@ -77,12 +76,7 @@ namespace CyveZo.Tests.DesktopXwt
         /// </summary>
         private RootViewModel WindowWithBottomBar(string email)
         {
-            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
-            Gtk3Backends.Register();
-            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
-            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
-            // The window's thread, as the main window resolves it first.
-            TypeResolve.New<IUIThread>();
+            WindowThread.Start(_app.Folder);
             Resolve.KnownIdentities.SetDefaultEncryptionIdentity(new LogOnIdentity(EmailAddress.Parse(email), new Passphrase("pw"))).GetAwaiter().GetResult();
             var root = TypeResolve.New<RootViewModel>();
             new BottomPanelControl(root);

@@ -47,17 +47,17 @@ namespace CyveZo.Tests.DesktopXwt
             var window = new Xwt.Window { Content = recentFiles };
             window.Show();
             Gtk.TreeView tree = ((Xwt.GtkBackend.ListViewBackend)recentFiles.Children.OfType<SortableListView>().Single().BackendHost.Backend).Tree;
-            Pump(() => tree.Model.IterNChildren() > 0);
+            WindowThread.Pump(() => tree.Model.IterNChildren() > 0);
             // The user's click on the row: the window active, the row the list's cursor.
             tree.GrabFocus();
             window.Present();
-            Pump(() => tree.HasFocus);
+            WindowThread.Pump(() => tree.HasFocus);
             tree.SetCursor(new Gtk.TreePath("0"), null, false);
             Gdk.KeymapKey[] keys = Gdk.Keymap.Default.GetEntriesForKeyval((uint)Gdk.Key.Return);
             var returnKey = new Gdk.EventKey(Gdk.EventHelper.New(Gdk.EventType.KeyPress).Handle) { Window = tree.Window, KeyValue = (uint)Gdk.Key.Return, HardwareKeycode = (ushort)keys[0].Keycode };
             Gtk.Main.DoEvent(returnKey);
-            Pump(() => launched.Count > 0);
-            Pump(() => false, 100);
+            WindowThread.Pump(() => launched.Count > 0);
+            WindowThread.Pump(() => false, 100);
 
             Assert.Single(launched);
         }
@@ -65,11 +65,7 @@ namespace CyveZo.Tests.DesktopXwt
         [Fact]
         public void DecryptingARecentFileChangesTheListOnTheWindowsThread()
         {
-            Xwt.Application.Initialize(Xwt.ToolkitType.Gtk3);
-            Gtk3Backends.Register();
-            // The window's thread, as the head's start makes it (Application.Initialize in Main).
-            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
-            typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { _app.Folder });
+            WindowThread.Start(_app.Folder);
             var identity = new LogOnIdentity(EmailAddress.Parse("thread@example.test"), new Passphrase("pw"));
             Resolve.KnownIdentities.SetDefaultEncryptionIdentity(identity).GetAwaiter().GetResult();
             string clear = Path.Combine(_app.Folder, "thread.txt");
@@ -79,25 +75,16 @@ namespace CyveZo.Tests.DesktopXwt
             var recentFiles = new RecentFilesControl(root);
             new Xwt.Window { Content = recentFiles }.Show();
             Gtk.TreeView tree = ((Xwt.GtkBackend.ListViewBackend)recentFiles.Children.OfType<SortableListView>().Single().BackendHost.Backend).Tree;
-            Pump(() => tree.Model.IterNChildren() > 0);
+            WindowThread.Pump(() => tree.Model.IterNChildren() > 0);
             var threads = new List<int>();
             tree.Model.RowDeleted += (s, e) => threads.Add(Environment.CurrentManagedThreadId);
 
             // The recent file's Decrypt and remove from list.
             Task decrypting = root.FileOperationViewModel.DecryptFiles.ExecuteAsync(root.MainViewModel.RecentFiles.Select(file => file.EncryptedFileInfo.FullName).ToList());
-            Pump(() => decrypting.IsCompleted && tree.Model.IterNChildren() == 0);
+            WindowThread.Pump(() => decrypting.IsCompleted && tree.Model.IterNChildren() == 0);
 
             Assert.NotEmpty(threads);
             Assert.All(threads, thread => Assert.Equal(Environment.CurrentManagedThreadId, thread));
-        }
-
-        private static void Pump(Func<bool> done, int times = 500)
-        {
-            for (int i = 0; i < times && !done(); i++)
-            {
-                Xwt.Application.MainLoop.DispatchPendingEvents();
-                Thread.Sleep(10);
-            }
         }
 
         private sealed class ViewerLauncher(List<string> launched) : ILauncher
