@@ -33,7 +33,7 @@ namespace CyveZo.Tests.Desktop
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input("forgot@example.test");
 
-            page.Find("a.lp-link--mini").Click();
+            page.WaitForElement("a.lp-link--mini", TimeSpan.FromSeconds(10)).Click();
             context.Render<ProfileOptionComponent>().FindAll("a.nav-link").Single(a => a.TextContent.Trim() == Resource.PasswordChangeText).Click();
 
             Assert.Equal(new[] { "https://account.vendor.example/en/Home/ResetPassword", "https://account.vendor.example/en/Home/ResetPassword" }, _opened.Select(u => u.AbsoluteUri));

@@ -35,7 +35,7 @@ namespace CyveZo.Tests.Desktop
 
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
-            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.WaitForElement("#password-txtbox", TimeSpan.FromSeconds(10)).Change("Secret#Pass123");
             page.Find("form").Submit();
 
             page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
@@ -54,7 +54,7 @@ namespace CyveZo.Tests.Desktop
 
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
-            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.WaitForElement("#password-txtbox", TimeSpan.FromSeconds(10)).Change("Secret#Pass123");
             page.Find("form").Submit();
 
             page.WaitForElement(".home-page", TimeSpan.FromSeconds(20));
@@ -72,7 +72,7 @@ namespace CyveZo.Tests.Desktop
             using BunitContext context = new WindowsHeadContext();
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10)).Input(user);
-            page.Find("#password-txtbox").Change("Secret#Pass123");
+            page.WaitForElement("#password-txtbox", TimeSpan.FromSeconds(10)).Change("Secret#Pass123");
             page.Find("form").Submit();
 
             page.WaitForAssertion(() => Assert.DoesNotContain("paid-plan-required", page.Find("#help-secure-dlt").ClassName), TimeSpan.FromSeconds(20));
