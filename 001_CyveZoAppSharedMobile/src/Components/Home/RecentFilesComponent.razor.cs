@@ -11,7 +11,7 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace CyveZo.App.Shared.Mobile.Components.Home
 {
-    public class RecentFilesComponent : ComponentBase
+    public class RecentFilesComponent : ComponentBase, IDisposable
     {
         [Inject]
         private LogOnViewModel LogOnViewModel { get; set; }
@@ -278,8 +278,8 @@ namespace CyveZo.App.Shared.Mobile.Components.Home
             RecentFilesViewModel.InitializeViewModel();
             // View-model events may be raised off the renderer's thread, so both go through
             // UpdateState.
-            RecentFilesViewModel.OnUpdateViewState += async () => await UpdateState();
-            ((ViewModelBase)LogOnViewModel).OnUpdateViewState += async () => await UpdateState();
+            RecentFilesViewModel.OnUpdateViewState += OnViewStateUpdated;
+            ((ViewModelBase)LogOnViewModel).OnUpdateViewState += OnViewStateUpdated;
 
             await base.OnInitializedAsync();
         }
@@ -425,6 +425,17 @@ namespace CyveZo.App.Shared.Mobile.Components.Home
             {
                 StateHasChanged();
             });
+        }
+
+        private async void OnViewStateUpdated()
+        {
+            await UpdateState();
+        }
+
+        public void Dispose()
+        {
+            RecentFilesViewModel.OnUpdateViewState -= OnViewStateUpdated;
+            ((ViewModelBase)LogOnViewModel).OnUpdateViewState -= OnViewStateUpdated;
         }
     }
 }
