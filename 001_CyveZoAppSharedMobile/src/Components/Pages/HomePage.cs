@@ -18,12 +18,13 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using System;
 using System.Threading.Tasks;
 
 namespace CyveZo.App.Shared.Mobile.Components.Pages;
 
 [Route("/")]
-public class HomePage : ComponentBase
+public class HomePage : ComponentBase, IDisposable
 {
     #region Inject
     [Inject]
@@ -47,6 +48,8 @@ public class HomePage : ComponentBase
 
     private bool isAlwaysSelected = true;
 
+    private Action updateViewStateHandler;
+
     #endregion
 
     #region ComponentBase Events
@@ -55,8 +58,15 @@ public class HomePage : ComponentBase
         await base.OnInitializedAsync();
         // Changes announced by the home view model or its log-on view model redraw this page
         // through UpdateState.
-        HomeViewModel.OnUpdateViewState += async () => await UpdateState();
-        HomeViewModel.LogOnViewModel.OnUpdateViewState += async () => await UpdateState();
+        updateViewStateHandler = async () => await UpdateState();
+        HomeViewModel.OnUpdateViewState += updateViewStateHandler;
+        HomeViewModel.LogOnViewModel.OnUpdateViewState += updateViewStateHandler;
+    }
+
+    public void Dispose()
+    {
+        HomeViewModel.OnUpdateViewState -= updateViewStateHandler;
+        HomeViewModel.LogOnViewModel.OnUpdateViewState -= updateViewStateHandler;
     }
 
     protected override async Task OnAfterRenderAsync(bool firstRender)
