@@ -45,8 +45,8 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             // Null until OnInitialized finds a current secret. Rendering stops here because the
-            // EditForm below reads secretService.CurrentSecret.Card, which would throw when no
-            // secret is loaded.
+            // EditForm below uses CardViewModel as its model, and it would throw with no
+            // model.
             if (CardViewModel == null)
             {
                 return;
@@ -74,7 +74,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
 
             builder.OpenElement(13, "div");
             builder.OpenComponent<EditForm>(14);
-            builder.AddComponentParameter(15, "Model", secretService.CurrentSecret.Card);
+            builder.AddComponentParameter(15, "Model", CardViewModel);
             builder.AddComponentParameter(16, "OnValidSubmit", EventCallback.Factory.Create<EditContext>(this, SavePassword));
             builder.AddAttribute(17, "ChildContent", (RenderFragment<EditContext>)(context => formBuilder =>
             {
