@@ -39,8 +39,8 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
-            // Stops before the EditForm reads secretService.CurrentSecret.Note, which would throw
-            // when no secret was loaded.
+            // Stops before the EditForm reads NoteViewModel, which is null when no secret was
+            // loaded.
             if (NoteViewModel == null)
             {
                 return;
@@ -71,7 +71,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             builder.CloseComponent();
             builder.AddMarkupContent(15, "\r\n    ");
             builder.OpenComponent<EditForm>(16);
-            builder.AddComponentParameter(17, "Model", secretService.CurrentSecret.Note);
+            builder.AddComponentParameter(17, "Model", NoteViewModel);
             builder.AddComponentParameter(18, "OnValidSubmit", EventCallback.Factory.Create<EditContext>(this, SavePassword));
             builder.AddAttribute(19, "ChildContent", (RenderFragment<EditContext>)(context => formBuilder =>
             {
