@@ -258,6 +258,14 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             }
         }
 
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            if (firstRender)
+            {
+                await OnAfterRenderAsync();
+            }
+        }
+
         protected override void OnInitialized()
         {   
             // There is no entry to edit here, so the method returns early and leaves
