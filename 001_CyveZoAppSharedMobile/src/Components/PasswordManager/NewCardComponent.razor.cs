@@ -58,7 +58,7 @@ public class NewCardComponent : ComponentBase
 
     private string GetInputClass(string propertyName)
     {
-        var fieldIdentifier = new FieldIdentifier(newSecretViewModel.Secret.Card, propertyName);
+        var fieldIdentifier = new FieldIdentifier(CardViewModel, propertyName);
 
         // A field counts as invalid when the edit context holds at least one message for it, and
         // only then is the error class appended.
