@@ -141,12 +141,13 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
         }
 
         /// <summary>
-        /// ShowSuggestions searches with the bound text, which only updates on change and so can
-        /// lag one keystroke behind. The search after it uses the live, lowercased input value and
+        /// The bound text is first set from the live input value, so ShowSuggestions and a later
+        /// Enter see the current text. The search after it uses the lowercased input value and
         /// runs last, so its result is what stays shown.
         /// </summary>
         private async Task SuggestUsers(ChangeEventArgs e)
         {
+            shareSecretViewModel!.SecretSharingUserEmail = e.Value?.ToString() ?? string.Empty;
             await ShowSuggestions();
             shareSecretViewModel!.PerformSearch(e.Value?.ToString()?.ToLower() ?? string.Empty);
         }
@@ -206,9 +207,9 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             __builder.AddAttribute(30, "placeholder", "someone@email.example");
             __builder.AddAttribute(31, "class", "add-share-secret-mail");
             __builder.AddAttribute(32, "style", "outline:none;");
-            // This is the hand-written form of @bind: the value is written on change, not on
-            // input. Typing alone therefore leaves SecretSharingUserEmail unchanged until the
-            // field commits.
+            // This is the hand-written form of @bind: the value is written on change. SuggestUsers
+            // also writes SecretSharingUserEmail on input, so it follows typing before the field
+            // commits.
             __builder.AddAttribute(33, "value", BindConverter.FormatValue(shareSecretViewModel!.SecretSharingUserEmail));
             __builder.AddAttribute(34, "onchange", EventCallback.Factory.CreateBinder(this, __value => shareSecretViewModel.SecretSharingUserEmail = __value, shareSecretViewModel.SecretSharingUserEmail));
             __builder.SetUpdatesAttributeName("value");
