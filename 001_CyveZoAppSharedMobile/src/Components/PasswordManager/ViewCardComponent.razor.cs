@@ -43,7 +43,10 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
         protected override void OnInitialized()
         {
             if (secretService.CurrentSecret == null)
+            {
                 navigationManager.NavigateTo("/error", false, false);
+                return;
+            }
 
             // The markup compares this address with OwnerEmail to decide whether to show the Edit
             // button and the owner's address.
