@@ -46,6 +46,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
         /// </summary>
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
+            if (secretService.CurrentSecret == null) { return; }
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "style", "margin-top:20px; display:flex; width:100%; justify-content:space-between; align-items:center;");
             builder.OpenElement(2, "h1");
@@ -196,7 +197,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
 
         protected override void OnInitialized()
         {
-            if (secretService.CurrentSecret == null) { navigationManager.NavigateTo("/error", forceLoad: false); }
+            if (secretService.CurrentSecret == null) { navigationManager.NavigateTo("/error", forceLoad: false); return; }
             // This must be set before the first render, because the ownership checks in
             // BuildRenderTree compare OwnerEmail against it.
             viewSecretViewModel.UserEmail = CyveZo.Core.Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
