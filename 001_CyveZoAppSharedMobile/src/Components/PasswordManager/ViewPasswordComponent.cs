@@ -68,6 +68,8 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
         /// </summary>
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
+            if (secretService.CurrentSecret == null)
+                return;
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "style", "margin-top:20px; width:100%; display:flex; justify-content:space-between; align-items:center;");
             builder.OpenElement(2, "h1");
@@ -126,7 +128,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
                 builder.AddAttribute(33, "type", "text");
                 builder.AddAttribute(34, "style", "color:#494949 !important; background-color:#E2E2E2");
                 builder.OpenElement(35, "a");
-                builder.AddAttribute(36, "href", secretService.CurrentSecret.Password.Url);
+                builder.AddAttribute(36, "href", secretService.CurrentSecret.Password.Url.StartsWith("www.", StringComparison.OrdinalIgnoreCase) ? "https://" + secretService.CurrentSecret.Password.Url : secretService.CurrentSecret.Password.Url);
                 builder.AddContent(37, secretService.CurrentSecret.Password.Url);
                 builder.CloseElement();
                 builder.CloseElement();
@@ -206,6 +208,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             builder.CloseElement();
             builder.AddMarkupContent(90, "\r\n                        ");
             builder.OpenElement(91, "input");
+            builder.AddAttribute(131, "id", "passwordInput");
             builder.AddAttribute(92, "style", "color:#494949 !important; background-color:#E2E2E2");
             builder.AddAttribute(93, "maxlength", "1000");
             builder.AddAttribute(94, "type", "text");
@@ -300,6 +303,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             if (secretService.CurrentSecret == null)
             {
                 navigationManager.NavigateTo("/error");
+                return;
             }
             viewSecretViewModel.UserEmail = KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
             viewSecretViewModel.Secret = secretService.CurrentSecret;
