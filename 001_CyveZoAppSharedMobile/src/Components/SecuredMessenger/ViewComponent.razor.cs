@@ -19,7 +19,7 @@ namespace CyveZo.App.Shared.Mobile.Components.SecuredMessenger;
 /// least one child message.
 /// </summary>
 [Route("/viewmessagemobile")]
-public class ViewComponent : ComponentBase
+public class ViewComponent : ComponentBase, IDisposable
 {
     /// <summary>
     /// Resolved once, when the component is created. It is compared with each sender to choose the
@@ -265,6 +265,10 @@ public class ViewComponent : ComponentBase
         // again.
         ViewSecMsgrViewModel.OnUpdateViewState += UpdatePageState;
 
+    }
+    public void Dispose()
+    {
+        ViewSecMsgrViewModel.OnUpdateViewState -= UpdatePageState;
     }
     protected override async Task OnAfterRenderAsync(bool firstRender)
     {
