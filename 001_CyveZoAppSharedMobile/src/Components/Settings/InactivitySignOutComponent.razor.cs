@@ -98,13 +98,12 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings
             __builder.CloseElement();
             __builder.AddMarkupContent(33, "\r\n");
             __builder.OpenElement(34, "div");
-            // "SettingsComponent" is emitted as a plain element named SettingsComponent, not as a
-            // rendered component.
+            // "SettingsComponent" is rendered as a component inside the popup div.
             if (ShowSetPop)
             {
                 __builder.OpenElement(35, "div");
-                __builder.OpenElement(36, "SettingsComponent");
-                __builder.CloseElement();
+                __builder.OpenComponent<Header.SettingsComponent>(36);
+                __builder.CloseComponent();
                 __builder.CloseElement();
             }
             __builder.CloseElement();
