@@ -115,9 +115,10 @@ namespace CyveZo.App.Shared.Mobile.Components
             {
                 if (newValue.All(char.IsDigit) && editContext != null)
                 {
-                    if (!editContext.Validate())
-                        return;
+                    var previous = LogOnViewModel.MultiFactorAuthViewModel.OneTimePassword;
                     LogOnViewModel.MultiFactorAuthViewModel.OneTimePassword = newValue;
+                    if (!editContext.Validate())
+                        LogOnViewModel.MultiFactorAuthViewModel.OneTimePassword = previous;
                 }
             }
         }
