@@ -61,9 +61,13 @@ namespace CyveZo.App.Shared.Mobile.Core.LocalStorage
             return TypeResolve.New<ILocalStorage>().ReadFileStreamAsync(path);
         }
 
-        public override Task CopyFileToImportedFiles(FilePickerItemViewModel file, Stream destinationFileStream)
+        public override async Task CopyFileToImportedFiles(FilePickerItemViewModel file, Stream destinationFileStream)
         {
-            return TypeResolve.New<ILocalStorage>().ReadFileStreamAsync(file.FileID);            
+            using (MemoryStream source = await TypeResolve.New<ILocalStorage>().ReadFileStreamAsync(file.FileID))
+            {
+                source.Position = 0;
+                await source.CopyToAsync(destinationFileStream);
+            }
         }
 
         public override Task<bool> UpdateFile(FilePickerItemViewModel fileItem, ActiveFile encryptedFile)
@@ -85,6 +89,7 @@ namespace CyveZo.App.Shared.Mobile.Core.LocalStorage
                 return Task.FromResult(fileItem.FileID);
 			}
 
+            string movedFileId = fileItem.FileID;
             try
             {
                 var encryptedFileName = TypeResolve.New<IDataStore>(fileItem.FileID);
@@ -93,6 +98,7 @@ namespace CyveZo.App.Shared.Mobile.Core.LocalStorage
                 if (!encryptedFileName.IsEncrypted())
                 {
                     encryptedFileName = TypeResolve.New<IDataStore>(CyveZoFile.MakeCyveZoFileName(encryptedFileName));
+                    movedFileId = encryptedFileName.FullName;
                 }
 
                 // The lock is taken before the target is opened for writing.
@@ -110,7 +116,7 @@ namespace CyveZo.App.Shared.Mobile.Core.LocalStorage
                 // Callers see a failed copy as an empty string, not an exception.
                 return Task.FromResult(string.Empty);
             }
-			return Task.FromResult(fileItem.FileID);
+			return Task.FromResult(movedFileId);
 		}
 
 		public override Task<bool> DeleteFileAsync(string fullFileName, FilePickerItemViewModel fileItem, string encryptedFilePathForOverWrite, string newFileId = "", bool rename = false)
