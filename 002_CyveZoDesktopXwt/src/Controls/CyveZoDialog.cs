@@ -92,6 +92,7 @@ namespace CyveZo.DesktopXwt.Controls
             // waits for the Respond below.
             e.Handled = true;
             Command commandActivated = e.Command;
+            CustomDialog dialog = _dialog;
             foreach (AsyncEventHandler<DialogCommandActivatedEventArgs> invocation in invocationList)
             {
                 // Each handler gets fresh args, so Handled set by one handler covers only that
@@ -105,7 +106,10 @@ namespace CyveZo.DesktopXwt.Controls
             }
 
             // Only reached when no async handler claimed the command.
-            _dialog.Respond(commandActivated);
+            if (dialog != null && _dialog == dialog)
+            {
+                dialog.Respond(commandActivated);
+            }
         }
 
         private CustomDialog _dialog;
