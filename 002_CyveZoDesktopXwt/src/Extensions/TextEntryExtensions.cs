@@ -37,10 +37,10 @@ namespace CyveZo.DesktopXwt.Extensions
             {
                 // Example: with text "abc", start 5 and length 2 become start 3 and length 0.
                 cursorPos = currentPassword.Length;
-                if (cursorPos + selLength > currentPassword.Length)
-                {
-                    selLength = 0;
-                }
+            }
+            if (cursorPos + selLength > currentPassword.Length)
+            {
+                selLength = currentPassword.Length - cursorPos;
             }
 
             // Update selection
