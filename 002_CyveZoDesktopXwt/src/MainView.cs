@@ -84,6 +84,14 @@ namespace CyveZo.DesktopXwt
         {
             await InitializeProgram();
 
+            // Initialization stops early when the settings are invalid, so no components exist
+            // and the program ends. The exit is queued, as the main loop may not run yet.
+            if (_minimizedStateView == null || authPanel == null)
+            {
+                TypeResolve.New<IUIThread>().PostTo(() => TypeResolve.New<IUIThread>().ExitApplication());
+                return;
+            }
+
             if (_startMinimized)
             {
                 ShowNotifyIcon();
