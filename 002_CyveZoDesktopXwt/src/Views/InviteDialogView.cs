@@ -120,9 +120,9 @@ namespace CyveZo.DesktopXwt.Views
 				return false;
 			}
 
-			// Any status other than ValidUser goes on to the key lookup without the language and
-			// message dialog.
-			if (accountStatus != AccountStatus.ValidUser)
+			// Only an address without an account is invited, so only Unknown gets the language and
+			// message dialog; any other status goes on to the key lookup without it.
+			if (accountStatus != AccountStatus.Unknown)
 			{
 				return true;
 			}
