@@ -104,7 +104,7 @@ namespace CyveZo.DesktopXwt.Views
 				personalizedMessageTextEntry.Visible = !personalizedMessageTextEntry.Visible;
 				if (!personalizedMessageTextEntry.Visible)
 				{
-					contentPanel.ParentWindow.Height = -50;
+					contentPanel.ParentWindow.Height -= 50;
 				}
 			};
 			// A previously saved message starts expanded and prefilled.
