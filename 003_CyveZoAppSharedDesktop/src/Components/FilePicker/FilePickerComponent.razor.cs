@@ -668,7 +668,7 @@ namespace CyveZo.App.Shared.Desktop.Components.FilePicker
         private async Task SelectAllFile()
         {
             selectAll = !selectAll;
-            ViewModel.MultiSelectEnabled = true;
+            ViewModel.MultiSelectEnabled = selectAll;
             // The list is cleared before being refilled, so files that were already selected are
             // not added twice. Folders are skipped because they are never selectable.
             ViewModel.SelectedFiles.Clear();
@@ -676,7 +676,7 @@ namespace CyveZo.App.Shared.Desktop.Components.FilePicker
             foreach (var file in ViewModel.Files.Where(f => !f.IsFolder))
             {
                 file.IsSelected = selectAll;
-                ViewModel.SelectedFiles.Add(file);
+                if (selectAll) ViewModel.SelectedFiles.Add(file);
             }
             isContextMenuVisible = false;
             isActionContextMenuVisible = false;
