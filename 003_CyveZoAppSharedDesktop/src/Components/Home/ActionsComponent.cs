@@ -17,7 +17,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Home;
 /// tools and the cleanup action, then a plan-specific subscription section. The markup is built by
 /// hand in BuildRenderTree, so every structural change must keep the Open/Close calls balanced.
 /// </summary>
-public class ActionsComponent : ComponentBase
+public class ActionsComponent : ComponentBase, IDisposable
 {
     [Inject]
     private IJSRuntime jsRunTime { get; set; } = null!;
@@ -38,6 +38,12 @@ public class ActionsComponent : ComponentBase
         // UpdateState marshals onto the renderer, so the view model may raise this event from any
         // thread.
         homeActionModel.OnUpdateViewState += UpdateState;
+    }
+
+    public void Dispose()
+    {
+        Data.Utility.OnIsMainMenuHiddenChanged -= UpdateState;
+        homeActionModel.OnUpdateViewState -= UpdateState;
     }
 
     /// <summary>
