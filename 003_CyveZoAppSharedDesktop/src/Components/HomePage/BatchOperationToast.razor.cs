@@ -182,6 +182,10 @@ public class BatchOperationToast : ComponentBase, IDisposable
         {
             ScheduleAutoDismiss(result.Total > 1 ? 8000 : 4000);
         }
+        else
+        {
+            _dismissCts?.Cancel();
+        }
 
     }
 
