@@ -7,7 +7,7 @@ using SecureApp.Models;
 
 namespace CyveZo.App.Shared.Desktop.Components.HomePage;
 
-public class EncryptionFilePropertiesPopup : ComponentBase
+public class EncryptionFilePropertiesPopup : ComponentBase, IDisposable
 {
     [Parameter] public bool IsOpen { get; set; }
     [Parameter] public EventCallback OnClose { get; set; }
@@ -210,6 +210,10 @@ public class EncryptionFilePropertiesPopup : ComponentBase
     protected override void OnInitialized()
     {
         appSettingsViewModel.OnUpdateViewState += OnAppUiStateChanged;
+    }
+    public void Dispose()
+    {
+        appSettingsViewModel.OnUpdateViewState -= OnAppUiStateChanged;
     }
     List<FilePropertyItem> GetInitializeData()
     {
