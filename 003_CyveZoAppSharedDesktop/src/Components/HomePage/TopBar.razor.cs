@@ -481,8 +481,8 @@ namespace CyveZo.App.Shared.Desktop.Components.HomePage
         }
 
         /// <summary>
-        /// Only the settings-view-model handler is detached here. It is the only subscription whose
-        /// delegate is stored.
+        /// The settings-view-model handler, whose delegate is stored, and the password request
+        /// handler are detached here.
         /// </summary>
         public void Dispose()
         {
@@ -491,6 +491,7 @@ namespace CyveZo.App.Shared.Desktop.Components.HomePage
                 SettingsViewModel.OnUpdateViewState -= _onSettingsUpdate;
                 _onSettingsUpdate = null;
             }
+            _encryptionOptionsService.PasswordUIRequested -= OnEncryptPasswordRequested;
         }
 
         // ── Settings handlers ─────────────────────────────────────────────────
@@ -532,7 +533,6 @@ namespace CyveZo.App.Shared.Desktop.Components.HomePage
         {
             if (!topBarVm.HandleSettingToggleRowClick(tog))
                 popupService.CloseAllPopups();
-            _encryptionOptionsService.PasswordUIRequested -= OnEncryptPasswordRequested;
         }
 
         // ── Update pill ───────────────────────────────────────────────────────
