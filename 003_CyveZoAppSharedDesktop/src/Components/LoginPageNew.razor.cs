@@ -489,7 +489,7 @@ namespace CyveZo.App.Shared.Desktop.Components
                 // On the first render, focus goes to the e-mail box when no e-mail is set, and to
                 // the password box otherwise. focusElement does nothing if the password box was
                 // not rendered.
-                var elementId = string.IsNullOrEmpty(LogOnViewModel.LogOnAccountModel.UserEmail)
+                var elementId = string.IsNullOrEmpty(LogOnViewModel.LogOnAccountModel?.UserEmail)
                                 ? "useremail-txtbox"
                                 : "password-txtbox";
                 await JSRuntime.InvokeVoidAsync("loginFunctions.focusElement", elementId);
