@@ -58,7 +58,7 @@ public class BusinessToolsComponent : ComponentBase, IDisposable
             builder.OpenElement(16, "button");
             builder.AddAttribute(17, "type", "button");
             builder.AddAttribute(18, "role", "tab");
-            builder.AddAttribute(19, "aria-selected", Vm.Tab == BusinessTab.Groups);
+            builder.AddAttribute(19, "aria-selected", Vm.Tab == BusinessTab.Groups ? "true" : "false");
             builder.AddAttribute(20, "class", TabClass(BusinessTab.Groups));
             builder.AddAttribute(21, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SetTab(BusinessTab.Groups)));
             builder.AddContent(22, "Groups & Master Key");
@@ -68,7 +68,7 @@ public class BusinessToolsComponent : ComponentBase, IDisposable
             builder.OpenElement(24, "button");
             builder.AddAttribute(25, "type", "button");
             builder.AddAttribute(26, "role", "tab");
-            builder.AddAttribute(27, "aria-selected", Vm.Tab == BusinessTab.Approvals);
+            builder.AddAttribute(27, "aria-selected", Vm.Tab == BusinessTab.Approvals ? "true" : "false");
             builder.AddAttribute(28, "class", TabClass(BusinessTab.Approvals));
             builder.AddAttribute(29, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SetTab(BusinessTab.Approvals)));
             builder.AddMarkupContent(30, "<span>My approvals</span>");
@@ -85,7 +85,7 @@ public class BusinessToolsComponent : ComponentBase, IDisposable
             builder.OpenElement(35, "button");
             builder.AddAttribute(36, "type", "button");
             builder.AddAttribute(37, "role", "tab");
-            builder.AddAttribute(38, "aria-selected", Vm.Tab == BusinessTab.Activity);
+            builder.AddAttribute(38, "aria-selected", Vm.Tab == BusinessTab.Activity ? "true" : "false");
             builder.AddAttribute(39, "class", TabClass(BusinessTab.Activity));
             builder.AddAttribute(40, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SetTab(BusinessTab.Activity)));
             builder.AddContent(41, "Security activity");
@@ -183,7 +183,7 @@ public class BusinessToolsComponent : ComponentBase, IDisposable
             builder.OpenElement(18, "button");
             builder.AddAttribute(19, "type", "button");
             builder.AddAttribute(20, "class", "bc-chip " + (Vm.Filter == f ? "bc-chip--on" : ""));
-            builder.AddAttribute(21, "aria-pressed", Vm.Filter == f);
+            builder.AddAttribute(21, "aria-pressed", Vm.Filter == f ? "true" : "false");
             // foreach gives each iteration its own f, so each chip's lambda sets its own filter
             // and not the last one.
             builder.AddAttribute(22, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => Vm.Filter = f));
