@@ -98,9 +98,9 @@ public class VaultPage : ComponentBase
         builder.AddAttribute(18, "class", "vph-actions");
         builder.OpenElement(19, "button");
         builder.AddAttribute(20, "class", "vph-btn vph-btn--secondary");
-        builder.AddAttribute(21, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, LockVault));
+        builder.AddAttribute(21, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => { if (IsLocked) UnlockVault(); else LockVault(); }));
         builder.AddMarkupContent(22, "<svg width=\"14\" height=\"14\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2\"><rect x=\"3\" y=\"11\" width=\"18\" height=\"11\" rx=\"2\"></rect><path d=\"M7 11V7a5 5 0 0110 0v4\"></path></svg>\n                ");
-        // The label follows IsLocked, and the button always calls LockVault.
+        // The label follows IsLocked, and the button calls UnlockVault or LockVault to match it.
         builder.AddContent(23, IsLocked ? "Unlock Vault" : "Lock Vault");
         builder.CloseElement();
         builder.AddMarkupContent(24, "\n            ");
