@@ -20,6 +20,10 @@ public class EditCardComponent : ComponentBase
 
     protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
+        if (CardViewModel == null)
+        {
+            return;
+        }
         __builder.OpenElement(0, "div");
         __builder.AddAttribute(1, "class", "page-content-body-section");
         // The process indicator sits above the form inside the same body section.
@@ -245,8 +249,12 @@ public class EditCardComponent : ComponentBase
         editSecretViewModel.Secret.SecretGuid = secretService.CurrentSecret.SecretGuid;
     }
 
-    async Task OnAfterRenderAsync()
+    protected override async Task OnAfterRenderAsync(bool firstRender)
     {
+        if (!firstRender)
+        {
+            return;
+        }
         // Calls the page's "toggleClass" JavaScript function, which must be defined in the host
         // page.
         await jsRuntime.InvokeVoidAsync("toggleClass");
