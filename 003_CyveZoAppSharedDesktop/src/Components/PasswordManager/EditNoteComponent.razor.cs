@@ -46,9 +46,12 @@ namespace CyveZo.App.Shared.Desktop.Components.PasswordManager
             // The save targets the selected secret by this GUID.
             editSecretViewModel.Secret.SecretGuid = secretService.CurrentSecret.SecretGuid;
         }
-        private async Task OnAfterRenderAsync()
+        protected override async Task OnAfterRenderAsync(bool firstRender)
         {
-            await jsRuntime.InvokeVoidAsync("toggleClass");
+            if (firstRender)
+            {
+                await jsRuntime.InvokeVoidAsync("toggleClass");
+            }
         }
         private async Task SavePassword()
         {
