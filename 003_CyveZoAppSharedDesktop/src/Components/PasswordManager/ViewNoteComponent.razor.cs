@@ -1,4 +1,5 @@
 namespace CyveZo.App.Shared.Desktop.Components.PasswordManager;
+using System;
 using System.Threading.Tasks;
 using CyveZo.Abstractions;
 using CyveZo.Api.Model.Secret;
@@ -18,7 +19,7 @@ using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 
-public class ViewNoteComponent : ComponentBase
+public class ViewNoteComponent : ComponentBase, IDisposable
 {
     private const string BackIconMarkup = "<svg width=\"16\" height=\"16\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2.5\"><polyline points=\"15 18 9 12 15 6\"></polyline></svg>";
 
@@ -50,6 +51,7 @@ public class ViewNoteComponent : ComponentBase
 
     private ShareSecretViewModel shareSecretViewModel;
     private bool isNoteVisible;
+    private DotNetObjectReference<ViewNoteComponent> objectReference;
 
     /// <summary>
     /// Sequence numbers are fixed literals so the render-tree diff can match frames between
@@ -58,6 +60,11 @@ public class ViewNoteComponent : ComponentBase
     /// </summary>
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
+        if (secretService.CurrentSecret is null)
+        {
+            return;
+        }
+
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "class", "page-content-body-section");
         builder.OpenComponent<ProcessIndicatorComponent>(2);
@@ -218,6 +225,7 @@ public class ViewNoteComponent : ComponentBase
         if (secretService.CurrentSecret is null)
         {
             navigationManager.NavigateTo("/error");
+            return;
         }
 
         // Other members read the secret through the view model, for example when deleting.
@@ -235,8 +243,14 @@ public class ViewNoteComponent : ComponentBase
             // This runs only after the first render, because "noteInput" exists only after it has
             // been rendered, and so the listener is registered once. The passed reference lets
             // script call HideField with the field id.
-            await jsRuntime.InvokeVoidAsync("addClickListenerOutside", DotNetObjectReference.Create(this), "noteInput");
+            objectReference = DotNetObjectReference.Create(this);
+            await jsRuntime.InvokeVoidAsync("addClickListenerOutside", objectReference, "noteInput");
         }
+    }
+
+    public void Dispose()
+    {
+        objectReference?.Dispose();
     }
 
     /// <summary>

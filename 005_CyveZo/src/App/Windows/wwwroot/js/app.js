@@ -56,11 +56,14 @@ window.downloadFileFromStream = async function (fileName, streamReference) {
 };
 
 // Calls HideField(id) on the component when a click lands outside the element with that id.
+// Once the component is gone (its reference disposed), the call fails and the listener goes too.
 window.addClickListenerOutside = function (dotNetReference, elementId) {
-    document.addEventListener("click", function (event) {
+    document.addEventListener("click", function listener(event) {
         var element = document.getElementById(elementId);
         if (element && !element.contains(event.target)) {
-            dotNetReference.invokeMethodAsync("HideField", elementId);
+            dotNetReference.invokeMethodAsync("HideField", elementId).catch(function () {
+                document.removeEventListener("click", listener);
+            });
         }
     });
 };
