@@ -5,7 +5,7 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 
-public class Feedback : ComponentBase
+public class Feedback : ComponentBase, System.IDisposable
 {
     private bool IsVisible;
 
@@ -104,6 +104,11 @@ public class Feedback : ComponentBase
         // Visibility is driven only by this event, so the popup stays hidden until the shared
         // dialog state first changes.
         FeedbackViewModel.LogOnViewModel.FeedbackDialog.OnDialogVisibilityChanged += UpdateDialogState;
+    }
+
+    public void Dispose()
+    {
+        FeedbackViewModel.LogOnViewModel.FeedbackDialog.OnDialogVisibilityChanged -= UpdateDialogState;
     }
 
     /// <summary>
