@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Components.Web;
 namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 
 ///<inheritdoc/>
-public class StatusAlertComponent : ComponentBase
+public class StatusAlertComponent : ComponentBase, System.IDisposable
 {
     [Inject]
     private IStatusAlertService StatusAlertService { get; set; } = null!;
@@ -74,6 +74,11 @@ public class StatusAlertComponent : ComponentBase
     protected override void OnInitialized()
     {
         StatusAlertService.OnPopupVisibilityChanged += UpdatePopupVisibility;
+    }
+
+    public void Dispose()
+    {
+        StatusAlertService.OnPopupVisibilityChanged -= UpdatePopupVisibility;
     }
 
     /// <summary>
