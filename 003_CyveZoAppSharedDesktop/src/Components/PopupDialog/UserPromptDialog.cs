@@ -7,7 +7,7 @@ namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 /// General prompt with an icon, a message and one or two buttons; content comes from
 /// UserPromptViewModel while visibility is driven by LogOnViewModel.UserPromptDialog.
 /// </summary>
-public class UserPromptDialog : Microsoft.AspNetCore.Components.ComponentBase
+public class UserPromptDialog : Microsoft.AspNetCore.Components.ComponentBase, System.IDisposable
 {
     [Microsoft.AspNetCore.Components.Inject]
     private UserPromptViewModel UserPromptViewModel { get; set; } = default!;
@@ -110,6 +110,11 @@ public class UserPromptDialog : Microsoft.AspNetCore.Components.ComponentBase
     {
         base.OnInitialized();
         LogOnViewModel.UserPromptDialog.OnDialogVisibilityChanged += UpdateUpgradeDialogState;
+    }
+
+    public void Dispose()
+    {
+        LogOnViewModel.UserPromptDialog.OnDialogVisibilityChanged -= UpdateUpgradeDialogState;
     }
 
     public void Button_OkClicked()
