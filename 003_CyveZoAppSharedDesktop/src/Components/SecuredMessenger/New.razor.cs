@@ -142,7 +142,7 @@ public class New : ComponentBase, IDisposable
         builder.AddAttribute(61, "onkeydown", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyPress));
         builder.AddAttribute(62, "onfocusout", EventCallback.Factory.Create<FocusEventArgs>(this, HandleFocusOut));
         builder.AddAttribute(63, "value", BindConverter.FormatValue(newSecMsgrViewModel.UserEmail));
-        builder.AddAttribute(64, "oninput", EventCallback.Factory.CreateBinder(this, (string value) => newSecMsgrViewModel.UserEmail = value, newSecMsgrViewModel.UserEmail));
+        builder.AddAttribute(64, "oninput", EventCallback.Factory.CreateBinder(this, (string value) => HandleToInput(value), newSecMsgrViewModel.UserEmail));
         // Marks "value" as owned by the oninput binder, so the renderer keeps the DOM value in
         // step with UserEmail after AddEmail clears it.
         builder.SetUpdatesAttributeName("value");
@@ -348,10 +348,10 @@ public class New : ComponentBase, IDisposable
         catch { }
     }
 
-    /// <summary>Enter / comma commits the typed address as a chip.</summary>
+    /// <summary>Enter commits the typed address as a chip. A typed comma is handled in HandleToInput.</summary>
     private void HandleKeyPress(KeyboardEventArgs e)
     {
-        if (e.Key == "," || e.Key == "Enter")
+        if (e.Key == "Enter")
         {
             // Whitespace-only input is ignored without showing an error.
             if (!string.IsNullOrWhiteSpace(newSecMsgrViewModel.UserEmail))
@@ -360,6 +360,19 @@ public class New : ComponentBase, IDisposable
                 AddEmail(typedEmail);
             }
         }
+    }
+
+    /// <summary>Input text ending in a comma commits the text before it as a chip.</summary>
+    private void HandleToInput(string value)
+    {
+        if (value != null && value.EndsWith(","))
+        {
+            newSecMsgrViewModel.UserEmail = value.TrimEnd(',');
+            if (!string.IsNullOrWhiteSpace(newSecMsgrViewModel.UserEmail))
+                AddEmail(newSecMsgrViewModel.UserEmail.Trim());
+            return;
+        }
+        newSecMsgrViewModel.UserEmail = value!;
     }
 
     /// <summary>Auto-commit any typed-but-not-yet-Enter'd address when the input loses focus (so the recipient's chip carries the email by the time Send is hit).</summary>
