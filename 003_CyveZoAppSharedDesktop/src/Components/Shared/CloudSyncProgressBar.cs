@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
+using System.Globalization;
 
 namespace CyveZo.App.Shared.Desktop.Components.Shared;
 
@@ -58,7 +59,7 @@ public class CloudSyncProgressBar : ComponentBase
                 // 175.8 is about the circumference of the r=28 ring (2·π·28 ≈ 175.9), so each
                 // percent is 1.758. At 50% the offset is 87.9 and half the ring is drawn; at 100%
                 // it is 0. Values outside 0–100 are not clamped.
-                __builder.AddAttribute(15, "style", "stroke-dasharray: 175.8; stroke-dashoffset:" + (175.8 - ProgressBarService.Percentage * 1.758).ToString());
+                __builder.AddAttribute(15, "style", "stroke-dasharray: 175.8; stroke-dashoffset:" + (175.8 - ProgressBarService.Percentage * 1.758).ToString(CultureInfo.InvariantCulture));
                 __builder.CloseElement();
                 __builder.CloseElement();
                 __builder.AddMarkupContent(16, "\n                ");
@@ -130,8 +131,8 @@ public class CloudSyncProgressBar : ComponentBase
                 }
             }
         }
-        // Defines getWindowHeight for ShowContextMenu. It is emitted on every render, even when
-        // the indicator is hidden, so it exists before the first right-click.
+        // Emitted on every render. Script tags in markup do not run, so getWindowHeight, which
+        // ShowContextMenu calls, comes from the host page's script (js/app.js).
         __builder.AddMarkupContent(59, "<script type=\"text/javascript\">\n    window.getWindowHeight = () => window.innerHeight;\n</script>\n");
         __builder.AddMarkupContent(60, "<style>\n    .context-menu-action {\n        background: white;\n        border: 1px solid $BorderClr;\n        border-radius: 10px;\n        box-shadow: 0 0 10px $ActnBgClr;\n        min-width: 150px;\n        overflow: hidden;\n    }\n\n        .context-menu-action .menu-item {\n            padding: 8px 12px;\n            display: block;\n            cursor: pointer;\n            border-bottom: 1px solid #eee;\n            font-size: 12px;\n            font-weight: 400;\n        }\n</style>");
     }
