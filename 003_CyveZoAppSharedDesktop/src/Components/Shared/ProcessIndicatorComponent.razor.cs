@@ -2,6 +2,7 @@ using CyveZo.App.Shared.Desktop.Models;
 using CyveZo.App.Shared.Services;
 using CyveZo.Core.UI;
 using Microsoft.AspNetCore.Components;
+using System;
 
 namespace CyveZo.App.Shared.Desktop.Components.Shared;
 
@@ -9,7 +10,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Shared;
 /// Loader that shows the process indicator service's message, full-screen or inline, while that
 /// service reports it as visible.
 /// </summary>
-public class ProcessIndicatorComponent : ComponentBase
+public class ProcessIndicatorComponent : ComponentBase, IDisposable
 {
     protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
@@ -34,6 +35,11 @@ public class ProcessIndicatorComponent : ComponentBase
     protected override void OnInitialized()
     {
         ProcessIndicatorService.OnProcessIndicatorVisibilityChanged += UpdateIndicatorVisibility;
+    }
+
+    public void Dispose()
+    {
+        ProcessIndicatorService.OnProcessIndicatorVisibilityChanged -= UpdateIndicatorVisibility;
     }
 
     private void UpdateIndicatorVisibility(bool isVisible)
