@@ -167,13 +167,12 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
                 builder.AddAttribute(70, "placeholder", "someone@example.com");
                 builder.AddAttribute(71, "autocomplete", "off");
                 // Enter adds the address without a button click. It reads ShareModel.UserInput,
-                // which the onchange binder below may not have updated yet for the text just
-                // typed.
+                // which the oninput binder below has already updated for the text just typed.
                 builder.AddAttribute(72, "onkeydown", EventCallback.Factory.Create<KeyboardEventArgs>(this, OnEmailKeyDown));
                 builder.AddAttribute(73, "value", BindConverter.FormatValue(ShareModel.UserInput));
-                // Bound on onchange rather than oninput, so the model receives the value when the
-                // field commits, not on each keystroke.
-                builder.AddAttribute(74, "onchange", EventCallback.Factory.CreateBinder(this, value => ShareModel.UserInput = value, ShareModel.UserInput));
+                // Bound on oninput rather than onchange, so the model receives the value on each
+                // keystroke, before an Enter keydown reads it.
+                builder.AddAttribute(74, "oninput", EventCallback.Factory.CreateBinder(this, value => ShareModel.UserInput = value, ShareModel.UserInput));
                 builder.SetUpdatesAttributeName("value");
                 builder.CloseElement();
                 builder.CloseElement();
