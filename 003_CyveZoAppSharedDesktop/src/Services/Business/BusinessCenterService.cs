@@ -67,6 +67,10 @@ public sealed class BusinessCenterService : IBusinessCenterService
             throw new BusinessCenterException(
                 "You're offline and no business information is stored on this device yet. Connect to CyveZo and refresh.", ex);
         }
+        catch (ApiException ex)
+        {
+            throw new BusinessCenterException("Business information could not be loaded. Please try again later.", ex);
+        }
     }
 
     /// <summary>
