@@ -23,7 +23,7 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
 
         public async Task ShowHideConfirmWipeDialog()
         {
-            FileSelectionEventArgs question = new FileSelectionEventArgs(new[] { string.Empty });
+            FileSelectionEventArgs question = new FileSelectionEventArgs(new[] { FileName });
             IsVisible = true;
             await TypeResolve.New<ConfirmWipeService>().ConfirmAsync(question);
             IsVisible = false;

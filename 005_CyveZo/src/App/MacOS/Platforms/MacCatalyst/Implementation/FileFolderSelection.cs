@@ -227,11 +227,10 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
         {
             var cwd = AxCServiceProvider.GetService<ConfirmWipeDialogViewModel>();
 
-            await cwd.ShowHideConfirmWipeDialog();
-
-            // Set after the dialog task completes, so the name is assigned once the await returns,
-            // not before the dialog is shown.
+            // Set before the dialog is shown, so the dialog displays the name of this file.
             cwd.FileName = Path.GetFileName(e.SelectedFiles[0]);
+
+            await cwd.ShowHideConfirmWipeDialog();
             // The three flags are copied straight from the dialog's choices: ConfirmAll applies
             // the answer to all remaining files, Skip passes over this file, Cancel stops the
             // operation.
@@ -344,7 +343,7 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
 
             // The saver does not begin security-scoped access for the picked path;
             // do so here so the operation can open it.
-            SecurityScoped.BeginAccess(per.FilePath, wantsWrite: false, isFilePath: true);
+            SecurityScoped.BeginAccess(per.FilePath, wantsWrite: true, isFilePath: true);
 
             e.SelectedFiles[0] = per.FilePath;
         }
