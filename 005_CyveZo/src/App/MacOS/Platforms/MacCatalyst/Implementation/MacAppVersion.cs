@@ -10,7 +10,11 @@ namespace CyveZo.App.MacOS.Platforms.MacCatalyst.Implementation
         {
             // Version.Parse throws unless CFBundleVersion has two to four numeric parts, for
             // example "2.1.0".
-            get => Version.Parse(NSBundle.MainBundle.ObjectForInfoDictionary("CFBundleVersion").ToString());
+            get
+            {
+                var bundleVersion = NSBundle.MainBundle.ObjectForInfoDictionary("CFBundleVersion").ToString();
+                return Version.Parse(bundleVersion.Contains('.') ? bundleVersion : bundleVersion + ".0");
+            }
         }
     }
 }
