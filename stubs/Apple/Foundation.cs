@@ -208,6 +208,7 @@ namespace Foundation
     {
         public static readonly NSString UbiquitousDocumentsScope = new("NSMetadataQueryUbiquitousDocumentsScope");
         public static readonly NSString UbiquitousSharedItemCurrentUserRoleKey = new("NSMetadataUbiquitousSharedItemCurrentUserRoleKey");
+        public static readonly NSString UbiquitousSharedItemRoleOwner = new("NSMetadataUbiquitousSharedItemRoleOwner");
         public static readonly NSString ItemPathKey = new("kMDItemPath");
         public static readonly NSString DidFinishGatheringNotification = new("NSMetadataQueryDidFinishGatheringNotification");
 

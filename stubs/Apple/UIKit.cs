@@ -8,6 +8,7 @@
 //   above) is dropped, as if dragged onto the window from Finder.
 using System.Reflection;
 using System.Runtime.InteropServices;
+using CoreGraphics;
 using Foundation;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.StandIns;
@@ -154,6 +155,11 @@ namespace UIKit
 
         public UIPresentationController? PresentationController { get; } = new();
 
+        /// <summary>No screen: a controller has no view and is never shown as a popover.</summary>
+        public UIView? View { get; }
+
+        public UIPopoverPresentationController? PopoverPresentationController { get; }
+
         /// <summary>No screen: the presented controller answers as it can without one, then is dismissed.</summary>
         public void PresentViewController(UIViewController viewControllerToPresent, bool animated, Action? completionHandler)
         {
@@ -221,9 +227,18 @@ namespace UIKit
     {
     }
 
+    public class UIPopoverPresentationController : NSObject
+    {
+        public UIView? SourceView { get; set; }
+
+        public CGRect SourceRect { get; set; }
+    }
+
     public class UIView : UIResponder
     {
         public bool UserInteractionEnabled { get; set; }
+
+        public CGRect Bounds { get; }
 
         /// <summary>A drop interaction added last takes the drops of <see cref="UIDropInteraction.DropFiles"/>.</summary>
         public void AddInteraction(IUIInteraction interaction)
@@ -319,5 +334,13 @@ namespace UIKit
         {
             public UIDragItem[] Items { get; } = items;
         }
+    }
+}
+
+namespace CoreGraphics
+{
+    /// <summary>A rectangle; with no screen, no view has one to give.</summary>
+    public struct CGRect
+    {
     }
 }

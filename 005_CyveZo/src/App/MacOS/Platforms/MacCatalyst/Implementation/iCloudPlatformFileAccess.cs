@@ -278,6 +278,13 @@ public class iCloudPlatformFileAccess : IICloudPlatformFileAccess
 
         var mgr = NSFileManager.DefaultManager;
 
+        // An existing file is already in the iCloud folder, so it is replaced in place.
+        if (File.Exists(path))
+        {
+            File.Move(tempPath, path, true);
+            return;
+        }
+
         // 2. Move temp file into iCloud folder (this is the correct pattern)
         if (!mgr.SetUbiquitous(true, sourceUrl, destUrl, out NSError error) || error != null)
         {
@@ -302,6 +309,12 @@ public class iCloudPlatformFileAccess : IICloudPlatformFileAccess
             // and the task still completes normally.
             if (vc is not null)
             {
+                if (activity.PopoverPresentationController is not null && vc.View is not null)
+                {
+                    activity.PopoverPresentationController.SourceView = vc.View;
+                    activity.PopoverPresentationController.SourceRect = vc.View.Bounds;
+                }
+
                 vc.PresentViewController(activity, true, null);
             }
         });
@@ -388,12 +401,12 @@ public class iCloudPlatformFileAccess : IICloudPlatformFileAccess
 
     public async Task<string?> SafeReplaceFileAsync(string originalPath, string tempUploadedPath)
     {
+        // There is one fixed backup name per file, so a backup left behind by an earlier
+        // failed run is removed first. Without that, the File.Move into backupPath would
+        // throw.
+        var backupPath = originalPath + ".backup";
         try
         {
-            // There is one fixed backup name per file, so a backup left behind by an earlier
-            // failed run is removed first. Without that, the File.Move into backupPath would
-            // throw.
-            var backupPath = originalPath + ".backup";
 
             // Delete old backup if exists
             if (File.Exists(backupPath))
@@ -420,6 +433,18 @@ public class iCloudPlatformFileAccess : IICloudPlatformFileAccess
         }
         catch
         {
+            try
+            {
+                if (File.Exists(backupPath) && !File.Exists(originalPath))
+                {
+                    File.Move(backupPath, originalPath);
+                }
+            }
+            catch
+            {
+                /* ignore */
+            }
+
             return null;
         }
     }
@@ -483,6 +508,14 @@ public class iCloudPlatformFileAccess : IICloudPlatformFileAccess
 
                 foreach (NSMetadataItem item in query.Results)
                 {
+                    var role = item
+                        .ValueForAttribute(NSMetadataQuery.UbiquitousSharedItemCurrentUserRoleKey)
+                        ?.ToString();
+                    if (role != NSMetadataQuery.UbiquitousSharedItemRoleOwner.ToString())
+                    {
+                        continue;
+                    }
+
                     var path = item.ValueForAttribute(NSMetadataQuery.ItemPathKey)?.ToString();
                     if (string.IsNullOrEmpty(path))
                     {
