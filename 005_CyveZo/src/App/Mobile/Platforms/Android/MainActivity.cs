@@ -253,13 +253,13 @@ public class MainActivity : MauiAppCompatActivity
         return true;
     }
 
-    void ImportData(string? filePath)
+    async void ImportData(string? filePath)
     {
         if (string.IsNullOrEmpty(filePath)) return;
 
         // If the copy into imported files fails, the original path is passed on to decryption
         // instead.
-        var fileOperationContext = Task.Run(async () => await TypeResolve.New<ImportedFileStorage>().CopyFileToImportedFiles(filePath)).Result;
+        var fileOperationContext = await Task.Run(async () => await TypeResolve.New<ImportedFileStorage>().CopyFileToImportedFiles(filePath));
         if (fileOperationContext.ErrorStatus == ErrorStatus.Success)
         {
             filePath = fileOperationContext.FullName;
