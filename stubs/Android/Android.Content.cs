@@ -188,6 +188,8 @@ namespace Android.Content
         public string? Name { get; set; }
 
         public bool Exported { get; set; }
+
+        public bool GrantUriPermissions { get; set; }
     }
 }
 

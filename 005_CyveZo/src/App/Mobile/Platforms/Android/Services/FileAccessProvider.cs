@@ -12,7 +12,7 @@ using Java.IO;
 
 namespace CyveZo.App.Mobile.Platforms.Android.Services
 {
-    [ContentProvider(new string[] { FileAccessProvider.Authority }, Name = "net.cyvezo.cyvezo2x.FileAccessProvider", Exported = true)]
+    [ContentProvider(new string[] { FileAccessProvider.Authority }, Name = "net.cyvezo.cyvezo2x.FileAccessProvider", Exported = false, GrantUriPermissions = true)]
     public class FileAccessProvider : global::Android.Content.ContentProvider
     {
         public const string Authority = "net.cyvezo.cyvezo2x";
