@@ -282,6 +282,14 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             }
         }
 
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            if (firstRender)
+            {
+                await OnAfterRenderAsync();
+            }
+        }
+
         /// <summary>
         /// With no current secret the user is sent to /error and CardViewModel stays null, which
         /// BuildRenderTree treats as "render nothing". Otherwise the card's fields are copied into

@@ -123,6 +123,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
                 // ids, which must match the strings checked there.
                 await JSRuntime.InvokeVoidAsync("addClickListenerOutside", DotNetObjectReference.Create(this), "cardNumberInput");
                 await JSRuntime.InvokeVoidAsync("addClickListenerOutside", DotNetObjectReference.Create(this), "securityCodeInput");
+                await OnAfterRenderAsync();
             }
         }
 

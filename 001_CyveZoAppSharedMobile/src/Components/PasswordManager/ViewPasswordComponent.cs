@@ -410,6 +410,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             if (firstRender)
             {
                 await JSRuntime.InvokeVoidAsync("addClickListenerOutside", DotNetObjectReference.Create(this), "passwordInput");
+                await OnAfterRenderAsync();
             }
         }
 
