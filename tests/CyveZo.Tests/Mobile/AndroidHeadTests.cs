@@ -5,9 +5,11 @@ using CyveZo.App.Mobile;
 using CyveZo.App.Mobile.Platforms.Android.Services;
 using CyveZo.Api.Model.Secret;
 using CyveZo.App.Shared.Helpers;
+using CyveZo.App.Shared.Mobile.Components.PasswordManager;
 using CyveZo.App.Shared.Mobile.Core.Purchase;
 using CyveZo.App.Shared.Mobile.UI.Services;
 using CyveZo.App.Shared.Mobile.ViewModels;
+using CyveZo.App.Shared.Models.Secret;
 using CyveZo.App.Shared.Utility;
 using CyveZo.App.Shared.ViewModels;
 using CyveZo.App.Shared.ViewModels.FileBrowser;
@@ -528,6 +530,58 @@ namespace CyveZo.Tests.Mobile
             page.Find("#secret-delete-mbl").Click();
 
             await WaitUntil(() => _app.Store.Secrets(_app.Store.SignIn(user, "pw")!).Count == 0);
+        }
+
+        [Fact]
+        public void ASecretsViewOpenedWithNoSecretChosenGoesToTheErrorPage()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = PhoneContext();
+
+            context.Render<ViewCardComponent>();
+            context.Render<ViewNoteComponent>();
+            context.Render<ViewPasswordComponent>();
+
+            Assert.EndsWith("/error", context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().Uri);
+        }
+
+        [Fact]
+        public void ACardOrNoteEditedWithARequiredFieldClearedIsNotSaved()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            SecretService secrets = AxCServiceProvider.GetService<SecretService>();
+            SecretViewModel secret = new NewSecretViewModel(secrets).Secret!;
+            secret.Card = new SecretCardViewModel("4111 1111 1111 1111", "Visa", "Ann", "123", "12/2099");
+            secret.Note = new SecretNoteViewModel("Diary", "dear diary");
+            secrets.SetCurrentSecret(secret);
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<EditCardComponent> card = context.Render<EditCardComponent>();
+            IRenderedComponent<EditNoteComponent> note = context.Render<EditNoteComponent>();
+
+            card.Find("input[maxlength='19']").Change(string.Empty);
+            card.Find("form").Submit();
+            note.Find("#pwd-desc-inp").Change(string.Empty);
+            note.Find("form").Submit();
+
+            card.WaitForAssertion(() => Assert.Single(card.FindAll(".validation-message")));
+            note.WaitForAssertion(() => Assert.Single(note.FindAll(".validation-message")));
+            Assert.Equal("4111 1111 1111 1111", secrets.CurrentSecret!.Card.CardNumber);
+            Assert.Equal("Diary", secrets.CurrentSecret.Note.SecretDesc);
+        }
+
+        [Fact]
+        public void AnAddressTypedOnTheSharePageIsAddedWithEnter()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            SecretService secrets = AxCServiceProvider.GetService<SecretService>();
+            secrets.SetCurrentSecret(new NewSecretViewModel(secrets).Secret!);
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<ShareSecretComponent> page = context.Render<ShareSecretComponent>();
+
+            page.Find("#new-member-email").Input("bob@example.test");
+            page.Find("#new-member-email").KeyDown(new Microsoft.AspNetCore.Components.Web.KeyboardEventArgs { Key = "Enter" });
+
+            page.WaitForAssertion(() => Assert.Contains("bob@example.test", page.Find("#sharedUserList").TextContent));
         }
 
         [Fact]
