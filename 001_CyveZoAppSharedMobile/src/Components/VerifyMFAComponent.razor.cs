@@ -16,7 +16,7 @@ using CyveZo.Content;
 
 namespace CyveZo.App.Shared.Mobile.Components
 {
-    public partial class VerifyMFAComponent : ComponentBase
+    public partial class VerifyMFAComponent : ComponentBase, IDisposable
     {
         [Inject]
         private LogOnViewModel LogOnViewModel { get; set; } = null!;
@@ -88,6 +88,11 @@ namespace CyveZo.App.Shared.Mobile.Components
             await base.OnInitializedAsync();
             LogOnViewModel.MultiFactorAuthViewModel.OnUpdateViewState += UpdatePageState;
             editContext = new EditContext(LogOnViewModel.MultiFactorAuthViewModel);
+        }
+
+        public void Dispose()
+        {
+            LogOnViewModel.MultiFactorAuthViewModel.OnUpdateViewState -= UpdatePageState;
         }
 
         protected override async Task OnAfterRenderAsync(bool firstRender)

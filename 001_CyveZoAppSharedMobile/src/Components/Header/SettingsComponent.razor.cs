@@ -15,7 +15,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header;
 /// increasing. Never compute or reuse them when editing.
 /// </summary>
 [Route("/settings")]
-public class SettingsComponent : ComponentBase
+public class SettingsComponent : ComponentBase, IDisposable
 {
     [Inject]
     private IJSRuntime JSRuntime { get; set; } = null!;
@@ -267,6 +267,10 @@ public class SettingsComponent : ComponentBase
         AppSettingsViewModel.Initialized();
         AppSettingsViewModel.OnUpdateViewState += UpdatePageState;
         base.OnInitialized();
+    }
+    public void Dispose()
+    {
+        AppSettingsViewModel.OnUpdateViewState -= UpdatePageState;
     }
     private async Task SwitchTheme()
     {

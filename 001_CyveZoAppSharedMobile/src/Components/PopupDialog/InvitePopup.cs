@@ -5,7 +5,7 @@ using CyveZo.App.Shared.ViewModels;
 
 namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
 {
-    public class InvitePopup : ComponentBase
+    public class InvitePopup : ComponentBase, IDisposable
     {
         [Inject]
         private InviteViewModel InviteViewModel { get; set; }
@@ -121,6 +121,11 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
         {
             base.OnInitialized();
             InviteViewModel.LogOnViewModel.InviteDialog.OnDialogVisibilityChanged += UpdateInviteDialogState;
+        }
+
+        public void Dispose()
+        {
+            InviteViewModel.LogOnViewModel.InviteDialog.OnDialogVisibilityChanged -= UpdateInviteDialogState;
         }
 
         private void UpdateInviteDialogState(bool canShowInviteDialog)

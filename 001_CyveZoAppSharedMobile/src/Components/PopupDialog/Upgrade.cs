@@ -8,7 +8,7 @@ using CyveZo.App.Shared.ViewModels;
 
 namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
 {
-    public class Upgrade : ComponentBase
+    public class Upgrade : ComponentBase, IDisposable
     {
         [Inject]
         private NavigationManager NavigationManager { get; set; }
@@ -78,6 +78,12 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
             LogOnModel.UpgradeDialog.OnDialogVisibilityChanged += UpdateUpgradeDialogState;
             LogOnModel.OnUpdateViewState += UpdateState;
             return base.OnInitializedAsync();
+        }
+
+        public void Dispose()
+        {
+            LogOnModel.UpgradeDialog.OnDialogVisibilityChanged -= UpdateUpgradeDialogState;
+            LogOnModel.OnUpdateViewState -= UpdateState;
         }
 
         private void UpdateUpgradeDialogState(bool canShowUpgradeDialog)
