@@ -133,13 +133,13 @@ public class DebugComponent : ComponentBase
         __builder.AddMarkupContent(59, "\r\n");
 
         __builder.OpenElement(60, "div");
-        // The settings element is rendered inline only while ShowSetPop is set by the back link on
+        // The settings page is rendered inline only while ShowSetPop is set by the back link on
         // wide screens.
         if (ShowSetPop)
         {
             __builder.OpenElement(61, "div");
-            __builder.OpenElement(62, "Settings");
-            __builder.CloseElement();
+            __builder.OpenComponent<Header.SettingsComponent>(62);
+            __builder.CloseComponent();
             __builder.CloseElement();
         }
         __builder.CloseElement();
