@@ -370,6 +370,33 @@ namespace CyveZo.Tests.Mobile
         }
 
         [Fact]
+        public void ASecondFactorCodeFinishedAfterTheBoxLostFocusCanBeSent()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = PhoneContext();
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.VerifyMFAComponent>();
+            page.Find("#verify-code-txtbox").Change("12345");
+
+            page.Find("#verify-code-txtbox").Input("123456");
+
+            Assert.False(page.Find("button[type=submit]").HasAttribute("disabled"));
+        }
+
+        [Fact]
+        public void OnAWideScreenTheInactivitySignOutsHeaderShowsTheSettings()
+        {
+            CyveZo.App.Mobile.Program.Start();
+            using BunitContext context = PhoneContext();
+            context.JSInterop.Setup<int>("getScreenWidth").SetResult(1024);
+            IRenderedComponent<CyveZo.App.Shared.Mobile.Components.Settings.InactivitySignOutComponent> page = context.Render<CyveZo.App.Shared.Mobile.Components.Settings.InactivitySignOutComponent>();
+            page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll("a.blck-clr")), TimeSpan.FromSeconds(10));
+
+            page.Find("a.blck-clr").Click();
+
+            page.WaitForAssertion(() => Assert.NotEmpty(page.FindAll(".manage-acc-sec")), TimeSpan.FromSeconds(10));
+        }
+
+        [Fact]
         public void TheUpgradeDialogShows()
         {
             CyveZo.App.Mobile.Program.Start();
