@@ -1,5 +1,6 @@
 using CyveZo.Abstractions;
 using CyveZo.Core;
+using CyveZo.Core.UI;
 using CyveZo.DesktopXwt.XwtBackend.Gtk3;
 
 namespace CyveZo.Tests.DesktopXwt
@@ -12,7 +13,7 @@ namespace CyveZo.Tests.DesktopXwt
     {
         /// <summary>
         /// The Xwt head's registrations with the calling thread as the window's thread, which the
-        /// main window resolves first.
+        /// main window resolves first, and in the main window's place one that dialogs disable.
         /// </summary>
         public static void Start(string folder)
         {
@@ -21,6 +22,18 @@ namespace CyveZo.Tests.DesktopXwt
             SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(typeof(Xwt.Application).Assembly.GetType("Xwt.GtkBackend.XwtSynchronizationContext")!, Environment.CurrentManagedThreadId)!);
             typeof(CyveZo.DesktopXwt.AppBase).GetMethod("RegisterTypeFactories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, new object[] { folder });
             TypeResolve.New<IUIThread>();
+            TypeMap.Register.Singleton<IMainUI>(() => new MainUI());
+        }
+
+        private sealed class MainUI : IMainUI
+        {
+            public void DisableUI()
+            {
+            }
+
+            public void RestoreUI()
+            {
+            }
         }
 
         /// <summary>
