@@ -111,7 +111,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
             // The trailing space stays when the tab is inactive. It only affects the class string,
             // not the styling.
             builder.AddAttribute(38, "class", "tsd-tab " + (TabIndex == 1 ? "tsd-tab--active" : ""));
-            builder.AddAttribute(39, "aria-selected", TabIndex == 1);
+            builder.AddAttribute(39, "aria-selected", TabIndex == 1 ? "true" : "false");
             // Switching tabs, even to the current tab, discards a generated link and the pending
             // input. This keeps a link from appearing to belong to a different audience.
             builder.AddAttribute(40, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await RefreshUIForTab(1)));
@@ -122,7 +122,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
             builder.AddAttribute(44, "type", "button");
             builder.AddAttribute(45, "role", "tab");
             builder.AddAttribute(46, "class", "tsd-tab " + (TabIndex == 2 ? "tsd-tab--active" : ""));
-            builder.AddAttribute(47, "aria-selected", TabIndex == 2);
+            builder.AddAttribute(47, "aria-selected", TabIndex == 2 ? "true" : "false");
             builder.AddAttribute(48, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await RefreshUIForTab(2)));
             builder.AddContent(49, CyveZo.Content.Resource.SpecificUsersText);
             builder.CloseElement();
