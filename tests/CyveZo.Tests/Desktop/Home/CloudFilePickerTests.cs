@@ -79,6 +79,23 @@ namespace CyveZo.Tests.Desktop.Home
         }
 
         [Fact]
+        public async Task SelectAllClickedAgainLeavesNoFileToActOn()
+        {
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(App.Folder, "CloudDrives", "GoogleDrive")).FullName, "g.txt"), "g");
+            using BunitContext context = NewContext();
+            IRenderedComponent<FilePickerComponent> picker = context.Render<FilePickerComponent>();
+            FileProviderSelectionViewModel drives = context.Services.GetRequiredService<FileProviderSelectionViewModel>();
+            await picker.InvokeAsync(() => drives.SubActionSelectProvider(drives.EncryptableFileProviders[0]));
+
+            picker.WaitForAssertion(() => picker.Find(".file-list-item"));
+            picker.Find("#multiplefile").Click();
+            Assert.Equal("Manage selected file(s)", picker.Find(".round-btn").GetAttribute("title"));
+            picker.Find("#multiplefile").Click();
+
+            Assert.Equal("Add file(s)", picker.Find(".round-btn").GetAttribute("title"));
+        }
+
+        [Fact]
         public void TheOfflineActionInPlaceOfAnonymousRenameTurnsOfflineModeOn()
         {
             Resolve.UserSettings.OfflineMode = false;
