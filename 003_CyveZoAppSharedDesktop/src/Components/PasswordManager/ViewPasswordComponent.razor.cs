@@ -12,7 +12,7 @@ using Microsoft.JSInterop;
 
 namespace CyveZo.App.Shared.Desktop.Components.PasswordManager;
 
-public partial class ViewPasswordComponent : ComponentBase
+public partial class ViewPasswordComponent : ComponentBase, IDisposable
 {
     [Inject] private IJSRuntime js { get; set; }
     [Inject] private CopyToClipboardUtility CopyToClipboardUtility { get; set; }
@@ -23,16 +23,18 @@ public partial class ViewPasswordComponent : ComponentBase
     [Inject] private IStatusAlertService StatusAlertService { get; set; }
     private ShareSecretViewModel shareSecretViewModel;
     private bool isPasswordVisible = false;
+    private DotNetObjectReference<ViewPasswordComponent> objectReference;
 
     protected override void OnInitialized()
     {
         this.viewSecretViewModel.UserEmail = Resolve.KnownIdentities.DefaultEncryptionIdentity.UserEmail.Address;
 
-        // NavigateTo does not stop this method, so Secret is still assigned null below and the
-        // markup can dereference CurrentSecret.Password before the redirect takes effect.
+        // NavigateTo does not stop this method, so it returns here; the markup renders nothing
+        // while there is no current secret.
         if (this.secretService.CurrentSecret is null)
         {
             this.navigation.NavigateTo("/error", false, false);
+            return;
         }
 
         this.viewSecretViewModel.Secret = this.secretService.CurrentSecret;
@@ -42,14 +44,21 @@ public partial class ViewPasswordComponent : ComponentBase
     }
     /// <summary>
     /// After the first render the passwordInput element exists, so the outside-click listener can
-    /// attach to it; it reports back through HideField, and that reference is never disposed here.
+    /// attach to it; it reports back through HideField, and that reference is disposed with the
+    /// component.
     /// </summary>
     protected override async Task OnAfterRenderAsync(bool firstRender)
     {
         if (firstRender)
         {
-            await this.js.InvokeVoidAsync("addClickListenerOutside", DotNetObjectReference.Create(this), "passwordInput");
+            this.objectReference = DotNetObjectReference.Create(this);
+            await this.js.InvokeVoidAsync("addClickListenerOutside", this.objectReference, "passwordInput");
         }
+    }
+
+    public void Dispose()
+    {
+        this.objectReference?.Dispose();
     }
 
     private async Task DeleteSecret()
