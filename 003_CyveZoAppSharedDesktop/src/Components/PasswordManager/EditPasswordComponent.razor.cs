@@ -276,9 +276,12 @@ public class EditPasswordComponent : ComponentBase
         editSecretViewModel.Secret.SecretGuid = secretService.CurrentSecret.SecretGuid;
     }
 
-    private async Task OnAfterRenderAsync()
+    protected override async Task OnAfterRenderAsync(bool firstRender)
     {
-        await js.InvokeVoidAsync("toggleClass");
+        if (firstRender)
+        {
+            await js.InvokeVoidAsync("toggleClass");
+        }
     }
 
     /// <summary>
