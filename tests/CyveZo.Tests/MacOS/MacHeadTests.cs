@@ -363,6 +363,20 @@ namespace CyveZo.Tests.MacOS
         }
 
         [Fact]
+        public async Task TheWipeQuestionNamesTheFileToBeWiped()
+        {
+            string clear = ClearFile("named.txt");
+            Launch();
+            ConfirmWipeService question = TypeResolve.New<ConfirmWipeService>();
+
+            Task wiping = Task.Run(() => AxCServiceProvider.LogOnViewModel.FileOperationViewModel.WipeFiles.ExecuteAsync(new[] { clear }));
+            await WaitUntil(() => question.IsVisible);
+            Assert.Equal("named.txt", question.FileName);
+            question.Cancel();
+            await wiping.WaitAsync(TimeSpan.FromSeconds(20));
+        }
+
+        [Fact]
         public async Task AfterASignOutTheAuthenticationIsAwaitedAgain()
         {
             string user = await _app.CreateAccountAsync("pw");

@@ -54,6 +54,24 @@ namespace CyveZo.Tests.Desktop.Messenger
         }
 
         [Fact]
+        public async Task ACommaTypedAfterAnAddressMakesItARecipient()
+        {
+            await _app.SignInWithKeyPairAsync();
+            using BunitContext context = new WindowsHeadContext();
+            IRenderedComponent<_Messages> page = context.Render<_Messages>();
+            await page.InvokeAsync(() =>
+            {
+                page.Find("#create-new-message").Click();
+                page.Find("#ncm-to-input").Input("bob@example.test");
+                page.Find("#ncm-to-input").KeyDown(new KeyboardEventArgs { Key = "," });
+                page.Find("#ncm-to-input").Input("bob@example.test,");
+            });
+
+            Assert.Equal("bob@example.test", page.Find(".ncm-chip-text").TextContent);
+            Assert.Equal("", page.Find("#ncm-to-input").GetAttribute("value"));
+        }
+
+        [Fact]
         public async Task AMessageToAnAddressWithoutAnAccountTellsWhyItIsNotSent()
         {
             await _app.SignInWithKeyPairAsync();

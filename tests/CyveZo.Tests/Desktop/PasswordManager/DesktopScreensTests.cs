@@ -62,6 +62,18 @@ namespace CyveZo.Tests.Desktop.PasswordManager
         }
 
         [Fact]
+        public void AnEntryPageOpenedWithNoEntryChosenGoesToTheErrorPage()
+        {
+            using BunitContext context = NewContext();
+
+            context.Render<ViewNoteComponent>();
+            context.Render<EditCardComponent>();
+            context.Render<ViewPasswordComponent>();
+
+            Assert.EndsWith("/error", context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().Uri);
+        }
+
+        [Fact]
         public async Task TheFreePlanBarCountsAnEntryAddedOnTheOpenPage()
         {
             await _app.SignInWithKeyPairAsync();

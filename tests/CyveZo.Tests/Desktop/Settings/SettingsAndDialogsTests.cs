@@ -2,6 +2,7 @@ using Bunit;
 using CyveZo.Abstractions;
 using CyveZo.App.Shared.Desktop.Components.Pages;
 using CyveZo.App.Shared.Desktop.Components.Pages.LogPage;
+using CyveZo.App.Shared.Desktop.Components.TextEncryption;
 using CyveZo.App.Shared.Desktop.Services;
 using CyveZo.App.Shared.Desktop.ViewModels.Main;
 using CyveZo.App.Shared.Helpers;
@@ -11,6 +12,7 @@ using CyveZo.Core;
 using CyveZo.Core.Crypto;
 using CyveZo.Core.UI;
 using CyveZo.Tests.App;
+using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -154,6 +156,22 @@ namespace CyveZo.Tests.Desktop.Settings
             {
                 await Resolve.KnownIdentities.SetDefaultEncryptionIdentity(LogOnIdentity.Empty);
             }
+        }
+
+        [Fact]
+        public void AnAddressTypedAndEnteredIsAddedToTheTextShare()
+        {
+            using BunitContext context = new WindowsHeadContext();
+            TextShareViewModel share = context.Services.GetRequiredService<TextShareViewModel>();
+            share.ReceiverList = new List<EmailAddress>();
+            share.ShowDialog();
+            IRenderedComponent<ShareEncryptedTextDialog> dialog = context.Render<ShareEncryptedTextDialog>();
+            dialog.FindAll(".tsd-tab")[1].Click();
+
+            dialog.Find(".skd-input").Input("bob@example.test");
+            dialog.Find(".skd-input").KeyDown(new KeyboardEventArgs { Key = "Enter" });
+
+            Assert.Equal("bob@example.test", dialog.Find(".skd-recipient-name").TextContent);
         }
 
         [Fact]
