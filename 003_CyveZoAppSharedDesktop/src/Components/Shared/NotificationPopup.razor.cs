@@ -11,7 +11,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Shared
     /// Renders the newest notifications from the injected service as a hidden dropdown; at most
     /// five rows appear, with a link to the full notification page.
     /// </summary>
-    public class NotificationPopup : ComponentBase
+    public class NotificationPopup : ComponentBase, IDisposable
     {
         [Inject]
         private UserNotificationService service { get; set; } = null!;
@@ -20,9 +20,14 @@ namespace CyveZo.App.Shared.Desktop.Components.Shared
         protected override void OnInitialized()
         {
             model = service.NotificationModel;
-            // The handler is added here and never removed, so the service keeps a reference to
+            // The handler is added here and removed in Dispose, so the service does not keep
             // this component after it leaves the page.
             service.OnUpdateViewState += UpdateState;
+        }
+
+        public void Dispose()
+        {
+            service.OnUpdateViewState -= UpdateState;
         }
         private void UpdateState()
         {

@@ -22,7 +22,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
     /// injected TextShareViewModel, and this component only renders it, validates recipient input
     /// and forwards the Share action.
     /// </summary>
-    public class ShareEncryptedTextDialog : ComponentBase
+    public class ShareEncryptedTextDialog : ComponentBase, IDisposable
     {
         /// <summary>
         /// Selected audience tab: 1 shares with anyone, 2 limits the link to the recipient list.
@@ -35,6 +35,8 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
         /// model again, so the label can lag behind the limit that is actually enforced.
         /// </summary>
         int MaxAllowedUsersToShare;
+
+        private Action _onUpdateViewState;
 
         [Inject]
         private IStatusAlertService _statusAlertService { get; set; }
@@ -392,14 +394,20 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
         }
 
         /// <summary>
-        /// Subscribes with a new lambda each time it initializes and never unsubscribes. The view
-        /// model keeps this instance reachable and calls it for as long as the model lives.
+        /// Subscribes with a new lambda each time it initializes, and Dispose removes it, so the
+        /// view model does not keep a dialog that has left the page.
         /// </summary>
         protected override void OnInitialized()
         {
             base.OnInitialized();
             MaxAllowedUsersToShare = ShareModel.MaxAllowedUsersCountToShare();
-            ShareModel.OnUpdateViewState += async () => await UpdateState();
+            _onUpdateViewState = async () => await UpdateState();
+            ShareModel.OnUpdateViewState += _onUpdateViewState;
+        }
+
+        public void Dispose()
+        {
+            ShareModel.OnUpdateViewState -= _onUpdateViewState;
         }
 
         private async Task UpdateState()
