@@ -129,7 +129,7 @@ namespace CyveZo.DesktopXwt.Views
                 VerticalPlacement = WidgetPlacement.Start,
             };
             // The account status gets a fixed width of 100 pixels.
-            SetFixedWidthToAvoidDisappearingScrollBarIssue133(accountStatus, 100);
+            SetFixedWidthToAvoidDisappearingScrollBar(accountStatus, 100);
 
 
             rightButtons.PackStart(accountStatus);
@@ -150,7 +150,7 @@ namespace CyveZo.DesktopXwt.Views
             return rightButtons;
         }
 
-        private static void SetFixedWidthToAvoidDisappearingScrollBarIssue133(Widget accountStatusControl, int widthRequest)
+        private static void SetFixedWidthToAvoidDisappearingScrollBar(Widget accountStatusControl, int widthRequest)
         {
             accountStatusControl.WidthRequest = widthRequest;
         }
