@@ -123,11 +123,11 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
             SelectedLanguage = cultureName;
             SelectedLanguageImageUrl = imageUrl;
             SelectedLanguageDisplayName = displayName;
-            // Synchronous despite its name. The culture is saved and applied before the reload
+            // The culture is saved and applied before the reload
             // below, so the reloaded app starts in the new language.
-            SetLanguageAsync(cultureName);
+            SetLanguage(cultureName);
             // forceLoad reloads the whole app, so every component rebuilds with the new resource
-            // strings. That also makes the re-render queued by SetLanguageAsync moot.
+            // strings. That also makes the re-render queued by SetLanguage moot.
             navigationManager.NavigateTo("/", true);
         }
 
@@ -139,7 +139,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
             });
         }
 
-        public void SetLanguageAsync(string cultureName)
+        public void SetLanguage(string cultureName)
         {
             CyveZo.Core.Resolve.UserSettings.CultureName = cultureName;
             localizationOptions.SetLanguage();

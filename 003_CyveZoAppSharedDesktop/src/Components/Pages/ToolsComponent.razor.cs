@@ -645,7 +645,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Pages
                     await appSettingsViewModel.CyveZoFileFormatCheck();
                     break;
                 case "debug-reportsnapshot":
-                    appSettingsViewModel.OpenReportAsync();
+                    appSettingsViewModel.OpenReport();
                     break;
                 case "upgrade-tool":
                     if (tool.IsLocked)

@@ -479,7 +479,7 @@ public class AppSettingsViewModel
         return Task.Run(() => TypeResolve.New<FileOperationViewModel>().IntegrityCheckFiles.ExecuteAsync(null));
     }
 
-    public void OpenReportAsync()
+    public void OpenReport()
     {
         TypeResolve.New<IReport>().Open();
     }

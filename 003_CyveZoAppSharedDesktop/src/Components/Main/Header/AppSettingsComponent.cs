@@ -983,7 +983,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
             __builder.AddMarkupContent(584, "\n        ");
             __builder.OpenComponent<Microsoft.AspNetCore.Components.Routing.NavLink>(585);
             __builder.AddComponentParameter(586, "class", "nav-link settings-menu-item-container");
-            __builder.AddComponentParameter(587, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(AppSettingsViewModel.OpenReportAsync)));
+            __builder.AddComponentParameter(587, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(AppSettingsViewModel.OpenReport)));
             __builder.AddAttribute(588, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(589, "<img class=\"stngs-menu-icon IcoErrRprt\" style=\"width:28px;height:28px;\" alt=\"IcoErrRprt\">\n            ");
                 __builder2.OpenElement(590, "span");
