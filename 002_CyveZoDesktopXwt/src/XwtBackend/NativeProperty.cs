@@ -59,13 +59,13 @@ namespace CyveZo.DesktopXwt.XwtBackend
         public object GetValue(Xwt.XwtComponent owner)
         {
             owner = Guard.CheckIsNotNull(owner, nameof(owner));
-            return ((INativePropertyBackend)_nativePropertyBackend).GetValue(owner, this);
+            return _nativePropertyBackend.GetValue(owner, this);
         }
 
         public void SetValue(Xwt.XwtComponent owner, object value)
         {
             owner = Guard.CheckIsNotNull(owner, nameof(owner));
-            ((INativePropertyBackend)_nativePropertyBackend).SetValue(owner, this, value);
+            _nativePropertyBackend.SetValue(owner, this, value);
         }
     }
 }

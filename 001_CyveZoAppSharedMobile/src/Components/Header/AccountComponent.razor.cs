@@ -100,8 +100,8 @@ namespace CyveZo.App.Shared.Mobile.Components.Header
                 builder.AddContent(39, "expire in ");
                 builder.OpenElement(40, "span");
                 builder.AddAttribute(41, "class", "txt-clr");
-                // Cast to object so the AddContent(object) overload renders the day count as text.
-                builder.AddContent(42, (object)ProfileViewModel.DaysLeft);
+                // The AddContent(object) overload renders the day count as text.
+                builder.AddContent(42, ProfileViewModel.DaysLeft);
                 builder.CloseElement();
                 builder.CloseElement();
                 builder.CloseElement();

@@ -265,7 +265,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
                             builder.AddMarkupContent(130, "<br>\r\n                                        ");
                             builder.OpenElement(131, "label");
                             builder.AddAttribute(132, "class", "password-title");
-                            builder.AddContent(133, ((SecretBaseViewModel)secret.Password).SecretDesc);
+                            builder.AddContent(133, secret.Password.SecretDesc);
                             builder.CloseElement();
                             builder.OpenElement(134, "span");
                             builder.AddAttribute(135, "class", "secret-title");
@@ -285,7 +285,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
                             builder.AddMarkupContent(143, "<br>\r\n                                        ");
                             builder.OpenElement(144, "label");
                             builder.AddAttribute(145, "class", "password-title");
-                            builder.AddContent(146, ((SecretBaseViewModel)secret.Card).SecretDesc);
+                            builder.AddContent(146, secret.Card.SecretDesc);
                             builder.CloseElement();
                             builder.OpenElement(147, "span");
                             builder.AddAttribute(148, "class", "secret-title");
@@ -305,7 +305,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Pages
                             builder.AddMarkupContent(156, "<br>\r\n                                        ");
                             builder.OpenElement(157, "label");
                             builder.AddAttribute(158, "class", "password-title");
-                            builder.AddContent(159, ((SecretBaseViewModel)secret.Note).SecretDesc);
+                            builder.AddContent(159, secret.Note.SecretDesc);
                             builder.CloseElement();
                             // Notes have no subtitle. The empty span keeps the same element
                             // structure as the other types.

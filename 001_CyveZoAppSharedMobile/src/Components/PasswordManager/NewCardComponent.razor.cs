@@ -171,8 +171,8 @@ public class NewCardComponent : ComponentBase
             form.AddAttribute(51, "style", "color:#494949;");
             form.AddAttribute(52, "placeholder", "example");
             form.AddAttribute(53, "class", GetInputClass("SecretDesc"));
-            form.AddAttribute(54, "value", BindConverter.FormatValue(((SecretBaseViewModel)CardViewModel).SecretDesc));
-            form.AddAttribute(55, "onchange", EventCallback.Factory.CreateBinder(this, value => ((SecretBaseViewModel)CardViewModel).SecretDesc = value, ((SecretBaseViewModel)CardViewModel).SecretDesc));
+            form.AddAttribute(54, "value", BindConverter.FormatValue(CardViewModel.SecretDesc));
+            form.AddAttribute(55, "onchange", EventCallback.Factory.CreateBinder(this, value => CardViewModel.SecretDesc = value, CardViewModel.SecretDesc));
             form.SetUpdatesAttributeName("value");
             form.CloseElement();
             form.AddMarkupContent(56, "\r\n                    ");

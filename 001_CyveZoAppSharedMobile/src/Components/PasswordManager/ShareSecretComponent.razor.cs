@@ -272,8 +272,8 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             foreach (SecretShareVisibility option in Enum.GetValues(typeof(SecretShareVisibility)))
             {
                 __builder.OpenElement(64, "option");
-                __builder.AddAttribute(65, "value", (object)option);
-                __builder.AddContent(66, (object)option);
+                __builder.AddAttribute(65, "value", option);
+                __builder.AddContent(66, option);
                 __builder.CloseElement();
             }
             __builder.CloseElement();
@@ -337,7 +337,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PasswordManager
             __builder.AddAttribute(93, "id", "userCount");
             // The null-conditional only guards this count. The Any() call below still throws if
             // the list is null.
-            __builder.AddContent(94, (object?)shareSecretViewModel.ShareSecretUserList?.Count());
+            __builder.AddContent(94, shareSecretViewModel.ShareSecretUserList?.Count());
             __builder.CloseElement();
             __builder.AddContent(95, ")");
             __builder.CloseElement();

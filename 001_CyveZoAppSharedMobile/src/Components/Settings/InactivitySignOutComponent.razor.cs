@@ -78,7 +78,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Settings
                 // "for" then binds to the first matching input only.
                 __builder.AddAttribute(23, "id", "timeout-" + timeout.ToString());
                 __builder.AddAttribute(24, "name", "inactivity");
-                __builder.AddAttribute(25, "value", (object)timeout);
+                __builder.AddAttribute(25, "value", timeout);
                 // Only the option equal to the current InactivitySignOut is checked; if no option
                 // matches, no radio button is selected.
                 __builder.AddAttribute(26, "checked", timeout == AppSettingsViewModel.InactivitySignOut);

@@ -32,10 +32,8 @@ namespace CyveZo.App.Shared.Mobile.ViewModels.FileBrowser
                     {"FileStorageProvider", _fileProviderService},
                 };
 
-                // If _navigationManager is not an ICustomNavigationService, the cast throws and
-                // the error lands in the catch below.
                 SecureFilesViewModel fileOperationViewModel =
-                    new(_hasPaidSubscription, parameter, (ICustomNavigationService) _navigationManager);
+                    new(_hasPaidSubscription, parameter, _navigationManager);
                 await fileOperationViewModel.TriggerFileOperationProcess();
             }
             catch (Exception ex)

@@ -61,10 +61,10 @@ public class BatchOperationToast : ComponentBase, IDisposable
                 __builder.OpenElement(19, "span");
                 __builder.AddAttribute(20, "class", "bt-open");
                 __builder.AddAttribute(21, "title", "Open folder");
-                __builder.AddAttribute(22, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Action)(() =>
+                __builder.AddAttribute(22, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, () =>
                 {
                     batchService.OpenDestination(DestinationPath);
-                })));
+                }));
                 __builder.AddMarkupContent(23, "<svg width=\"16\" height=\"16\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2\"><path d=\"M3 7h5l2 2h11v10H3V7z\"></path>\r\n                        <path d=\"M3 7V5h6l2 2\"></path></svg>");
                 __builder.CloseElement();
 
@@ -72,7 +72,7 @@ public class BatchOperationToast : ComponentBase, IDisposable
 
             __builder.OpenElement(24, "button");
             __builder.AddAttribute(25, "class", "bt-close");
-            __builder.AddAttribute(26, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Action)Hide));
+            __builder.AddAttribute(26, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, Hide));
             __builder.AddAttribute(27, "title", "Dismiss");
             __builder.AddAttribute(28, "aria-label", "Dismiss");
             __builder.AddMarkupContent(29, "<svg width=\"14\" height=\"14\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"currentColor\" stroke-width=\"2.5\"><line x1=\"18\" y1=\"6\" x2=\"6\" y2=\"18\"></line>\r\n                    <line x1=\"6\" y1=\"6\" x2=\"18\" y2=\"18\"></line></svg>");
@@ -97,10 +97,10 @@ public class BatchOperationToast : ComponentBase, IDisposable
             {
                 __builder.OpenElement(36, "button");
                 __builder.AddAttribute(37, "class", "bt-toggle");
-                __builder.AddAttribute(38, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Action)(() =>
+                __builder.AddAttribute(38, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, () =>
                 {
                     DetailOpen = !DetailOpen;
-                })));
+                }));
                 __builder.AddContent(39, DetailOpen ? "Hide details" : "View details");
                 __builder.CloseElement();
 

@@ -60,12 +60,12 @@ public class CleanupActionRow : ComponentBase, IDisposable
             __builder.OpenElement(16, "button");
             __builder.AddAttribute(17, "type", "button");
             __builder.AddAttribute(18, "class", "qa-cleanup-btn");
-            __builder.AddAttribute(19, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Func<MouseEventArgs, Task>)((MouseEventArgs e) =>
+            __builder.AddAttribute(19, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, (MouseEventArgs e) =>
             {
                 // Returning the Task lets Blazor await the cleanup and re-render once it
                 // completes.
                 return homeActionModel!.CleanAndRemoveOpenFilesButton_Click(e);
-            })));
+            }));
             __builder.AddContent(20, CyveZo.Content.Resource.CleanUpPromptText);
             __builder.CloseElement();
 

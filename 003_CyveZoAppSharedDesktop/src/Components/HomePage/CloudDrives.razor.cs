@@ -42,7 +42,7 @@ public class CloudDrives : ComponentBase, IDisposable
         {
             __builder.OpenElement(7, "span");
             __builder.AddAttribute(8, "class", "pro-pill");
-            __builder.AddAttribute(9, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Action)ShowUpgradePopup));
+            __builder.AddAttribute(9, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, ShowUpgradePopup));
             __builder.AddMarkupContent(10, "<svg width=\"15\" height=\"15\" viewBox=\"0 0 24 24\" fill=\"none\" stroke=\"#f59e0b\" stroke-width=\"2.5\"><rect x=\"3\" y=\"11\" width=\"18\" height=\"11\" rx=\"2\"></rect><path d=\"M7 11V7a5 5 0 0110 0v4\"></path></svg>");
             __builder.CloseElement();
         }
@@ -50,7 +50,7 @@ public class CloudDrives : ComponentBase, IDisposable
         {
             __builder.OpenElement(11, "button");
             __builder.AddAttribute(12, "class", "cd-manage-link");
-            __builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Action)OpenManager));
+            __builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, OpenManager));
             __builder.AddAttribute(14, "title", "Open Cloud Manager");
             __builder.AddContent(15, CyveZo.Content.Resource.BusinessSubscriptionManageMenu);
             __builder.AddMarkupContent(16, "\r\n                ");
@@ -101,12 +101,12 @@ public class CloudDrives : ComponentBase, IDisposable
             string currentState = isConnected ? CyveZo.Content.Resource.CloudServicesManageFilesText : CyveZo.Content.Resource.CloudServicesConnectText;
             __builder.OpenElement(37, "button");
             __builder.AddAttribute(38, "class", "connect-btn");
-            __builder.AddAttribute(39, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>((object)this, (Func<Task>)(async () =>
+            __builder.AddAttribute(39, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, async () =>
             {
               // The foreach variable is fresh on each iteration, so each button's handler acts on
               // its own row's provider.
               await OnRowAction(provider);
-            })));
+            }));
             __builder.AddContent(40, currentState);
             __builder.CloseElement();
 
@@ -119,7 +119,7 @@ public class CloudDrives : ComponentBase, IDisposable
         // The popup's visibility follows _managerOpen, and its OnClose callback is the only path
         // here that sets it back to false.
         __builder.AddComponentParameter(43, "IsOpen", _managerOpen);
-        __builder.AddComponentParameter(44, "OnClose", Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, (Action)CloseManager));
+        __builder.AddComponentParameter(44, "OnClose", Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, CloseManager));
         __builder.CloseComponent();
         __builder.CloseElement();
 

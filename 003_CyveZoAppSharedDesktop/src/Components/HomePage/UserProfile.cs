@@ -83,7 +83,7 @@ public class UserProfile : ComponentBase, IDisposable
             __builder.AddMarkupContent(36, "\r\n                ");
             __builder.OpenElement(37, "span");
             __builder.AddAttribute(38, "class", "pm-plan-badge");
-            __builder.AddContent(39, (object)userService.SubscriptionLevel);
+            __builder.AddContent(39, userService.SubscriptionLevel);
             __builder.CloseElement();
             __builder.CloseElement();
             __builder.CloseElement();

@@ -353,8 +353,8 @@ public class BusinessToolsComponent : ComponentBase, IDisposable
             builder.AddAttribute(120, "aria-valuemin", "0");
             // No int overload of AddAttribute exists, so the count is passed as object and written
             // out as text.
-            builder.AddAttribute(121, "aria-valuemax", (object)g.ApprovalRequired);
-            builder.AddAttribute(122, "aria-valuenow", (object)g.ApprovedCount);
+            builder.AddAttribute(121, "aria-valuemax", g.ApprovalRequired);
+            builder.AddAttribute(122, "aria-valuenow", g.ApprovedCount);
             builder.AddAttribute(123, "aria-label", "Approval coverage");
             builder.OpenElement(124, "span");
             // Percent formats Coverage into the width value. For example, if Percent turns a

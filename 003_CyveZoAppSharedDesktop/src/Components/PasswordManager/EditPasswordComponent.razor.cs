@@ -77,11 +77,11 @@ public class EditPasswordComponent : ComponentBase
         __builder.CloseElement();
         __builder.AddMarkupContent(24, "\n\n        ");
         __builder.OpenComponent<Microsoft.AspNetCore.Components.Forms.EditForm>(25);
-        __builder.AddComponentParameter(26, "Model", (object)PasswordViewModel);
+        __builder.AddComponentParameter(26, "Model", PasswordViewModel);
         // OnValidSubmit runs SavePassword only after the DataAnnotationsValidator inside the form
         // reports no errors, so the save never sees a model that failed its annotations.
-        __builder.AddComponentParameter(27, "OnValidSubmit", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Forms.EditContext>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Forms.EditContext>(this, SavePassword)));
-        __builder.AddAttribute(28, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment<Microsoft.AspNetCore.Components.Forms.EditContext>)((Microsoft.AspNetCore.Components.Forms.EditContext context) => (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+        __builder.AddComponentParameter(27, "OnValidSubmit", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Forms.EditContext>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Forms.EditContext>(this, SavePassword)));
+        __builder.AddAttribute(28, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment<Microsoft.AspNetCore.Components.Forms.EditContext>)((Microsoft.AspNetCore.Components.Forms.EditContext context) => (Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
             __builder2.OpenComponent<Microsoft.AspNetCore.Components.Forms.DataAnnotationsValidator>(29);
             __builder2.CloseComponent();
             __builder2.AddMarkupContent(30, "\n\n            ");
@@ -238,7 +238,7 @@ public class EditPasswordComponent : ComponentBase
             __builder2.CloseElement();
             __builder2.CloseElement();
         }
-        )));
+        ));
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.CloseElement();

@@ -66,7 +66,7 @@ internal static class BusinessSnapshotMapper
                 IsMasterKeyOwner = adm.IsMasterKeyOwner,
                 IsCurrentUser = IsSameEmail(adm.Email, currentUserEmail),
             }).ToList(),
-            LastSecurityChangeUtc = groups.Max(grp => (DateTime?)grp.LastChangedUtc),
+            LastSecurityChangeUtc = groups.Max(grp => grp.LastChangedUtc),
         };
     }
 

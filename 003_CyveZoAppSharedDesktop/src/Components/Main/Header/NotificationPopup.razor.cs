@@ -21,7 +21,7 @@ public class NotificationPopup : ComponentBase
         // Keeps a reference to the service's model. The subscription below replaces it on each
         // update.
         model = service.NotificationModel;
-        ((ViewModelBase)service).OnUpdateViewState += UpdateState;
+        service.OnUpdateViewState += UpdateState;
     }
     private void UpdateState()
     {
