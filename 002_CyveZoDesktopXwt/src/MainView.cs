@@ -322,14 +322,12 @@ namespace CyveZo.DesktopXwt
 
         private Widget CreateBottomPanel()
         {
-            var panel = new BottomPanelControl(_rootViewModel);
-            return panel;
+            return new BottomPanelControl(_rootViewModel);
         }
 
         private Widget CreateContent()
         {
-            var contentPanel = CreateMainScreenTabs();
-            return contentPanel;
+            return CreateMainScreenTabs();
         }
 
         private Widget CreateMainScreenTabs()

@@ -137,8 +137,7 @@ namespace CyveZo.DesktopXwt.Controls
                 try
                 {
                     TypeResolve.New<IMainUI>().DisableUI();
-                    Command command = dialog.Run();
-                    return command;
+                    return dialog.Run();
                 }
                 finally
                 {

@@ -102,7 +102,6 @@ namespace CyveZo.DesktopXwt.Implementation
                 throw new InvalidOperationException("More than 3 buttons are not supported in a popup dialog.");
             }
 
-            string result = String.Empty;
             // A choice the user has already suppressed returns the empty string without showing a
             // dialog. None is never treated as suppressed.
             if (doNotShowAgainOption != DoNotShowAgainOptions.None && TypeResolve.New<UserSettings>().DoNotShowAgain.HasFlag(doNotShowAgainOption))
@@ -119,8 +118,7 @@ namespace CyveZo.DesktopXwt.Implementation
             });
             // A null command maps to the localized Cancel label, which ConvertFromString turns
             // back into PopupButtons.Cancel.
-            result = commandResult?.Id ?? PopupService.ConvertToString(PopupButtons.Cancel);
-            return result;
+            return commandResult?.Id ?? PopupService.ConvertToString(PopupButtons.Cancel);
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace CyveZo.DesktopXwt.Views
             var v = new PasswordDialogView();
             v.BeforeContent = FileNameWidget(viewModel);
             v.ExtraContent = KeyFileToggleWidget(viewModel);
-            var result = v.Show(viewModel, Resources.DialogFilePasswordTitle, String.Empty, Resources.FilePasswordDialogHeader);
-            return result;
+            return v.Show(viewModel, Resources.DialogFilePasswordTitle, String.Empty, Resources.FilePasswordDialogHeader);
         }
 
         private static Widget FileNameWidget(FilePasswordViewModel viewModel)

@@ -692,8 +692,7 @@ namespace CyveZo.DesktopXwt.Views
 
         private bool AdHocValidationDueToMonoLimitations()
         {
-            bool adHocValid = AdHocValidateAllFieldsIndependently();
-            return adHocValid;
+            return AdHocValidateAllFieldsIndependently();
         }
 
         private bool AdHocValidateAllFieldsIndependently()

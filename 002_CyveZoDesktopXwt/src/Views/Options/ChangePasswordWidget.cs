@@ -96,8 +96,7 @@ namespace CyveZo.DesktopXwt.Views.Options
 
         private bool AdHocValidationDueToMonoLimitations()
         {
-            bool flag = _newPasswordControl.AdHocValidateContent(_viewModel);
-            return flag;
+            return _newPasswordControl.AdHocValidateContent(_viewModel);
         }
     }
 }

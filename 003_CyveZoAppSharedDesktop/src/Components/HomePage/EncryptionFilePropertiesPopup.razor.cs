@@ -217,7 +217,7 @@ public class EncryptionFilePropertiesPopup : ComponentBase, IDisposable
     }
     List<FilePropertyItem> GetInitializeData()
     {
-        var data = new List<FilePropertyItem>
+        return new List<FilePropertyItem>
         {
             new()
             {
@@ -259,6 +259,5 @@ public class EncryptionFilePropertiesPopup : ComponentBase, IDisposable
             },
 
         };
-        return data;
     }
 }
