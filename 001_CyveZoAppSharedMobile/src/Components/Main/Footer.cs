@@ -72,12 +72,12 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             __builder.AddAttribute(25, "id", "help-footer-popup");
             // While the secret-type panel is open, "disable-action" is added to the centre
             // button's container.
-            __builder.AddAttribute(26, "class", "mbl-mre-act " + (IsPsdMngMreActFeatOpen ? "disable-action" : ""));
+            __builder.AddAttribute(26, "class", "mbl-mre-act " + (IsPasswordManagerActionsOpen ? "disable-action" : ""));
             __builder.OpenElement(27, "img");
             __builder.AddAttribute(28, "class", "");
             // The icon comes from flags fixed in OnInitializedAsync. What a click does is decided
             // from the URI at click time in ShowHideCyveZoIconMenuPopup.
-            __builder.AddAttribute(29, "src", IsPsdMngMre ? "images/default/IcoPlus.svg" : IsScrdMssgr ? "images/default/BtnNwMssg.svg" : "images/default/IcoCyveZoShrtW.svg");
+            __builder.AddAttribute(29, "src", IsPasswordManagerPage ? "images/default/IcoPlus.svg" : IsSecuredMessengerPage ? "images/default/BtnNwMssg.svg" : "images/default/IcoCyveZoShrtW.svg");
             __builder.AddAttribute<MouseEventArgs>(30, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () =>
             {
                 await MreActPopup();
@@ -85,7 +85,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             __builder.AddAttribute(31, "alt", "hand-img");
             // This image and the close image share one condition with opposite display values, so
             // exactly one shows. Both call MreActPopup, so either one toggles.
-            __builder.AddAttribute(32, "style", "max-width:34px; display:" + (IsMreActFeatOpen ? "none" : "block") + ";");
+            __builder.AddAttribute(32, "style", "max-width:34px; display:" + (IsMoreActionsOpen ? "none" : "block") + ";");
             __builder.CloseElement();
             __builder.AddMarkupContent(33, "\r\n            ");
             __builder.OpenElement(34, "img");
@@ -96,7 +96,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
                 await MreActPopup();
             }));
             __builder.AddAttribute(38, "alt", "hand-img");
-            __builder.AddAttribute(39, "style", "width:34px; display:" + (IsMreActFeatOpen ? "block" : "none") + ";");
+            __builder.AddAttribute(39, "style", "width:34px; display:" + (IsMoreActionsOpen ? "block" : "none") + ";");
             __builder.CloseElement();
             __builder.CloseElement();
             __builder.AddMarkupContent(40, "\r\n        ");
@@ -105,11 +105,11 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             __builder.AddAttribute(43, "class", "footer-popup");
             // The outer popup is visible when either panel is open. Each inner panel then shows or
             // hides on its own flag.
-            __builder.AddAttribute(44, "style", "display:" + (IsMreActFeatOpen || IsPsdMngMreActFeatOpen ? "block" : "none"));
+            __builder.AddAttribute(44, "style", "display:" + (IsMoreActionsOpen || IsPasswordManagerActionsOpen ? "block" : "none"));
             __builder.OpenElement(45, "div");
             __builder.AddAttribute(46, "id", "footer-mre-popup");
             __builder.AddAttribute(47, "class", "footer-mre-popup");
-            __builder.AddAttribute(48, "style", "display:" + (IsMreActFeatOpen ? "flex" : "none") + "; position: relative;color: #fff");
+            __builder.AddAttribute(48, "style", "display:" + (IsMoreActionsOpen ? "flex" : "none") + "; position: relative;color: #fff");
             // The cast makes this a nullable comparison. A null SubscriptionLevel is unequal to
             // Free, so it takes the encrypt branch rather than the upgrade one.
             if (LogOnViewModel.SubscriptionLevel != (SubscriptionLevel?)SubscriptionLevel.Free)
@@ -168,7 +168,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             __builder.CloseElement();
             // The secret-type buttons render only while the password manager panel is open. They
             // are still placed inside footer-popup.
-            if (IsPsdMngMreActFeatOpen)
+            if (IsPasswordManagerActionsOpen)
             {
                 __builder.OpenElement(76, "div");
                 __builder.AddAttribute(77, "class", "mre-act-sec");
@@ -328,19 +328,19 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
 
         /// <summary>
         /// The page flags are read once, when the component is initialized. Contains matches
-        /// anywhere in the URI, so subpaths of these pages set them too. IsScrdMssgr is only ever
+        /// anywhere in the URI, so subpaths of these pages set them too. IsSecuredMessengerPage is only ever
         /// set true here.
         /// </summary>
         protected override async Task OnInitializedAsync()
         {
-            IsPsdMngMre = false;
+            IsPasswordManagerPage = false;
             if (NavigationManager.Uri.Contains("/passwordmanager"))
             {
-                IsPsdMngMre = true;
+                IsPasswordManagerPage = true;
             }
             if (NavigationManager.Uri.Contains("/securedmessenger"))
             {
-                IsScrdMssgr = true;
+                IsSecuredMessengerPage = true;
             }
             // The footer re-renders whenever the recent-files view reports a change, so the panels
             // see the current selection.
@@ -351,13 +351,13 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             await base.OnInitializedAsync();
         }
 
-        private bool IsMreActFeatOpen { get; set; }
+        private bool IsMoreActionsOpen { get; set; }
 
-        private bool IsPsdMngMreActFeatOpen { get; set; }
+        private bool IsPasswordManagerActionsOpen { get; set; }
 
-        private bool IsPsdMngMre { get; set; }
+        private bool IsPasswordManagerPage { get; set; }
 
-        private bool IsScrdMssgr { get; set; }
+        private bool IsSecuredMessengerPage { get; set; }
 
         /// <summary>
         /// Toggles a panel (or navigates), then re-renders through the dispatcher.
@@ -377,12 +377,12 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
         {
             if (NavigationManager.Uri.Contains("/passwordmanager"))
             {
-                IsPsdMngMreActFeatOpen = !IsPsdMngMreActFeatOpen;
+                IsPasswordManagerActionsOpen = !IsPasswordManagerActionsOpen;
                 return;
             }
             if (NavigationManager.Uri.Equals(NavigationManager.BaseUri))
             {
-                IsMreActFeatOpen = !IsMreActFeatOpen;
+                IsMoreActionsOpen = !IsMoreActionsOpen;
                 return;
             }
             if (NavigationManager.Uri.Contains("/securedmessenger"))
@@ -434,7 +434,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
         private void CloseInfoPopup()
         {
             IsDetailedInfoOpened = false;
-            IsMreActFeatOpen = false;
+            IsMoreActionsOpen = false;
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             {
                 RecentFilesViewModel.SelectedFiles.Clear();
             }
-            IsMreActFeatOpen = false;
+            IsMoreActionsOpen = false;
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
                 RecentFilesViewModel.SelectedFiles.Remove(file);
                 SelectedFileItemInfo = null;
                 IsDetailedInfoOpened = false;
-                IsMreActFeatOpen = false;
+                IsMoreActionsOpen = false;
             }
             await UpdateState();
         }
