@@ -12,7 +12,7 @@ using Microsoft.AspNetCore.Components.Routing;
 
 namespace CyveZo.App.Shared.Mobile.Components.Home
 {
-    public partial class ShareKeyComponent : ComponentBase
+    public partial class ShareKeyComponent : ComponentBase, IDisposable
     {
         [Inject] private IJSRuntime? JSRuntime { get; set; }
         [Inject] private NavigationManager? navigationManager { get; set; }
@@ -40,6 +40,12 @@ namespace CyveZo.App.Shared.Mobile.Components.Home
              ShareKeyViewModel.LogOnViewModel.OnUIStateChanged += UpdateState;
              ShareKeyViewModel.OnUpdateViewState += UpdateState;
              return base.OnInitializedAsync();
+        }
+
+        public void Dispose()
+        {
+            ShareKeyViewModel.LogOnViewModel.OnUIStateChanged -= UpdateState;
+            ShareKeyViewModel.OnUpdateViewState -= UpdateState;
         }
 
         private void contextMenuPopup()

@@ -22,7 +22,7 @@ using System.Threading.Tasks;
 
 namespace CyveZo.App.Shared.Mobile.Components.Main
 {
-    public class Footer : ComponentBase
+    public class Footer : ComponentBase, IDisposable
     {
         /// <summary>
         /// Renders the bottom bar: four NavLinks around a centre action button, plus two overlays.
@@ -344,12 +344,19 @@ namespace CyveZo.App.Shared.Mobile.Components.Main
             }
             // The footer re-renders whenever the recent-files view reports a change, so the panels
             // see the current selection.
-            RecentFilesViewModel.OnUpdateViewState += async () =>
+            RecentFilesViewModel.OnUpdateViewState += updateStateHandler = async () =>
             {
                 await UpdateState();
             };
             await base.OnInitializedAsync();
         }
+
+        public void Dispose()
+        {
+            RecentFilesViewModel.OnUpdateViewState -= updateStateHandler;
+        }
+
+        private Action? updateStateHandler;
 
         private bool IsMoreActionsOpen { get; set; }
 

@@ -11,7 +11,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog;
 /// A full-screen overlay with a spinner and a title, shown while a file operation runs. Its
 /// visibility is driven only by FileOperationProcessIndicatorService events.
 /// </summary>
-public class FileOperationProcessIndicatorComponent : ComponentBase
+public class FileOperationProcessIndicatorComponent : ComponentBase, IDisposable
 {
     protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
@@ -63,6 +63,11 @@ public class FileOperationProcessIndicatorComponent : ComponentBase
     protected override void OnInitialized()
     {
         FileOperationProcessIndicatorService.OnFileOperationProcessIndicatorVisibilityChanged += UpdateIndicatorVisibility;
+    }
+
+    public void Dispose()
+    {
+        FileOperationProcessIndicatorService.OnFileOperationProcessIndicatorVisibilityChanged -= UpdateIndicatorVisibility;
     }
 
     /// <summary>

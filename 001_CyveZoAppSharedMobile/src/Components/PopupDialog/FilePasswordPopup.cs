@@ -10,7 +10,7 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog;
 /// A modal that asks for the password of a file. All dialog state, including the file name,
 /// password text, show-password flag and error, lives in the injected FilePasswordDialogViewModel.
 /// </summary>
-public class FilePasswordPopup : ComponentBase
+public class FilePasswordPopup : ComponentBase, IDisposable
 {
     protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
@@ -127,6 +127,10 @@ public class FilePasswordPopup : ComponentBase
         // event.
         filePassword.FilePasswordDialog.OnDialogVisibilityChanged += UpdateFilePasswordState;
         base.OnInitialized();
+    }
+    public void Dispose()
+    {
+        filePassword.FilePasswordDialog.OnDialogVisibilityChanged -= UpdateFilePasswordState;
     }
     private void UpdateFilePasswordState(bool isVisible)
     {   

@@ -6,10 +6,12 @@ using CyveZo.App.Shared.Mobile.ViewModels;
 
 namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
 {
-    public class FileProviderSelectionPopup : ComponentBase
+    public class FileProviderSelectionPopup : ComponentBase, IDisposable
     {
         [Inject]
         private FileProviderSelectionViewModel ViewModel { get; set; }
+
+        private Action? updateViewStateHandler;
 
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
@@ -132,8 +134,14 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
 
         protected override void OnInitialized()
         {
-            ViewModel.OnUpdateViewState += async () => await UpdateState();
+            updateViewStateHandler = async () => await UpdateState();
+            ViewModel.OnUpdateViewState += updateViewStateHandler;
             base.OnInitialized();
+        }
+
+        public void Dispose()
+        {
+            ViewModel.OnUpdateViewState -= updateViewStateHandler;
         }
 
         private void Close()

@@ -8,7 +8,7 @@ using CyveZo.App.Shared.ViewModels;
 
 namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
 {
-    public class GlobalDialogPopup : ComponentBase
+    public class GlobalDialogPopup : ComponentBase, IDisposable
     {
         [Inject]
         GlobalDialogViewModel versionViewModel { get; set; }
@@ -131,6 +131,11 @@ namespace CyveZo.App.Shared.Mobile.Components.PopupDialog
         {
             base.OnInitialized();
             versionViewModel.LogOnViewModel.GlobalPopupDialog.OnDialogVisibilityChanged += UpdateUpgradeVersionDialogState;
+        }
+
+        public void Dispose()
+        {
+            versionViewModel.LogOnViewModel.GlobalPopupDialog.OnDialogVisibilityChanged -= UpdateUpgradeVersionDialogState;
         }
 
         private void ToggleCheckbox(ChangeEventArgs e)

@@ -8,7 +8,7 @@ using System;
 
 namespace CyveZo.App.Shared.Mobile.Components.Shared
 {
-    public class AlertComponent : ComponentBase
+    public class AlertComponent : ComponentBase, IDisposable
     {
         public bool IsVisible { get; set; }
 
@@ -73,6 +73,10 @@ namespace CyveZo.App.Shared.Mobile.Components.Shared
         protected override void OnInitialized()
         {
             StatusAlertService.OnPopupVisibilityChanged += UpdatePopupVisibility;
+        }
+        public void Dispose()
+        {
+            StatusAlertService.OnPopupVisibilityChanged -= UpdatePopupVisibility;
         }
         private void UpdatePopupVisibility(bool isVisible)
         {

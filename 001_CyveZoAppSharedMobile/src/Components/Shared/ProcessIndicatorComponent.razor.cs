@@ -6,7 +6,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Shared;
 /// Shows a busy overlay with a message while ProcessIndicatorService reports it visible; it holds
 /// no state of its own beyond the last values copied from that service.
 /// </summary>
-public class ProcessIndicatorComponent : ComponentBase
+public class ProcessIndicatorComponent : ComponentBase, IDisposable
 {
     [Inject]
     private NavigationManager NavigationManager { get; set; }
@@ -44,9 +44,12 @@ public class ProcessIndicatorComponent : ComponentBase
     /// </summary>
     protected override void OnInitialized()
     {
-        // The handler stays attached for the life of the service, as this class has no Dispose
-        // that removes it.
         ProcessIndicatorService.OnProcessIndicatorVisibilityChanged += UpdateIndicatorVisibility;
+    }
+
+    public void Dispose()
+    {
+        ProcessIndicatorService.OnProcessIndicatorVisibilityChanged -= UpdateIndicatorVisibility;
     }
 
     /// <summary>

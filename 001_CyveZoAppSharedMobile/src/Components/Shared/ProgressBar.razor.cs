@@ -7,7 +7,7 @@ namespace CyveZo.App.Shared.Mobile.Components.Shared;
 /// Shows progress from ProgressBarService, as a circle when the main menu is hidden and as a bar
 /// with the file name otherwise.
 /// </summary>
-public class ProgressBar : ComponentBase
+public class ProgressBar : ComponentBase, IDisposable
 {
     [Inject]
     private ProgressBarService ProgressBarService { get; set; }
@@ -109,8 +109,12 @@ public class ProgressBar : ComponentBase
     /// </summary>
     protected override void OnInitialized()
     {
-        // The subscription is never removed, because the component has no Dispose.
         ProgressBarService.OnProgressBarVisibilityChanged += UpdateIndicatorVisibility;
+    }
+
+    public void Dispose()
+    {
+        ProgressBarService.OnProgressBarVisibilityChanged -= UpdateIndicatorVisibility;
     }
 
     /// <summary>
