@@ -7,7 +7,7 @@ using Microsoft.JSInterop;
 
 namespace CyveZo.App.Shared.Desktop.Components
 {
-    public partial class VerifyMFA : ComponentBase
+    public partial class VerifyMFA : ComponentBase, IDisposable
     {
 
         [Inject]
@@ -101,6 +101,10 @@ LogOnViewModel.MultiFactorAuthViewModel.SelectedMFAType == MultiFactorAuthType.S
             await base.OnInitializedAsync();
             LogOnViewModel.MultiFactorAuthViewModel.OnUpdateViewState += UpdatePageState;
             editContext = new EditContext(LogOnViewModel.MultiFactorAuthViewModel);
+        }
+        public void Dispose()
+        {
+            LogOnViewModel.MultiFactorAuthViewModel.OnUpdateViewState -= UpdatePageState;
         }
         protected override async Task OnAfterRenderAsync(bool firstRender)
         {

@@ -17,12 +17,14 @@ namespace CyveZo.App.Shared.Desktop.Components.Home;
 /// Renders the recent-files table and its context menu by hand in BuildRenderTree. Selection,
 /// sorting, opening and encrypting are delegated to RecentFilesViewModel.
 /// </summary>
-public class RecentFilesComponent : ComponentBase
+public class RecentFilesComponent : ComponentBase, IDisposable
 {
     [Inject] private IJSRuntime JSRuntime { get; set; } = null!;
     [Inject] private FileDropService FileDropService { get; set; } = null!;
 
     private int ActiveSortOrderIndex = -1;
+
+    private Action<IList<string>>? _onFilesDropped;
 
     [Inject] private RecentFilesViewModel RecentFilesViewModel { get; set; } = null!;
 
@@ -400,8 +402,15 @@ public class RecentFilesComponent : ComponentBase
         // ResetOnDropped is called before this component attaches its own drop handler.
         FileDropService.ResetOnDropped();
         // Dropped file paths go straight to the view model for encryption.
-        FileDropService.OnFilesDropped += async (files) => await HandleDroppedFiles(files);
+        _onFilesDropped = async (files) => await HandleDroppedFiles(files);
+        FileDropService.OnFilesDropped += _onFilesDropped;
         await base.OnInitializedAsync();
+    }
+
+    public void Dispose()
+    {
+        RecentFilesViewModel.OnUpdateViewState -= UpdatePageState;
+        FileDropService.OnFilesDropped -= _onFilesDropped;
     }
 
     /// <summary>

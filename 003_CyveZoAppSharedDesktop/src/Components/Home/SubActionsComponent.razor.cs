@@ -12,7 +12,7 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace CyveZo.App.Shared.Desktop.Components.Home;
 
-public class SubActionsComponent : ComponentBase
+public class SubActionsComponent : ComponentBase, IDisposable
 {
     /// <summary>
     /// Background for configured provider buttons; unconfigured ones use a grey background with a
@@ -268,10 +268,13 @@ public class SubActionsComponent : ComponentBase
         // The created instance is discarded; the injected subActionModel is the one subscribed to
         // and rendered.
         new SubActionViewModel();
-        // This handler is added with no matching removal in this class, so the view model keeps a
-        // reference to this component for as long as it lives.
         subActionModel.OnUpdateViewState += UpdateState;
         base.OnInitialized();
+    }
+
+    public void Dispose()
+    {
+        subActionModel.OnUpdateViewState -= UpdateState;
     }
 
     private void UpdateState()

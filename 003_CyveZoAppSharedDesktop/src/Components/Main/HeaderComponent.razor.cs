@@ -5,7 +5,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 
 namespace CyveZo.App.Shared.Desktop.Components.Main
 {
-    public class HeaderComponent : ComponentBase
+    public class HeaderComponent : ComponentBase, IDisposable
     {
         [Inject]
         private HeaderComponentViewModel HCModel { get; set; } = null!;
@@ -28,6 +28,11 @@ namespace CyveZo.App.Shared.Desktop.Components.Main
         protected override void OnInitialized()
         {
             HCModel.OnUpdateViewState += UpdatePageState;
+        }
+
+        public void Dispose()
+        {
+            HCModel.OnUpdateViewState -= UpdatePageState;
         }
 
         private void UpdatePageState()

@@ -6,7 +6,7 @@ namespace CyveZo.App.Shared.Desktop.Components.PopupDialog
     /// Modal for the configuration folder and the temporary-file folder. Visibility is driven only
     /// by the LogOnViewModel.AdvancedOptionsDialog event, not by a parameter.
     /// </summary>
-    public class AdvancedOptionsDialog : Microsoft.AspNetCore.Components.ComponentBase
+    public class AdvancedOptionsDialog : Microsoft.AspNetCore.Components.ComponentBase, System.IDisposable
     {
         bool IsVisible { get; set; } = false;
 
@@ -168,6 +168,12 @@ __builder.AddMarkupContent(72, "<style>\n    .info-tooltip {\n        position: 
             viewModel.OnUpdateViewState += UpdateState;
             viewModel.LogOnViewModel.AdvancedOptionsDialog.OnDialogVisibilityChanged += UpdateAdvancedOptionsState;
             base.OnInitialized();
+        }
+
+        public void Dispose()
+        {
+            viewModel.OnUpdateViewState -= UpdateState;
+            viewModel.LogOnViewModel.AdvancedOptionsDialog.OnDialogVisibilityChanged -= UpdateAdvancedOptionsState;
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace CyveZo.App.Shared.Desktop.Components.PopupDialog
     /// the sequence numbers passed to the builder must stay fixed per call site. The diff pairs
     /// elements by those numbers, so renumbering or computing them at runtime breaks updates.
     /// </summary>
-    public class FolderSettingsDialog : ComponentBase
+    public class FolderSettingsDialog : ComponentBase, IDisposable
     {
         private bool IsVisible { get; set; }
         private string Icon { get; set; }
@@ -253,6 +253,12 @@ namespace CyveZo.App.Shared.Desktop.Components.PopupDialog
             // This handler binds to the parameterless overload, so UI state changes refresh the
             // content without showing or hiding the dialog.
             FolderSettingsViewModel.LogOnViewModel.OnUIStateChanged += UpdateDialogStateChnged;
+        }
+
+        public void Dispose()
+        {
+            FolderSettingsViewModel.LogOnViewModel.FolderSettingsDialog.OnDialogVisibilityChanged -= UpdateDialogStateChnged;
+            FolderSettingsViewModel.LogOnViewModel.OnUIStateChanged -= UpdateDialogStateChnged;
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Components;
 
 namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 
-public partial class ImportPrivatePasswordDialog : ComponentBase
+public partial class ImportPrivatePasswordDialog : ComponentBase, IDisposable
 {
     [Inject]
     private ImportPrivateKeyViewModel viewModel { get; set; } = null!;
@@ -15,6 +15,11 @@ public partial class ImportPrivatePasswordDialog : ComponentBase
     {
         base.OnInitialized();
         viewModel.ImportPrivateKeyDialog.OnDialogVisibilityChanged += UpdateImportPrivateKeyState;
+    }
+
+    public void Dispose()
+    {
+        viewModel.ImportPrivateKeyDialog.OnDialogVisibilityChanged -= UpdateImportPrivateKeyState;
     }
 
     private void UpdateImportPrivateKeyState(bool isVisible)

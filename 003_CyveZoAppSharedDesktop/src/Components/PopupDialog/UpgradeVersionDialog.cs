@@ -8,7 +8,7 @@ namespace CyveZo.App.Shared.Desktop.Components.PopupDialog;
 /// event on LogOnViewModel.UpgradeVersionDialog; every way out records a button and a result in
 /// LogOnViewModel.UpgradeVersionViewModel.
 /// </summary>
-public class UpgradeVersionDialog : ComponentBase
+public class UpgradeVersionDialog : ComponentBase, IDisposable
 {
     [Inject] private LogOnViewModel LogOnViewModel { get; set; } = default!;
     /// <summary>
@@ -331,13 +331,17 @@ public class UpgradeVersionDialog : ComponentBase
     }
 
     /// <summary>
-    /// Subscribes to the dialog's visibility event; nothing here ever unsubscribes, so the handler
-    /// stays attached for as long as the dialog object lives.
+    /// Subscribes to the dialog's visibility event; Dispose removes the handler.
     /// </summary>
     protected override void OnInitialized()
     {
         base.OnInitialized();
         LogOnViewModel.UpgradeVersionDialog.OnDialogVisibilityChanged += UpdateUpgradeDialogState;
+    }
+
+    public void Dispose()
+    {
+        LogOnViewModel.UpgradeVersionDialog.OnDialogVisibilityChanged -= UpdateUpgradeDialogState;
     }
 
     /// <summary>

@@ -11,9 +11,11 @@ using System.Threading.Tasks;
 
 namespace CyveZo.App.Shared.Desktop.Components.Shared;
 
-public partial class AccountPlanSetupRequiredPopup : ComponentBase
+public partial class AccountPlanSetupRequiredPopup : ComponentBase, IDisposable
 {
     private bool IsVisible;
+
+    private Action<bool>? _onVisibilityChanged;
 
     private const string ActivatingViewerText = "Activating Viewer plan and opening CyveZo…";
     private const string ViewerErrorText = "Could not activate the Viewer plan. Please check your connection and try again.";
@@ -33,8 +35,15 @@ public partial class AccountPlanSetupRequiredPopup : ComponentBase
     protected override void OnInitialized()
     {
         base.OnInitialized();
-        accountSetupModel.OnAccountSetupDialogVisibilityChanged += async (isVisible) => await UpdateUpgradeDialogState(isVisible);
+        _onVisibilityChanged = async (isVisible) => await UpdateUpgradeDialogState(isVisible);
+        accountSetupModel.OnAccountSetupDialogVisibilityChanged += _onVisibilityChanged;
         accountSetupModel.OnPlanPageRequested += OpenPlanPage;
+    }
+
+    public void Dispose()
+    {
+        accountSetupModel.OnAccountSetupDialogVisibilityChanged -= _onVisibilityChanged;
+        accountSetupModel.OnPlanPageRequested -= OpenPlanPage;
     }
 
     private void OpenPlanPage(string page)

@@ -21,7 +21,7 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
     /// ShareModel.IsVisible is set. TabIndex 1 is the "anyone" mode and 2 is the "specific users"
     /// mode. Dialog state lives on the injected TextShareViewModel, not on this component.
     /// </summary>
-    public class _ShareEncryptedTextDialog : ComponentBase
+    public class _ShareEncryptedTextDialog : ComponentBase, IDisposable
     {
         private const string DialogStyles = "<style>\n    .popup-small {\n        width: 397px !important;\n        height: 375px !important;\n        margin: auto;\n        background: white;\n        padding: 10px;\n        border-radius: 8px;\n    }\n\n    .popup-large {\n        width: 397px !important;\n        height: 472px !important;\n        margin: auto;\n        background: white;\n        padding: 20px;\n        border-radius: 8px;\n    }\n\n    .action-btn {\n        background-color: #96AD88;\n        color: #ffffff;\n        border-radius: 4px;\n        width: 182px;\n        height: 34px;\n        font-size: 14px;\n        text-align: center;\n    }\n</style>";
 
@@ -41,6 +41,8 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
 
         [Inject]
         private TextShareViewModel ShareModel { get; set; }
+
+        private Action? _onUpdateViewState;
 
         /// <summary>
         /// 1 = anyone, 2 = specific users. The dialog opens on the anyone tab.
@@ -306,8 +308,14 @@ namespace CyveZo.App.Shared.Desktop.Components.TextEncryption
         {
             base.OnInitialized();
             MaxAllowedUsersToShare = ShareModel.MaxAllowedUsersCountToShare();
-            ShareModel.OnUpdateViewState += async () => { await UpdateState(); };
+            _onUpdateViewState = async () => { await UpdateState(); };
+            ShareModel.OnUpdateViewState += _onUpdateViewState;
 
+        }
+
+        public void Dispose()
+        {
+            ShareModel.OnUpdateViewState -= _onUpdateViewState;
         }
 
         private async Task UpdateState()

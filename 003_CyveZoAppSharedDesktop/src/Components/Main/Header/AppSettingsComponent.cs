@@ -18,7 +18,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
     /// an enabled form and a locked form, where the locked form opens the upgrade prompt instead of
     /// acting.
     /// </summary>
-    public class AppSettingsComponent : ComponentBase
+    public class AppSettingsComponent : ComponentBase, IDisposable
     {
         /// <summary>
         /// For Add whatever the Html element with @__builder.
@@ -1524,6 +1524,11 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
             }
 
             base.OnInitialized();
+        }
+
+        public void Dispose()
+        {
+            AppSettingsViewModel.OnUpdateViewState -= UpdatePageState;
         }
         private void RedirectToDownload()
         {

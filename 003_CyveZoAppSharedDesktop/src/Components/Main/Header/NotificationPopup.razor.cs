@@ -11,7 +11,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header;
 /// Notification dropdown. Shows at most five notices, in the order the model holds them, plus a
 /// link to the full list.
 /// </summary>
-public class NotificationPopup : ComponentBase
+public class NotificationPopup : ComponentBase, IDisposable
 {
     [Inject] private UserNotificationService service { get; set; }
     private NotificationViewModel model { get; set; }
@@ -22,6 +22,10 @@ public class NotificationPopup : ComponentBase
         // update.
         model = service.NotificationModel;
         service.OnUpdateViewState += UpdateState;
+    }
+    public void Dispose()
+    {
+        ((ViewModelBase)service).OnUpdateViewState -= UpdateState;
     }
     private void UpdateState()
     {

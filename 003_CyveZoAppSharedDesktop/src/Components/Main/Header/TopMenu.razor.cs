@@ -16,7 +16,7 @@ using System.Threading.Tasks;
 
 namespace CyveZo.App.Shared.Desktop.Components.Main.Header
 {
-    public class TopMenu : ComponentBase
+    public class TopMenu : ComponentBase, IDisposable
     {
         [Inject]
         private NavigationManager? Navigation { get; set; }
@@ -134,6 +134,13 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
             ViewModel.LogOnViewModel.OnSubscriptionChanged += UpdatePageState;
             notificationService.OnUpdateViewState += UpdatePageState;
             ViewModel.LogOnViewModel.OnUIStateChanged += UpdatePageState;
+        }
+
+        public void Dispose()
+        {
+            ViewModel!.LogOnViewModel.OnSubscriptionChanged -= UpdatePageState;
+            notificationService!.OnUpdateViewState -= UpdatePageState;
+            ViewModel.LogOnViewModel.OnUIStateChanged -= UpdatePageState;
         }
 
         protected override async Task OnAfterRenderAsync(bool firstRender)
