@@ -15,7 +15,7 @@ using CyveZo.Core.IO;
 namespace CyveZo.App.Shared.Desktop.Components.FilePicker
 
 {
-    public class FilePickerComponent : ComponentBase
+    public class FilePickerComponent : ComponentBase, IDisposable
     {
         private const string PickerStyles = "<style>\n    .file-action-progress-bar {\n        position: absolute;\n        z-index: 1000;\n        display: flex;\n        width: 100%;\n        justify-content: center;\n        background: conic-gradient(from 10.99deg at 98.18% 128.62%, #fffee8 0deg, rgba(200, 199, 180, .8) 353.48deg, #f5fff0 360deg);\n        height: 89%;\n        align-items: center;\n    }\n\n    .tab-container {\n        display: flex;\n        margin: 0px 15px;\n        align-items: center;\n        border: 3px solid #48772C;\n        width: fit-content;\n        border-radius: 5px;\n    }\n\n    .tab-label {\n        font-size: 16px;\n        cursor: pointer;\n        padding: 5px 25px;\n        border-radius: 4px;\n    }\n\n    .active-tab {\n        border: 3px solid #48772C;\n        font-weight: 600;\n        color: white;\n        background-color: #48772C;\n    }\n\n</style>";
 
@@ -525,9 +525,16 @@ namespace CyveZo.App.Shared.Desktop.Components.FilePicker
         {
             // The view model can raise this from outside the renderer's context. UpdateUIState
             // re-renders through InvokeAsync for that reason.
-            ViewModel.OnUpdateViewState += async () => await UpdateUIState();
+            ViewModel.OnUpdateViewState += updateStateHandler = async () => await UpdateUIState();
             base.OnInitialized();
         }
+
+        public void Dispose()
+        {
+            ViewModel.OnUpdateViewState -= updateStateHandler;
+        }
+
+        private Action? updateStateHandler;
         
         private void CloseWindow()
         {

@@ -14,7 +14,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Shared;
 /// Shows background sync progress: a ring when the main menu is hidden, otherwise a file-name row
 /// and bar with a right-click menu to cancel the task.
 /// </summary>
-public class CloudSyncProgressBar : ComponentBase
+public class CloudSyncProgressBar : ComponentBase, System.IDisposable
 {
     [Inject] IJSRuntime JSRuntime { get; set; }
 
@@ -141,8 +141,15 @@ public class CloudSyncProgressBar : ComponentBase
     {
         // The service drives visibility; UpdateIndicatorVisibility re-renders through InvokeAsync
         // because the event may fire off the renderer's thread.
-        ProgressBarService.OnProgressBarVisibilityChanged += async isVisible => await UpdateIndicatorVisibility(isVisible);
+        ProgressBarService.OnProgressBarVisibilityChanged += visibilityHandler = async isVisible => await UpdateIndicatorVisibility(isVisible);
     }
+
+    public void Dispose()
+    {
+        ProgressBarService.OnProgressBarVisibilityChanged -= visibilityHandler;
+    }
+
+    private System.Action<bool>? visibilityHandler;
 
     async Task ShowContextMenu(MouseEventArgs e)
     {

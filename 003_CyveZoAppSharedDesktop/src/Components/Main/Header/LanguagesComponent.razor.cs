@@ -14,7 +14,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header;
 /// Header language picker. Lists every culture in SupportedCultures and puts a tick on the one
 /// whose Name equals SelectedLanguage.
 /// </summary>
-public class LanguagesComponent : ComponentBase
+public class LanguagesComponent : ComponentBase, System.IDisposable
 {
     [Inject] private TopMenuViewModel ViewModel { get; set; }
     [Inject] NavigationManager navigationManager { get; set; }
@@ -105,6 +105,11 @@ public class LanguagesComponent : ComponentBase
         }
         // Logging on or off changes which markup renders, so this component redraws on that event.
         ViewModel.LogOnViewModel.OnUIStateChanged += UpdatePageState;
+    }
+
+    public void Dispose()
+    {
+        ViewModel.LogOnViewModel.OnUIStateChanged -= UpdatePageState;
     }
 
     public void ChangeLanguage(string cultureName,string imageUrl,string displayName)

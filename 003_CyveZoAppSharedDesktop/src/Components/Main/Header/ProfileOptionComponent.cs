@@ -13,7 +13,7 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace CyveZo.App.Shared.Desktop.Components.Main.Header
 {
-	public class ProfileOptionComponent : ComponentBase
+	public class ProfileOptionComponent : ComponentBase, IDisposable
 	{
 		/// <summary>
 		/// Sequence numbers must stay fixed per source position: the renderer diffs by them, so an
@@ -417,6 +417,11 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
 			ProfileViewModel.OnUpdateViewState += UpdateState;
 
 			await base.OnInitializedAsync();
+		}
+
+		public void Dispose()
+		{
+			ProfileViewModel.OnUpdateViewState -= UpdateState;
 		}
 
 		protected override void OnAfterRender(bool firstRender)
