@@ -519,7 +519,7 @@ namespace CyveZo.App.Shared.Desktop.Components.HomePage
             SettingsViewModel.SelectedLanguage = option.Name;
             SettingsViewModel.SelectedLanguageImageUrl = option.ImageUrl;
             SettingsViewModel.SelectedLanguageDisplayName = option.DisplayName;
-            SettingsViewModel.SetLanguageAsync(option.Name);
+            SettingsViewModel.SetLanguage(option.Name);
 
             // Reads the culture back from UserSettings rather than using option.Name. This relies
             // on the language having been stored there by this point.

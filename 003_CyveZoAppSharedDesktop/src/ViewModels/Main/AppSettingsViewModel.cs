@@ -157,7 +157,7 @@ public class AppSettingsViewModel
     /// <summary>
     /// Keeps the language and uses it for the strings from now on.
     /// </summary>
-    public void SetLanguageAsync(string cultureName)
+    public void SetLanguage(string cultureName)
     {
         Resolve.UserSettings.CultureName = cultureName;
         CultureInfo culture = CultureInfo.GetCultureInfo(cultureName);

@@ -1620,7 +1620,7 @@ namespace CyveZo.App.Shared.Desktop.Components.Main.Header
             AppSettingsViewModel.SelectedLanguageImageUrl = imageUrl;
             AppSettingsViewModel.SelectedLanguageDisplayName = displayName;
 
-            AppSettingsViewModel.SetLanguageAsync(cultureName);
+            AppSettingsViewModel.SetLanguage(cultureName);
             // Update the page's HTML language with the new language
             await JSRuntime.InvokeVoidAsync("setHtmlLang", Resolve.UserSettings.CultureName);
 
