@@ -27,7 +27,7 @@ namespace CyveZo.Tests.Desktop.Header
             using BunitContext context = new WindowsHeadContext();
             IRenderedComponent<IndexPage> page = context.Render<IndexPage>();
             page.WaitForElement("#useremail-txtbox", TimeSpan.FromSeconds(10));
-            string script = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../005_CyveZo/src/App/Windows/wwwroot/js/app.js"));
+            string script = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../CyveZo.App.Windows/wwwroot/js/app.js"));
             string html = Path.Combine(_app.Folder, "signin.html");
             File.WriteAllText(html, "<html><head><title></title></head><body>" + page.Markup + "<script src=\"file://" + script + "\"></script>"
                 + "<script>document.getElementById('lang-dropdown-action-btn').click(); document.title = document.getElementById('lang-dropdown-popup').style.display;</script></body></html>");
