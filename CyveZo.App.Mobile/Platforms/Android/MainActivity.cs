@@ -116,7 +116,9 @@ public class MainActivity : MauiAppCompatActivity
         // Only view requests that carry a data URI are treated as a file hand-over.
         if (intent?.Action == global::Android.Content.Intent.ActionView && intent.Data != null)
         {
-            string? filePath = intent.Data?.Path;
+            // A content URI is passed whole, as its path names no file here: the registered
+            // IDataStore reads it through the content resolver.
+            string? filePath = intent.Data.Scheme == "content" ? intent.Data.ToString() : intent.Data.Path;
             // Files already inside the app's own data directory are not imported. An empty path
             // falls through to ImportData, which ignores it.
             if (!string.IsNullOrEmpty(filePath) && IsInAppDataDirectory(filePath))

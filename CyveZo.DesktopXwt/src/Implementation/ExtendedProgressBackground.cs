@@ -66,11 +66,12 @@ namespace CyveZo.DesktopXwt.Implementation
             }
             finally
             {
-                // Runs even if the work or the completion throws, so the count cannot stay raised.
+                // Runs even if the work or the completion throws, so the count cannot stay raised
+                // and listeners hear that Busy has dropped.
                 Interlocked.Decrement(ref _workerCount);
                 OnOperationCompleted(new OperationEventArgs(progress));
+                OnWorkStatusChanged();
             }
-            OnWorkStatusChanged();
         }
 
         public void WaitForIdle()

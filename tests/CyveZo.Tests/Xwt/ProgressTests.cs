@@ -70,6 +70,20 @@ namespace CyveZo.Tests.DesktopXwt
             Assert.All(files, file => Assert.True(File.Exists(Path.ChangeExtension(file, null) + "-txt.axx")));
         }
 
+        [Fact]
+        public void TheStartsBackgroundTellsThatItIsIdleWhenTheWorkFails()
+        {
+            WindowThread.Start(_app.Folder);
+            var background = new CyveZo.DesktopXwt.Implementation.ExtendedProgressBackground();
+            var busy = new List<bool>();
+            background.WorkStatusChanged += (s, e) => busy.Add(background.Busy);
+
+            Task work = background.WorkAsync("failing", progress => Task.FromException<FileOperationContext>(new IOException("unreadable")), context => Task.CompletedTask, new ProgressContext());
+            WindowThread.Pump(() => work.IsCompleted);
+
+            Assert.Equal(new[] { true, false }, busy);
+        }
+
         /// <summary>
         /// The Xwt head's registrations with the calling thread as the window's, a user signed in,
         /// and the window's bottom bar, which makes its progress view the file work's background.

@@ -140,7 +140,6 @@ public class SharePasswordComponent : ComponentBase, IDisposable
         builder.AddAttribute(59, "placeholder", "someone@example.com");
         builder.AddAttribute(60, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, SuggestUsersAsync));
         builder.AddAttribute(61, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, ShowSuggestionsAsync));
-        builder.AddAttribute(62, "onkeydown", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyDown));
         // Entry is locked while a save is running, as well as whenever the view model disallows a
         // new recipient.
         builder.AddAttribute(63, "disabled", !_vm.CanEnableNewShareSecretUserEntry || _isApplying);
@@ -458,14 +457,6 @@ public class SharePasswordComponent : ComponentBase, IDisposable
     {
         _vm!.HideUnSharedUsersSuggestionPopup();
         StateHasChanged();
-    }
-
-    private void HandleKeyDown(KeyboardEventArgs e)
-    {
-        // Enter adds the typed address only when it contains something other than whitespace and
-        // no save is running. It works on the same path as the form submit.
-        if (e.Key == "Enter" && !_isApplying && !string.IsNullOrWhiteSpace(_vm?.SecretSharingUserEmail))
-            _vm!.AddUserToSharedList();
     }
 
     /// <summary>Returns the first non-whitespace character of <paramref name="text"/>, uppercased, or "?" if empty.</summary>

@@ -50,6 +50,24 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             return context;
         }
 
+        /// <summary>
+        /// A password saved as the signed-in user's only entry, and chosen as the current one.
+        /// </summary>
+        private static async Task<SecretViewModel> SaveChosenPasswordAsync(BunitContext context, string description, string value)
+        {
+            SecretService secretService = context.Services.GetRequiredService<SecretService>();
+            secretService.SecretType = SecretType.Password;
+            NewSecretViewModel newSecret = new NewSecretViewModel(secretService);
+            newSecret.Secret!.Password.SecretDesc = description;
+            newSecret.Secret.Password.SecretValue = value;
+            Assert.True(await newSecret.SaveSecretAsync());
+            SecretsListViewModel list = new SecretsListViewModel(secretService);
+            await list.FindSecrets();
+            SecretViewModel saved = list.FilteredSecrets.Single();
+            secretService.SetCurrentSecret(saved);
+            return saved;
+        }
+
         [Fact]
         public async Task AFreeAccountSeesItsPasswordLimitOnThePasswordManager()
         {
@@ -120,16 +138,7 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             LogOnIdentity receiver = await _app.SignInWithKeyPairAsync();
             await _app.SignInWithKeyPairAsync();
             using BunitContext context = NewContext();
-            SecretService secretService = context.Services.GetRequiredService<SecretService>();
-            secretService.SecretType = SecretType.Password;
-            NewSecretViewModel newSecret = new NewSecretViewModel(secretService);
-            newSecret.Secret!.Password.SecretDesc = "Router";
-            newSecret.Secret.Password.SecretValue = "admin-pass";
-            Assert.True(await newSecret.SaveSecretAsync());
-            SecretsListViewModel list = new SecretsListViewModel(secretService);
-            await list.FindSecrets();
-            SecretViewModel saved = list.FilteredSecrets.Single();
-            secretService.SetCurrentSecret(saved);
+            SecretViewModel saved = await SaveChosenPasswordAsync(context, "Router", "admin-pass");
 
             IRenderedComponent<PmDetailView> pane = context.Render<PmDetailView>(p => p.Add(v => v.Secret, saved).Add(v => v.IsPaid, true));
             pane.Find("input[type=email]").Input(receiver.UserEmail.Address);
@@ -141,6 +150,29 @@ namespace CyveZo.Tests.Desktop.PasswordManager
             SecretsListViewModel shared = new SecretsListViewModel(new SecretService());
             await shared.FilterSharedSecrets(SecretFilterOption.ShowAllShared);
             Assert.Equal("admin-pass", Assert.Single(shared.FilteredSecrets).Password.SecretValue);
+        }
+
+        [Fact]
+        public async Task EnterInTheShareAddressAddsItOnce()
+        {
+            LogOnIdentity user = await _app.SignInWithKeyPairAsync();
+            using BunitContext context = NewContext();
+            // As the password view that holds the panel sets it.
+            context.Services.GetRequiredService<ViewSecretViewModel>().UserEmail = user.UserEmail.Address;
+            await SaveChosenPasswordAsync(context, "Printer", "print-pass");
+
+            IRenderedComponent<CyveZo.App.Shared.Desktop.Components.Home.SharePasswordComponent> panel = context.Render<CyveZo.App.Shared.Desktop.Components.Home.SharePasswordComponent>();
+            AngleSharp.Dom.IElement input = panel.Find("#spd-email-input");
+            input.Change("colleague@example.test");
+            // As a browser does: the key goes to the input's listener, if any, then the form is submitted.
+            if (input.HasAttribute("blazor:onkeydown"))
+            {
+                input.KeyDown("Enter");
+            }
+            panel.Find("form.spd-add-row").Submit();
+
+            Assert.Empty(panel.FindAll("[role=alert]"));
+            Assert.Contains("colleague@example.test", panel.Markup);
         }
 
         [Fact]
